@@ -1,0 +1,22 @@
+using Microsoft.Maui.Controls.Xaml;
+
+namespace welvaFen.Extensions;
+
+/// <summary>
+/// Hands back the Thickness set in XAML unchanged, so the bottom inset is whatever the markup
+/// gives.
+/// </summary>
+internal class RemoveBottomSafeAreaMarkupExtension : IMarkupExtension<Thickness>
+{
+    public Thickness Thickness { get; set; }
+
+    public Thickness ProvideValue(IServiceProvider serviceProvider)
+    {
+        return Thickness;
+    }
+
+    object IMarkupExtension.ProvideValue(IServiceProvider serviceProvider)
+    {
+        return ProvideValue(serviceProvider);
+    }
+}

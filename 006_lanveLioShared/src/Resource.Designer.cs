@@ -1,0 +1,7 @@
+namespace lanveLio.Shared {
+    public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+        
+        public Resource() {
+        }
+    }
+}
