@@ -1,0 +1,8 @@
+namespace Brinetra.Shared.Exceptions;
+
+public class InvalidHmacException : Exception
+{
+    public InvalidHmacException() : base("The HMAC signature is invalid.")
+    {
+    }
+}
