@@ -14,6 +14,8 @@ public static class BrinetraContext
     internal static string ClientSecret { get; set; }
     internal static string AuthBaseUrl { get; set; }
     internal static string RedirectUrl { get; set; }
+    internal static string ConnectivityProbeUrl { get; set; } = BrinetraSharedOptions.DefaultConnectivityProbeUrl;
+    internal static string LogUploadBaseUrl { get; set; } = BrinetraSharedOptions.DefaultLogUploadBaseUrl;
 
     public static void Initialize(BrinetraSharedOptions options)
     {
@@ -22,6 +24,8 @@ public static class BrinetraContext
         ClientSecret = options.ClientSecret;
         AuthBaseUrl = options.AuthBaseUrl;
         RedirectUrl = options.RedirectUrl;
+        ConnectivityProbeUrl = options.ConnectivityProbeUrl;
+        LogUploadBaseUrl = options.LogUploadBaseUrl;
     }
 }
 
@@ -32,4 +36,12 @@ public class BrinetraSharedOptions
     public string ClientSecret { get; set; }
     public string AuthBaseUrl { get; set; }
     public string RedirectUrl { get; set; }
+
+    internal const string DefaultConnectivityProbeUrl = "https://www.google.com";
+    internal const string DefaultLogUploadBaseUrl = "https://logs.example/api/tenant1/logsets";
+
+    /// <summary>Address probed by CachingConnectivityService: DNS of its host, then a GET.</summary>
+    public string ConnectivityProbeUrl { get; set; } = DefaultConnectivityProbeUrl;
+    /// <summary>Log-set address of RtaLogUploadService; the upload URL is requested under it.</summary>
+    public string LogUploadBaseUrl { get; set; } = DefaultLogUploadBaseUrl;
 }

@@ -11,4 +11,7 @@ public class User
     public string FullName { get; set; }
     public string ProfilePicUrl { get; set; }
     public List<string> Tags { get; set; } = new();
+    public string AccessToken { get; set; }
+    public string RefreshToken { get; set; }
+    public DateTimeOffset AccessTokenExpiresAt { get; set; }
 }

@@ -31,7 +31,7 @@ public class ObservableRangeCollection<T> : ObservableCollection<T>
             OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, new List<T>(itemsList), startIndex));
             OnPropertyChanged(new PropertyChangedEventArgs(nameof(Count)));
             // Bindings to item indexers refresh only when this indexer change is raised.
-            OnPropertyChanged(new PropertyChangedEventArgs(Binding.IndexerName));
+            OnPropertyChanged(new PropertyChangedEventArgs("Item[]"));
         }
         catch (Exception e)
         {

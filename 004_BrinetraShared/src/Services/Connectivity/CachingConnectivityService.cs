@@ -86,7 +86,7 @@ public class CachingConnectivityService : IConnectivityService
             {
                 // DNS is resolved first with its own timeout, because a hanging lookup would
                 // otherwise block past the HTTP timeout.
-                if (!ResolveDnsTest("www.google.com", TimeSpan.FromMilliseconds(timeoutInMs)))
+                if (!ResolveDnsTest(new Uri(BrinetraContext.ConnectivityProbeUrl).Host, TimeSpan.FromMilliseconds(timeoutInMs)))
                 {
                     _logger.Error("Couldn't resolve DNS.");
                     return false;
@@ -94,7 +94,7 @@ public class CachingConnectivityService : IConnectivityService
 
                 var timeout = new CancellationTokenSource();
                 timeout.CancelAfter(TimeSpan.FromMilliseconds(timeoutInMs));
-                var request = new HttpRequestMessage(HttpMethod.Get, "https://www.google.com");
+                var request = new HttpRequestMessage(HttpMethod.Get, BrinetraContext.ConnectivityProbeUrl);
                 var response = await HttpClient.SendAsync(request, timeout.Token);
                 // Any HTTP response, even an error status, counts as connected. Only exceptions or
                 // timeouts count as offline.

@@ -16,7 +16,7 @@ public class RtaLogUploadService : IRtaLogUploadService
 {
     private HttpClient _httpClient;
     private readonly MediaTypeWithQualityHeaderValue _applicationJsonMediaType = new("application/json");
-    const string BaseLogUrl = "https://logs.example/api/tenant1/logsets";
+    static string BaseLogUrl => BrinetraContext.LogUploadBaseUrl;
     RtaLogUploadParam _rtaLogUploadParam;
     CancellationToken _cancellationToken;
 
@@ -68,7 +68,7 @@ public class RtaLogUploadService : IRtaLogUploadService
         _httpClient.DefaultRequestHeaders.Add("X-Auth-Token", hmac256Digest);
         _httpClient.DefaultRequestHeaders.Accept.Add(_applicationJsonMediaType);
         
-        const string getUploadUrl = $"{BaseLogUrl}/get_upload_url";
+        var getUploadUrl = $"{BaseLogUrl}/get_upload_url";
         var response = await _httpClient.GetAsync(getUploadUrl, _cancellationToken);
             
         response.EnsureSuccessStatusCode();

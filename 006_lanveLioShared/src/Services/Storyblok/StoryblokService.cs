@@ -12,7 +12,7 @@ public interface IStoryblokService
 
 public class StoryblokService : IStoryblokService
 {
-    private const string StoryblokStoryUri = "https://api.storyblok.com/v1/cdn/stories?token=YOUR_STORYBLOK_TOKEN&starts_with=newsfeed/";
+    public static string StoryblokStoryUri { get; set; } = "https://api.storyblok.com/v1/cdn/stories?token=YOUR_STORYBLOK_TOKEN&starts_with=newsfeed/";
     private readonly HttpClient _httpClient = new();
     private readonly JsonSerializerOptions _serializerOptions = new()
     {

@@ -1,0 +1,32 @@
+using welvaFen.Api.Client;
+using welvaFen.Api.Model;
+
+namespace welvaFen.Api.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAppSupportApiSync : IApiAccessor
+    {
+        AppInfo GetAppInfo(string appVersion, int operationIndex = 0);
+
+        ApiResponse<AppInfo> GetAppInfoWithHttpInfo(string appVersion, int operationIndex = 0);
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAppSupportApiAsync : IApiAccessor
+    {
+        Task<AppInfo> GetAppInfoAsync(string appVersion, int operationIndex = 0, CancellationToken cancellationToken = default);
+
+        Task<ApiResponse<AppInfo>> GetAppInfoWithHttpInfoAsync(string appVersion, int operationIndex = 0, CancellationToken cancellationToken = default);
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAppSupportApi : IAppSupportApiSync, IAppSupportApiAsync
+    {
+    }
+}

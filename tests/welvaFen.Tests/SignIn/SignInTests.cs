@@ -1,0 +1,79 @@
+using System.Net;
+using Brinetra.Shared.Models;
+using Brinetra.Shared.Services.Authentication;
+using lanveLio.Shared.Extensions;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Hosting;
+using welvaFen.Tests.Support;
+
+namespace welvaFen.Tests.SignIn;
+
+/// <summary>Sign-in as 001 wires it (006's browser, AuthenticationService) against stubs/Servers.</summary>
+[Collection("BrinetraContext")]
+public class SignInTests
+{
+    public SignInTests() => Phone.Ensure();
+
+    static async Task<IAuthenticationService> SignedOutServiceAsync()
+    {
+        var builder = MauiApp.CreateBuilder();
+        builder.UseLanveLioShared();
+        builder.Services.AddSingleton<IAuthenticationService, AuthenticationService>();
+        var auth = builder.Build().Services.GetRequiredService<IAuthenticationService>();
+        await auth.LogoutAsync();
+        return auth;
+    }
+
+    [Fact]
+    public async Task LoginKeepsTheConfiguredUserThenRefreshesAndLogsOut()
+    {
+        await using var server = await LocalServer.StartAsync();
+        var auth = await SignedOutServiceAsync();
+        var changes = new List<User?>();
+        User? loggedOut = null;
+        auth.UserChanged += (_, u) => changes.Add(u);
+        auth.UserLoggedOut += (_, u) => loggedOut = u;
+
+        var user = await auth.LoginAsync();
+
+        Assert.Equal(("u-1001", "demo.driver", "welvafen", "Demo Driver"), (user.UserId, user.Username, user.Origin, user.FullName));
+        Assert.True(await auth.IsLoggedInAsync());
+        Assert.Equal("u-1001", server.State.AccessTokens[await auth.GetAccessTokenAsync()]);
+        var fresh = new AuthenticationService(null!);
+        Assert.Equal(user.RefreshToken, (await fresh.GetCurrentUserAsync()).RefreshToken);
+
+        var refreshed = await auth.RefreshLoginAsync();
+        Assert.NotEqual(user.AccessToken, refreshed.AccessToken);
+        Assert.Equal("u-1001", server.State.AccessTokens[refreshed.AccessToken]);
+
+        await auth.LogoutAsync();
+        Assert.False(await auth.IsLoggedInAsync());
+        Assert.Null(await new AuthenticationService(null!).GetCurrentUserAsync());
+        Assert.Same(refreshed, loggedOut);
+        Assert.Equal(new[] { user, refreshed, null }, changes);
+    }
+
+    [Fact]
+    public async Task WrongClientSecretFailsTheTokenExchange()
+    {
+        await using var server = await LocalServer.StartAsync(clientSecret: "not-the-secret");
+        var auth = await SignedOutServiceAsync();
+
+        var ex = await Assert.ThrowsAsync<HttpRequestException>(auth.LoginAsync);
+
+        Assert.Equal(HttpStatusCode.Unauthorized, ex.StatusCode);
+        Assert.False(await auth.IsLoggedInAsync());
+    }
+
+    [Fact]
+    public async Task RefusedRefreshTokenEndsTheSession()
+    {
+        await using var server = await LocalServer.StartAsync();
+        var auth = await SignedOutServiceAsync();
+        await auth.LoginAsync();
+        server.State.RefreshTokens.Clear();
+
+        Assert.Null(await auth.RefreshLoginAsync());
+        Assert.False(await auth.IsUserAvailable());
+    }
+}
