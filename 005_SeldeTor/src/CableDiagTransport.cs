@@ -82,7 +82,7 @@ internal class CableDiagTransport : DiagTransportInterface.DiagTransportInterfac
 	public override bool Initialize(string comPort, int baud)
 	{
 		var bytesize = 8;
-		var parity = CableInterface.CableInterfaceBase.SerialParity.None;
+		var parity = global::CableInterface.CableInterfaceBase.SerialParity.None;
 		// The interface reports whether this adapter echoes sent bytes, and ExchangeTelegram
 		// depends on that.
 		bool result = CableInterface.Initialize(comPort, baud, bytesize, parity, out HasAdapterEcho, false);

@@ -22,7 +22,7 @@ internal partial class UdpUdsTransport : DiagTransportTranslationWrapIfBase
 
     static CultureInfo cEnUs = CultureInfo.CreateSpecificCulture("en-US");
 
-    private static readonly Encoding e819 = Encoding.GetEncoding(819);
+    private static readonly Encoding e819 = Encoding.Latin1;
 
     static TextWriter _outputWriter = Program_UDS._outputWriter;   // writer of detailed log
 

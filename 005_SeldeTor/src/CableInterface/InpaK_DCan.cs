@@ -624,6 +624,11 @@ namespace CableInterface
                 AdapterType = 0x10;
                 AdapterVersion = 0x0800;
                 CurrentMode = DcanMode.D_CAN;
+                // The emulated link runs at the adapter's default 8N1 rate; send and echo timing
+                // divide by this rate.
+                CurrentBaudRate = DefaultBaudRate;
+                CurrentWordLength = 8;
+                CurrentParity = SerialParity.None;
                 return true;
             }
 

@@ -294,6 +294,15 @@ namespace DiagProtocolInterface
             HU_NBT = 0x63,
                                 /// @brief TCU_TSW
             TCU_TSW    = 0xA1 
+            ,
+            /// @brief KWP2000 functional (broadcast) address
+            BROADCAST = (byte)FunktionalAddressingIds.KWP2000_ALL,
+            /// @brief UDS functional (broadcast) address
+            TargetBroadcast = (byte)FunktionalAddressingIds.UDS_ALL,
+            /// @brief gateway that relays TAS commands to other modules
+            MULTI_PRTCL = ZGW,
+            /// @brief no module chosen yet
+            FF = 0xFF
         }
 
         public enum TesterInterfaceIds : byte
@@ -329,6 +338,14 @@ namespace DiagProtocolInterface
             KLINE_38400 = 38400,
             KLINE_19200 = 19200,
             KLINE_9600 = 9600
+            ,
+            BR_1M = CAN_1M,
+            BR_500K = CAN_500K,
+            BR115200 = KLINE_115200,
+            BR57600 = KLINE_57600,
+            BR38400 = KLINE_38400,
+            BR19200 = KLINE_19200,
+            BR9600 = KLINE_9600
         }
 
 
@@ -353,6 +370,22 @@ namespace DiagProtocolInterface
         protected static readonly long TickResolMs = Stopwatch.Frequency / 1000;
         protected static long LastTPCmdTick = (long)DateTime.MinValue.Ticks;
         protected static readonly int cycleTimeTPmsg = 2200;
+        /// <summary>
+        /// Milliseconds per second.
+        /// </summary>
+        protected const int TickResolSec = 1000;
+        /// <summary>
+        /// Default time a command may take, the transport wrapper's default (ms).
+        /// </summary>
+        public const int DEFAULT_TIMEOUT_MS = DiagTransportTranslationWrapIfBase.maxExecutionTimeDefault;
+        /// <summary>
+        /// Margin added to the ECU's P2 values, the same 15 ms Micro_UDS adds.
+        /// </summary>
+        protected const int cycleTimeP2MaxOversizeMs = 15;
+        /// <summary>
+        /// Default execution time of one command in seconds (DEFAULT_TIMEOUT_MS).
+        /// </summary>
+        protected const int cycleTimeP2StarMaxOversizeSec = DEFAULT_TIMEOUT_MS / TickResolSec;
 
         protected DiagTransportTranslationWrapIfBase DiagTransportInterface;
 

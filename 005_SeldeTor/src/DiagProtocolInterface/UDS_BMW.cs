@@ -76,7 +76,7 @@ namespace DiagProtocolInterface
 
 			Logger.Trace($"p2Max:{p2Max:X02}, p2Star:{p2Star:X02} P2_MAX:{DIAG_P2_MAX:X02}, P2_STAR_MAX:{DIAG_P2_STAR_MAX:X02}");
 
-			DiagTransportInterface.SetTimingParameters(p2Max: DIAG_P2_MAX, p2Star: DIAG_P2_STAR_MAX);
+			DiagTransportInterface.SetTimingParameters(P2max: DIAG_P2_MAX, P2star: DIAG_P2_STAR_MAX);
 		}
 
 		public void UpdateActiveDiagSession(ushort DiagMode)
@@ -107,9 +107,9 @@ namespace DiagProtocolInterface
 									0x00,
 									expectResponse ? UDS_suppressPositiveResponse.No : UDS_suppressPositiveResponse.Yes),
 								out byte[] rcvdata,
-								containsNrcResponse: expectResponse,
-								payloadTimeOutMs: CommandMaxExecutionTime,
-								clearBuffer: true);
+								responseExpected: expectResponse,
+								maxExecutionTime: CommandMaxExecutionTime,
+								enableLogging: true);
 					if (rslt == 0)
 					{
 						// update tick counter
@@ -164,9 +164,9 @@ namespace DiagProtocolInterface
 							moduleId,
 							snddata,
 							out rcvdata,
-							containsNrcResponse: responseExpected,
-							payloadTimeOutMs: CommandMaxExecutionTime,
-							clearBuffer: true);
+							responseExpected: responseExpected,
+							maxExecutionTime: CommandMaxExecutionTime,
+							enableLogging: true);
 
 				if (rslt != 0)
 				{
@@ -652,10 +652,9 @@ namespace DiagProtocolInterface
 				var dtcList = new List<Int32>();
 
 				// After stripping, the data starts with the availability mask, so records begin at
-				// index 2. Each record is a 3-byte DTC and one status byte; the status byte is not
-				// kept. The loop bound `Length - 2` stops short of a trailing partial record, but
-				// a 2-byte-long record at the end can still be read.
-				for (int n = 2; n < rcvdata.Length - 2; n += 4)
+				// index 1. Each record is a 3-byte DTC and one status byte; the status byte is not
+				// kept. The loop bound `Length - 2` needs the 3 DTC bytes of a record.
+				for (int n = 1; n < rcvdata.Length - 2; n += 4)
 				{
 					int dtc = (rcvdata[n + 0] << 16)
 							| (rcvdata[n + 1] << 8)
@@ -1544,6 +1543,8 @@ namespace DiagProtocolInterface
 			DEFAULT = 0x01,
 			ECUPM = 0x02,
 			ECUEXTDIAG = 0x03,
+			EXTENDED_DIAGNOSTIC_SESSION = ECUEXTDIAG,
+			PROGRAMMING_SESSION = ECUPM,
 			ECUSSDS = 0x04,
 			ECUEOL = 0x40,
 			ECUCODE = 0x41,
@@ -1563,12 +1564,14 @@ namespace DiagProtocolInterface
 			AllBodyDTC = 0x800000,
 			AllNetworkDTC = 0xC00000,
 			AllDTC = 0xFFFFFF,
+			UDS_ISO_ClearAllDTCs = AllDTC,
 		}
 
 		public enum UDS_DtcReadGroup : byte
 		{
 			reportNumberOfDTCByStatusMask = 0x01,
 			reportDTCByStatusMask = 0x02,
+			UDS_ISO_ReportDTCByStatusMask = reportDTCByStatusMask,
 			reportDTCSnapshotIdentification = 0x03,
 			reportDTCSnapshotRecordByDTCNumber = 0x04,
 			reportDTCSnapshotRecordByRecordNumber = 0x05,
@@ -1616,6 +1619,7 @@ namespace DiagProtocolInterface
 		public enum UDS_ErrorCodes : uint
 		{
 			UDS_NRC_NONE = 0x00,
+			C_EOK = UDS_NRC_NONE,
 			UDS_NRC_0010 = 0x10,
 			UDS_NRC_0011 = 0x11,
 			UDS_NRC_0012 = 0x12,
@@ -1634,6 +1638,7 @@ namespace DiagProtocolInterface
 			UDS_NRC_0072 = 0x72,
 			UDS_NRC_0073 = 0x73,
 			UDS_NRC_0078 = 0x78,
+			UDS_ERR_NRC_0x78 = UDS_NRC_0078,
 			UDS_NRC_007E = 0x7E,
 			UDS_NRC_007F = 0x7F,
 			UDS_NRC_0081 = 0x81,
@@ -1764,6 +1769,7 @@ namespace DiagProtocolInterface
 		public enum UDS_ResetMode : byte
 		{
 			hardReset = 0x01,
+			HARD_RESET = hardReset,
 			keyOffOnReset = 0x02,
 			softReset = 0x03,
 			enableRapidPowerShutDown = 0x04,

@@ -5,7 +5,7 @@ using NLog;
 
 namespace DiagProtocolUtils
 {
-    public class StringFunctions
+    public static class StringFunctions
     {
         public static string ConvertBytesToHexStringPart(byte[] data, int start, int length)
         {
@@ -51,7 +51,7 @@ namespace DiagProtocolUtils
         /// <summary>
         /// Bytes are separated by single spaces with no trailing space, e.g. 01 AB gives "01 AB".
         /// </summary>
-        public static string ConvertBytesToHexString(byte[] data)
+        public static string ConvertBytesToHexString(this byte[] data)
         {
             string result = "";
             for (int i = 0; i < data.Length; i++)
@@ -109,7 +109,7 @@ namespace DiagProtocolUtils
         /// Decodes with UTF-7, so a '+' byte starts an encoded sequence instead of passing through
         /// as a plain character.
         /// </summary>
-        public static string ConvertBytesToAsciiString(byte[] data, int start, int length)
+        public static string ConvertBytesToAsciiString(this byte[] data, int start, int length)
         {
             byte[] tmp;
             int i;
@@ -225,7 +225,7 @@ namespace DiagProtocolUtils
             return BitConverter.ToUInt32(temp, 0);
         }
 
-        public static byte[] ExtractSectionArray(byte[] data, int startPos, int len)
+        public static byte[] ExtractSectionArray(this byte[] data, int startPos, int len)
         {
             // Here too an out-of-range request returns the caller's own array, whole and uncopied.
             if(data.Length < startPos+len )

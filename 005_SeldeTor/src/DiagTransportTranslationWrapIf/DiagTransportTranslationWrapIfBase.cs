@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using CableInterface;
-using DiagProtocolIf;
 using DiagProtocolUtils;
 using DiagTransportInterface;
 using NLog;
@@ -81,7 +80,11 @@ namespace DiagTransportTranslationWrapIf
         /// changes the meaning of every code above the change.
         /// </summary>
         public enum TransportWrapperErrorCodes : uint { TRANSPORT_ERR_NONE=0, TRANSPORT_ERR_SND_IF, TRANSPORT_ERR_ECHO_NA, TRANSPORT_ERR_ECHO_IV,
-                                                              TRANSPORT_ERR_RSP_NOHEAD, TRANSPORT_ERR_RSP_HEAD_IV, TRANSPORT_ERR_RSP_NOTAIL, TRANSPORT_ERR_RSP_CHKS  };
+                                                              TRANSPORT_ERR_RSP_NOHEAD, TRANSPORT_ERR_RSP_HEAD_IV, TRANSPORT_ERR_RSP_NOTAIL, TRANSPORT_ERR_RSP_CHKS,
+                                                              ERR_NONE = TRANSPORT_ERR_NONE, TRANSPORT_WRAPPER_OK = TRANSPORT_ERR_NONE,
+                                                              TRANSPORT_WRAPPER_SEND_FAILED = TRANSPORT_ERR_SND_IF,
+                                                              ERR_DIAG_DATA_RECV_ECHO_NA = TRANSPORT_ERR_ECHO_NA, ERR_DIAG_TRANSPORT_TIMEOUT_NO_ECHO = TRANSPORT_ERR_ECHO_NA,
+                                                              ERR_DIAG_TRANSPORT_TIMEOUT = TRANSPORT_ERR_RSP_NOHEAD, TRANSPORT_WRAPPER_RECEIVE_TIMEOUT = TRANSPORT_ERR_RSP_NOHEAD  };
 
         public string GetErrorDescription(TransportWrapperErrorCodes errorCode)
         {
@@ -114,6 +117,7 @@ namespace DiagTransportTranslationWrapIf
                 case "JUHC_DRIVER[0P]":
                     _DiagTransportInterface = new CableDiagTransport2();
                     break;
+                case "BMW-FAST":
                 case "TOYOTA_DRIVER_TRANSPORT[1p]":
                     _DiagTransportInterface = new CableDiagTransport();
                     break;
@@ -173,7 +177,7 @@ namespace DiagTransportTranslationWrapIf
         #region Conversion helpers for NLog and binary data
 
         static readonly CultureInfo culture = CultureInfo.CreateSpecificCulture("en-GB");
-        static readonly Encoding win1252 = Encoding.GetEncoding(1252);
+        static readonly Encoding win1252 = CodePagesEncodingProvider.Instance.GetEncoding(1252);
         #endregion Conversion helpers for NLog and binary data
 
         #region Logging

@@ -25,6 +25,8 @@ namespace DiagTransportTranslationWrapIf
         protected byte _testerId;                                       // our adress
         protected bool _UdsTransportVerboseLogging;                     // log all UDS transport information like TxD RxD data to file
         protected bool _UdsCommandResponseVerboseLogging;               // log all UDS command and response information like commands and NRC errors to file
+        /// <summary>Largest UDS payload of the flash boot loader's UDP wrapper; its value is not part of this source tree.</summary>
+        public static int FBL_NOR64_UDS_MAX_TX_DATA_LENGTH => throw new NotSupportedException("The UDP wrapper's maximum payload length is not available in this build.");
         public Micro_UDS(DiagTransportInterfaceBase DiagTransportInterface, byte moduleId, byte testerId)
         {
             _DiagTransportInterface = DiagTransportInterface;
@@ -59,6 +61,7 @@ namespace DiagTransportTranslationWrapIf
         public enum UDS_ErrorCodes : uint
         {
             UDS_NRC_NONE = 0x0000,
+            UDS_OK = UDS_NRC_NONE,
             UDS_NRC_0012 = 0x0012,
             UDS_NRC_0013 = 0x0013,
             UDS_NRC_0014 = 0x0014,

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Diag.UDS;
-using SeldeTor.Platform;
-using SeldeTor.Security.Hash;
 using System.IO.MemoryMappedFiles;
 using DiagProtocolUtils;
 using DiagProtocolInterface;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Security.Cryptography;
 using System.Diagnostics;
-using InputStreamEditor;
-using SeldeTor.Security.ECU;
 using NLog;
-using UDSFlashingSupport;
 using System.Text.Json;
 using System.Security.Cryptography.X509Certificates;
 using System.IO.Compression;
@@ -24,7 +18,6 @@ using Mono.Unix.Native;
 using Process = System.Diagnostics.Process;
 using Application = System.Windows.Forms.Application;
 #else
-using System.Windows.Forms;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Net.Http.Json;

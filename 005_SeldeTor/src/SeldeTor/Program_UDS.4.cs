@@ -35,17 +35,17 @@ namespace SeldeTor
                 });
                 return new List<FlashBlock>();
             }
-            if (!flashFiles.All((string x) => x.Contains("gen6sweB")))
+            if (!flashFiles.Any((string x) => x.Contains("gen6sweB")))
             {
                 _outputWriter.WriteLine("  Error: All the Flashfiles must contain One SweB file");
                 return new List<FlashBlock>();
             }
-            if (!flashFiles.All((string x) => x.Contains("gen6sweD")))
+            if (!flashFiles.Any((string x) => x.Contains("gen6sweD")))
             {
                 _outputWriter.WriteLine("  Error: All the Flashfiles must contain One SweD file");
                 return new List<FlashBlock>();
             }
-            if (!flashFiles.All((string x) => x.Contains("gen6sweC")))
+            if (!flashFiles.Any((string x) => x.Contains("gen6sweC")))
             {
                 _outputWriter.WriteLine("  Error: All the Flashfiles must contain One SweC file");
                 return new List<FlashBlock>();

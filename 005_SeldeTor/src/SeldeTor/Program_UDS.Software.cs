@@ -6,8 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
-using SeldeTor.Interfaces;
-using SeldeTor.Libs;
 using static DiagProtocolInterface.DiagProtocolBase;
 
 namespace SeldeTor
@@ -118,43 +116,6 @@ namespace SeldeTor
         {
             add { AddHandler(ref progressFractionHandler, value); }
             remove { RemoveHandler(ref progressFractionHandler, value); }
-        }
-
-        /// <summary>
-        /// Lock-free add: retries Delegate.Combine until CompareExchange sees the field unchanged,
-        /// so a handler added concurrently from another thread is never lost.
-        /// </summary>
-        private static void AddHandler<T>(ref T handlerField, T value) where T : Delegate
-        {
-            T current = handlerField;
-            T previous;
-            do
-            {
-                previous = current;
-                T combined = (T)Delegate.Combine(previous, value);
-                // CompareExchange returns the value it found; if that is not the snapshot the
-                // combine was built on, another thread changed the field and the loop rebuilds
-                // from the new value.
-                current = Interlocked.CompareExchange(ref handlerField, combined, previous);
-            }
-            while (!ReferenceEquals(current, previous));
-        }
-
-        /// <summary>
-        /// Same retry pattern for removal. Removing a handler that is not subscribed leaves the
-        /// list as it was, and removing the last one sets the field to null.
-        /// </summary>
-        private static void RemoveHandler<T>(ref T handlerField, T value) where T : Delegate
-        {
-            T current = handlerField;
-            T previous;
-            do
-            {
-                previous = current;
-                T reduced = (T)Delegate.Remove(previous, value);
-                current = Interlocked.CompareExchange(ref handlerField, reduced, previous);
-            }
-            while (!ReferenceEquals(current, previous));
         }
     }
 }

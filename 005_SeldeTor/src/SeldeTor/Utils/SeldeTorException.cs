@@ -27,6 +27,13 @@ namespace SeldeTor.Utils
         public string TransportName => _transportName;
 
         public DiagProtocolBase.BaudRates? BaudRate => _baudrate;
+
+        public SeldeTorConnectionFailedException(string port, string transportName, DiagProtocolBase.BaudRates? baudrate, string message) : base(message)
+        {
+            _port = port;
+            _transportName = transportName;
+            _baudrate = baudrate;
+        }
     }
 
     public class SeldeTorModuleInitializationException : SeldeTorException
@@ -34,6 +41,11 @@ namespace SeldeTor.Utils
         private readonly DiagProtocolBase.ModuleIds _moduleId;
 
         public DiagProtocolBase.ModuleIds ModuleId => _moduleId;
+
+        public SeldeTorModuleInitializationException(DiagProtocolBase.ModuleIds moduleId) : base($"Initialization of module {moduleId} failed")
+        {
+            _moduleId = moduleId;
+        }
     }
 
     public class SeldeTorExecutionFailedException : SeldeTorException

@@ -147,10 +147,9 @@ namespace SeldeTor.Utils
                         l = ifNamesToAttempt.Length - 1;
 
                     if (Program_KWP._Kwp2000DiagIf.AttachCableToTransportWrapper(Program_UDS.attachedCable,
-                            ifNamesToAttempt[l],
-                            ifBaudRatesToAttempt[l],
-                            transportNamesToAttempt[l],
-                            Program_UDS.TransportProtocol.Empty))
+                            transportName: transportNamesToAttempt[l],
+                            baudRate: ifBaudRatesToAttempt[l],
+                            translation: Program_UDS.TransportProtocol.Empty))
                     {
                         if (transportNamesToAttempt[l] == Program_UDS.TransportNameEnet
                             && ifBaudRatesToAttempt[l] != DiagProtocolInterface.DiagProtocolBase.BaudRates.BR_500K)
@@ -204,8 +203,8 @@ namespace SeldeTor.Utils
             Program_UDS.attachedCable = Program_UDS._UDSDiagIf.AttachCable(enetAdapterName);
             if (Program_UDS.attachedCable == null
                 || !Program_UDS._UDSDiagIf.AttachCableToTransportWrapper(Program_UDS.attachedCable,
-                    ifName,
-                    baud, Program_UDS.TransportNameTcp, ""))
+                    transportName: Program_UDS.TransportNameTcp,
+                    baudRate: baud, translation: Program_UDS.TransportProtocol.Empty))
             {
                 // The fallback name is tried once, with no further fallback, so recursion is at
                 // most one level deep.
@@ -312,7 +311,7 @@ namespace SeldeTor.Utils
                         throw new Exception("Cannot edit CAFD because the manipulation is still active, <u><b>READ CODING FIRST</b></u>, check description for more info.");
                 }
 
-                if (Program_UDS.StoreCodingRecordsToSREC(ref recordsString, moduleInfo.cafdId, codingRecords) != 0)
+                if (Program_UDS.StoreCodingRecordsToSREC(ref recordsString, moduleInfo.cafdId, codingRecords) == 0)
                 {
                     throw new Exception("Unable to export coding");
                 }

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using DiagProtocolInterface;
-using DiagProtocolInterface.Kwp2000_BMW;
+using static DiagProtocolInterface.Kwp2000_BMW;
 using DiagProtocolUtils;
 using NLog;
 using static Program_KWP;
@@ -57,7 +57,7 @@ public static class SeldeTorUtilsKwp
                 {
                     // The first two bytes of the response are skipped and the rest is taken as
                     // ASCII.
-                    vin = StringFunctions.ConvertBytesToAsciiString(responsePayload, 2, responsePayload.Length);
+                    vin = StringFunctions.ConvertBytesToAsciiString(responsePayload, 2, responsePayload.Length - 2);
                 }
             }
     
@@ -302,7 +302,7 @@ public static class SeldeTorUtilsKwp
                     }
                     // The object id is shown as ASCII starting from offset 2, the same way the VIN
                     // is handled.
-                    Log.Error(SeldeTor.Strings.i('\u54a6', '\u74cf', '\u138c', '\u6ee3', '\u48be', '\u65d6', '\u39ca', '\u5de6', '\u2507') + SeldeTor.Strings.i('\u54ac', '\u74cf', '\u138d', '\u6e8e', '\u4fee', '\u639f', '\u1888', '\u1cde', '\u1de1', '\u240b'), StringFunctions.ConvertBytesToAsciiString(objectId, 2, objectId.Length), codingRecords.Count);
+                    Log.Error(SeldeTor.Strings.i('\u54a6', '\u74cf', '\u138c', '\u6ee3', '\u48be', '\u65d6', '\u39ca', '\u5de6', '\u2507') + SeldeTor.Strings.i('\u54ac', '\u74cf', '\u138d', '\u6e8e', '\u4fee', '\u639f', '\u1888', '\u1cde', '\u1de1', '\u240b'), StringFunctions.ConvertBytesToAsciiString(objectId, 2, objectId.Length - 2), codingRecords.Count);
 
                     // The SREC text is returned as UTF-8 bytes, not as binary data.
                     return Encoding.UTF8.GetBytes(codingBuilder.ToString());

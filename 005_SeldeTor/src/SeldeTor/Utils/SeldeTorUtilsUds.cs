@@ -1,5 +1,5 @@
 using DiagProtocolInterface;
-using DiagProtocolInterface.UDS_BMW;
+using static DiagProtocolInterface.UDS_BMW;
 using DiagProtocolUtils;
 using NLog;
 using System;
@@ -22,7 +22,7 @@ namespace SeldeTor.Utils
             // success; a failed init throws before ResetRepeatCount runs.
             _UDSDiagIf.SetRepeatCount(0);
 
-            var initSuccessful = _UDSDiagIf.Initialize(moduleId: moduleId, loop: true, silent: false);
+            var initSuccessful = _UDSDiagIf.Initialize(moduleType: moduleId, diagSessionControl: true, suppressOkLogging: false);
 
             if (!initSuccessful)
             {
@@ -247,7 +247,7 @@ namespace SeldeTor.Utils
             byte[] requestData = new byte[] { 0x2B };
             byte[] dataRsp;
 
-            if (_UDSDiagIf.ReadDiagnosticInformation(readGroup: UDS_DtcReadGroup.UDS_ISO_ReportDTCByStatusMask, data: requestData, data_rsp: out dataRsp) == 0)
+            if (_UDSDiagIf.ReadDiagnosticInformation(DtcReadGroup: UDS_DtcReadGroup.UDS_ISO_ReportDTCByStatusMask, selectMask: requestData, returnvalues: out dataRsp) == 0)
             {
                 Logger.Info(Strings.FaultStatusQuerySuccessful);
                 // The response is one leading byte followed by 4-byte records: three DTC bytes and
@@ -295,7 +295,7 @@ namespace SeldeTor.Utils
 
         public static PreFlashCheckResult PreFlashCheck()
         {
-            if (!_UDSDiagIf.Initialize(DiagProtocolBase.ModuleIds.DME, loop: true, silent: false))
+            if (!_UDSDiagIf.Initialize(DiagProtocolBase.ModuleIds.DME, diagSessionControl: true, suppressOkLogging: false))
             {
                 return PreFlashCheckResult.APIError;
             }

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Thrown when code asks for a value that is kept in one of the library's hidden tables
+/// (NumericConstants, StringTable, SeldeTor.Strings). Those tables are not part of this source
+/// tree, so the value cannot be looked up.
+/// </summary>
+public sealed class HiddenTableUnavailableException : InvalidOperationException
+{
+    public HiddenTableUnavailableException(string table, object key)
+        : base(string.Format("The hidden table '{0}' is not available in this build: entry {1} cannot be looked up.", table, key))
+    {
+        Table = table;
+        Key = key;
+    }
+
+    public string Table { get; }
+
+    public object Key { get; }
+}
+
+/// <summary>
+/// Numbers the code keeps in a hidden table, looked up by index. The table is not in this tree.
+/// </summary>
+internal static class NumericConstants
+{
+    /// <summary>The hidden table of whole numbers; not shipped with this tree.</summary>
+    private static readonly IReadOnlyDictionary<int, int> IntegerTable = null;
+    /// <summary>The hidden table of fractional numbers; not shipped with this tree.</summary>
+    private static readonly IReadOnlyDictionary<int, double> DoubleTable = null;
+
+    public static int d(int index) => Get(index);
+
+    public static double g(int index)
+    {
+        if (DoubleTable == null || !DoubleTable.TryGetValue(index, out double value))
+        {
+            throw new HiddenTableUnavailableException(nameof(NumericConstants), index);
+        }
+        return value;
+    }
+
+    public static int Get(int index)
+    {
+        if (IntegerTable == null || !IntegerTable.TryGetValue(index, out int value))
+        {
+            throw new HiddenTableUnavailableException(nameof(NumericConstants), index);
+        }
+        return value;
+    }
+}
+
+/// <summary>
+/// Text the code keeps in a hidden table, looked up by offset. The table is not in this tree.
+/// </summary>
+internal static class StringTable
+{
+    /// <summary>The hidden string table; not shipped with this tree.</summary>
+    private static readonly IReadOnlyDictionary<int, string> Table = null;
+
+    public static string a(int offset) => Get(offset);
+
+    public static string Get(int offset)
+    {
+        if (Table == null || !Table.TryGetValue(offset, out string value))
+        {
+            throw new HiddenTableUnavailableException(nameof(StringTable), offset);
+        }
+        return value;
+    }
+}
