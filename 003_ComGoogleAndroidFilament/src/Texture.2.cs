@@ -6,7 +6,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Google.Android.Filament {
-	[global::Android.Runtime.Register ("com/google/android/filament/Texture", DoNotGenerateAcw=true)]
 	public partial class Texture : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.filament']/class[@name='Texture']/method[@name='setImage' and count(parameter)=7 and parameter[1][@type='com.google.android.filament.Engine'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int'] and parameter[7][@type='com.google.android.filament.Texture.PixelBufferDescriptor']]"
 		[Register ("setImage", "(Lcom/google/android/filament/Engine;IIIIILcom/google/android/filament/Texture$PixelBufferDescriptor;)V", "GetSetImage_Lcom_google_android_filament_Engine_IIIIILcom_google_android_filament_Texture_PixelBufferDescriptor_Handler")]

@@ -4,9 +4,7 @@ using System;
 
 using Java.Interop;
 namespace Com.Google.Android.Filament {
-	[global::Android.Runtime.Register ("com/google/android/filament/Texture", DoNotGenerateAcw=true)]
 	public partial class Texture : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("com/google/android/filament/Texture$Format", DoNotGenerateAcw=true)]
 		public sealed partial class Format : global::Java.Lang.Enum {
 			/// <summary>
 			/// The cached field ID starts at zero and is filled on the first read of Rg; after that
@@ -164,7 +162,7 @@ namespace Com.Google.Android.Filament {
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-			protected override Type ThresholdType {
+			protected override global::System.Type ThresholdType {
 				get { return _members.ManagedPeerType; }
 			}
 

@@ -6,7 +6,6 @@ namespace Com.Google.Android.Filament {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.filament']/class[@name='View']"
 	public partial class View : global::Java.Lang.Object {
 		public partial class DepthOfFieldOptions : global::Java.Lang.Object {
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/filament/View$DepthOfFieldOptions", typeof (DepthOfFieldOptions));
 			
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			public unsafe DepthOfFieldOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

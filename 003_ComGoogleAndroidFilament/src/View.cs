@@ -11,7 +11,6 @@ namespace Com.Google.Android.Filament {
 		/// Cached callback delegates for overridable Java members; each is created on first request
 		/// by its matching Get...Handler and then reused for the lifetime of the process.
 		/// </summary>
-		static Delegate? cb_getViewport;
 		static Delegate? cb_setViewport_Lcom_google_android_filament_Viewport_;
 		static Delegate? cb_getAmbientOcclusion;
 		static Delegate? cb_getAmbientOcclusionOptions;

@@ -10,12 +10,6 @@ namespace Com.Google.Android.Filament {
 	public sealed partial class InternalFormat : global::Java.Lang.Enum {
 
 
-		/// <summary>
-		/// Binds this wrapper to the Java enum by its JNI class name. Every field and method lookup
-		/// below resolves through this one object, so the name must match the Java class exactly,
-		/// including the '$' that marks a nested class.
-		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/filament/Texture$InternalFormat", typeof (InternalFormat));
 
 		/// <summary>
 		/// Raw JNI class handle, read from the shared peer members so that no lookup is repeated
