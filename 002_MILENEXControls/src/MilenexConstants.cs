@@ -1,5 +1,4 @@
 using NLog;
-using MILENEX.Controls.UI.Sheets.Bottom.Helpers;
 
 namespace MILENEX.Controls;
 
@@ -42,10 +41,9 @@ public static class MilenexConstants
     internal const int DialogTitleFontSize = 19;
     internal const int DialogDescriptionFontSize = 15;
     /// <summary>
-    /// Must be assigned before any haptic feedback is attempted, because those error paths log
-    /// through it without a null check.
+    /// The library's NLog logger unless the host assigns its own.
     /// </summary>
-    public static ILogger Logger { get; set; }
+    public static ILogger Logger { get; set; } = LogManager.GetLogger("MILENEX.Controls");
 
     private static LinearGradientBrush _backgroundGradient;
     

@@ -42,19 +42,19 @@ public class MilenexCollectionViewScrollBehavior : Behavior<CollectionView>
     }
 
     public static readonly BindableProperty ScrollXProperty =
-        BindableProperty.Create("ScrollX", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("ScrollX", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
     public static readonly BindableProperty ScrollYProperty =
-        BindableProperty.Create("ScrollY", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("ScrollY", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
 
     public static readonly BindableProperty RelativeScrollXProperty =
-        BindableProperty.Create("RelativeScrollX", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("RelativeScrollX", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
     public static readonly BindableProperty RelativeScrollYProperty =
-        BindableProperty.Create("RelativeScrollY", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("RelativeScrollY", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
 
     public static readonly BindableProperty PercentageScrollXProperty =
-        BindableProperty.Create("PercentageScrollX", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("PercentageScrollX", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
     public static readonly BindableProperty PercentageScrollYProperty =
-        BindableProperty.Create("PercentageScrollY", typeof(double), typeof(ScrollViewScrollBehavior), 0.0d, BindingMode.TwoWay);
+        BindableProperty.Create("PercentageScrollY", typeof(double), typeof(MilenexCollectionViewScrollBehavior), 0.0d, BindingMode.TwoWay);
 
     protected override void OnAttachedTo(CollectionView bindable)
     {

@@ -1,4 +1,6 @@
+using Microsoft.Extensions.DependencyInjection.Extensions;
 using Microsoft.Maui.Hosting;
+using MILENEX.Controls.Services.Haptic;
 
 namespace MILENEX.Controls.Extensions;
 
@@ -6,7 +8,8 @@ public static class AppBuilderExtensions
 {
     /// <summary>
     /// Writes process-wide static settings. A second call overwrites them. The builder is returned
-    /// unchanged for chaining.
+    /// unchanged for chaining. The device haptic feedback is registered unless the host registered
+    /// its own.
     /// </summary>
     public static MauiAppBuilder UseMilenexControls(this MauiAppBuilder builder, MilenexControlsOptions options)
     {
@@ -15,6 +18,7 @@ public static class AppBuilderExtensions
         MilenexFonts.BoldFont = options.BoldFont;
         MilenexFonts.MediumFont = options.MediumFont;
         MilenexConstants.ErrorIcon = options.ErrorIcon;
+        builder.Services.TryAddSingleton<IMilenexHapticFeedback, MilenexDeviceHapticFeedback>();
 
         // Runs after the font and icon assignments, so those stay set even if this throws.
         SetAppType(type: options.AppType);

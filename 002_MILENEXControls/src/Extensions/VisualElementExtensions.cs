@@ -14,15 +14,15 @@ public static class VisualElementExtensions
         {
             throw new ArgumentNullException(paramName: nameof(view));
         }
-        view.AbortAnimation(name: "LayoutTo");
-        view.AbortAnimation(name: "TranslateTo");
-        view.AbortAnimation(name: "RotateTo");
-        view.AbortAnimation(name: "RotateYTo");
-        view.AbortAnimation(name: "RotateXTo");
-        view.AbortAnimation(name: "ScaleTo");
-        view.AbortAnimation(name: "ScaleXTo");
-        view.AbortAnimation(name: "ScaleYTo");
-        view.AbortAnimation(name: "FadeTo");
+        view.AbortAnimation(handle: "LayoutTo");
+        view.AbortAnimation(handle: "TranslateTo");
+        view.AbortAnimation(handle: "RotateTo");
+        view.AbortAnimation(handle: "RotateYTo");
+        view.AbortAnimation(handle: "RotateXTo");
+        view.AbortAnimation(handle: "ScaleTo");
+        view.AbortAnimation(handle: "ScaleXTo");
+        view.AbortAnimation(handle: "ScaleYTo");
+        view.AbortAnimation(handle: "FadeTo");
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public static class VisualElementExtensions
         // ColorTo is aborted separately because CancelAnimations does not include it. The name
         // must match the one used in ColorTo's Commit.
         element.CancelAnimations();
-        element.AbortAnimation(name: "ColorTo");
+        element.AbortAnimation(handle: "ColorTo");
 
         // The params array is null only when null is passed explicitly.
         if (otherAnimationNames == null)
@@ -69,7 +69,7 @@ public static class VisualElementExtensions
 
         foreach (var item in otherAnimationNames)
         {
-            element.AbortAnimation(name: item);
+            element.AbortAnimation(handle: item);
         }
     }
 
@@ -107,29 +107,29 @@ public static class VisualElementExtensions
         // four sub-animations compose instead of overwriting each other. All four span 0 to 1 and
         // change together.
         animation.Add(
-            begin: 0, 
-            end: 1, 
+            beginAt: 0, 
+            finishAt: 1, 
             animation: new(
                 callback: v => element.BackgroundColor = new((float)v, element.BackgroundColor.Green, element.BackgroundColor.Blue, element.BackgroundColor.Alpha),
                 start: element.BackgroundColor.Red,
                 end: color.Red));
         animation.Add(
-            begin: 0, 
-            end: 1, 
+            beginAt: 0, 
+            finishAt: 1, 
             animation: new(
                 callback: v => element.BackgroundColor = new(element.BackgroundColor.Red, (float)v, element.BackgroundColor.Blue, element.BackgroundColor.Alpha),
                 start: element.BackgroundColor.Green,
                 end: color.Green));
         animation.Add(
-            begin: 0,
-            end: 1,
+            beginAt: 0,
+            finishAt: 1,
             animation: new(
                 callback:v => element.BackgroundColor = new(element.BackgroundColor.Red, element.BackgroundColor.Green, (float)v, element.BackgroundColor.Alpha),
                 start: element.BackgroundColor.Blue,
                 end: color.Blue));
         animation.Add(
-            begin: 0,
-            end: 1,
+            beginAt: 0,
+            finishAt: 1,
             animation: new(
                 callback: v => element.BackgroundColor = new(element.BackgroundColor.Red, element.BackgroundColor.Green, element.BackgroundColor.Blue, (float)v),
                 start: element.BackgroundColor.Alpha,

@@ -1,8 +1,10 @@
 using Microsoft.Maui.Controls;
 using MILENEX.Controls.Mvvm;
 using System;
+#if ANDROID
 using Android.App;
 using Android.Content;
+#endif
 using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Core;
 using Microsoft.Maui.ApplicationModel;
@@ -67,6 +69,7 @@ public class MilenexContentPage<TViewModel> : MilenexPage<TViewModel> where TVie
             return;
         }
 
+#if ANDROID
         var activity = await Platform.WaitForActivityAsync();
 
         // No window means no flag change; the property value stays as set.
@@ -83,6 +86,7 @@ public class MilenexContentPage<TViewModel> : MilenexPage<TViewModel> where TVie
         {
             activity.Window.ClearFlags(Android.Views.WindowManagerFlags.LayoutNoLimits);
         }
+#endif
     }
 
 

@@ -11,21 +11,17 @@ public class MilenexFlyoutPage<TViewModel> : FlyoutPage where TViewModel : Milen
 {
     #region Bindable Properties
 
-    /// <summary>
-    /// The bindable properties here are registered with MilenexContentPage&lt;TViewModel&gt; as
-    /// declaring type, not this class.
-    /// </summary>
     public static readonly BindableProperty FlyoutPageProperty = BindableProperty.Create(
         nameof(FlyoutPage),
         typeof(string),
-        typeof(MilenexContentPage<TViewModel>),
+        typeof(MilenexFlyoutPage<TViewModel>),
         null,
         BindingMode.TwoWay);
 
     public static readonly BindableProperty DetailPageProperty = BindableProperty.Create(
         nameof(DetailPage),
         typeof(string),
-        typeof(MilenexContentPage<TViewModel>),
+        typeof(MilenexFlyoutPage<TViewModel>),
         null,
         BindingMode.TwoWay);
 

@@ -39,10 +39,9 @@ namespace MILENEX.Controls.Pages.Orientation
             nameof(TitleBar), typeof(View), typeof(MilenexOrientationPage<T>));
 
         /// <summary>
-        /// Registered under the name HeaderHeight, which the property below reads and writes; the
-        /// default height is 220.
+        /// Backs HeaderHeight; the default height is 220.
         /// </summary>
-        public static readonly BindableProperty HeaderAnimationProperty = BindableProperty.Create(
+        public static readonly BindableProperty HeaderHeightProperty = BindableProperty.Create(
             nameof(HeaderHeight), typeof(int), typeof(MilenexOrientationPage<T>), 220);
 
         public static readonly BindableProperty ScrollAnimationTargetProperty = BindableProperty.Create(
@@ -140,8 +139,8 @@ namespace MILENEX.Controls.Pages.Orientation
 
         public int HeaderHeight
         {
-            get => (int)GetValue(HeaderAnimationProperty);
-            set => SetValue(HeaderAnimationProperty, value);
+            get => (int)GetValue(HeaderHeightProperty);
+            set => SetValue(HeaderHeightProperty, value);
         }
 
         public View ScrollAnimationTarget

@@ -7,7 +7,7 @@ namespace MILENEX.Controls.Views.Dialogs;
 public interface IMilenexDialogService
 {
     Task<bool> ShowAlertDialogAsync(string title, string message, string buttonText = "Ok", AlertDialogConfig config = null);
-    Task<bool> ShowConfirmDialogAsync(string title, string message, string confirmButtonText, string declineButtonText, ConfirmDialogConfig config = null);
+    Task<bool> ShowConfirmDialogAsync(string title, string message, string positiveText = "Ok", string negativeText = "Cancel", ConfirmDialogConfig config = null);
     /// <summary>
     /// Returns the entered text; maxLength defaults to 10 characters, so longer input needs an
     /// explicit limit.

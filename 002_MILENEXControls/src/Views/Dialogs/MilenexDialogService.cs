@@ -25,10 +25,10 @@ public sealed class MilenexDialogService : IMilenexDialogService
     /// Returns true when the confirm button is pressed and false when the decline button is
     /// pressed. The config is not used.
     /// </summary>
-    public async Task<bool> ShowConfirmDialogAsync(string title, string message, string confirmButtonText, string declineButtonText, ConfirmDialogConfig? config = null)
+    public async Task<bool> ShowConfirmDialogAsync(string title, string message, string positiveText = "Ok", string negativeText = "Cancel", ConfirmDialogConfig? config = null)
     {
         var result =
-            await Application.Current.MainPage.DisplayAlert(title, message, confirmButtonText, declineButtonText);
+            await Application.Current.MainPage.DisplayAlert(title, message, positiveText, negativeText);
         return result;
     }
 
@@ -44,7 +44,7 @@ public sealed class MilenexDialogService : IMilenexDialogService
         InputDialogConfig? config = null)
     {
         var result = await Application.Current.MainPage.DisplayPromptAsync(title, message,
-            confirmButtonText, declineButtonText, placeholder, maxLength, value: value);
+            confirmButtonText, declineButtonText, placeholder, maxLength, initialValue: value);
         return result;
     }
 

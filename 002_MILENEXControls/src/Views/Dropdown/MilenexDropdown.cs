@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Graphics;
 using MILENEX.Controls.Extensions;
-using MILENEX.Controls.Material;
 using MILENEX.Controls.Services.Haptic;
 using Color = Microsoft.Maui.Graphics.Color;
 
@@ -543,7 +542,14 @@ internal sealed class MilenexDropdownBuilder : LayoutBuilder
     // The instance stored here is the one from ItemSource, not the one passed in. When
     // SelectedItem was set to a different object with the same Guid, the stored item is the one
     // whose IsSelected the item template watches.
-    _milenexDropdown.SelectedItem = _milenexDropdown.ItemSource.ElementAt(index);
+    var selectedItem = _milenexDropdown.ItemSource.ElementAt(index);
+    if (!Equals(_milenexDropdown.SelectedItem, selectedItem))
+    {
+      // The SelectedItem change runs this method again and finishes the selection there, so the
+      // command fires once per selection.
+      _milenexDropdown.SelectedItem = selectedItem;
+      return;
+    }
     _milenexDropdown.SelectedIndex = index;
     
     // Exactly one item ends up with IsSelected true, and the check mark of every other row is

@@ -47,7 +47,7 @@ namespace MILENEX.Controls.Views.Header
                 await ScrollView.ScrollToAsync(0, 0, false);
 
                 // layout must be updated to get the correct width of the ScrollView
-                ForceLayout();
+                InvalidateMeasure();
 
                 // Measured after the reset and layout above. The offset runs from 0 to this
                 // content width, so the scroll target passes the visible end by the ScrollView's
@@ -91,7 +91,7 @@ namespace MILENEX.Controls.Views.Header
 
                     // wait until the text has reached its end before scrolling back
                     await Task.Delay((int)length + 2000);
-                    ForceLayout();
+                    InvalidateMeasure();
 
                     new Animation
                         {

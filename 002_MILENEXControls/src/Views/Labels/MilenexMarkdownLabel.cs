@@ -23,7 +23,7 @@ public class MilenexMarkdownLabel : ContentView
     }
 
     public static readonly BindableProperty TextProperty =
-        BindableProperty.Create(nameof(TextProperty), typeof(string), typeof(MilenexMarkdownLabel));
+        BindableProperty.Create(nameof(Text), typeof(string), typeof(MilenexMarkdownLabel));
 
     public string Text
     {

@@ -1,6 +1,5 @@
 using PanCardView;
 using PanCardView.Controls;
-using MILENEX.Controls.UI.Sheets.Bottom;
 using MILENEX.Controls.Views.Builders;
 using CarouselView = PanCardView.CarouselView;
 
@@ -12,24 +11,20 @@ namespace MILENEX.Controls.UI.Dialogs.Controls;
 /// </summary>
 public class MilenexProgressHintControl : ContentView
 {
-    /// <summary>
-    /// These properties are registered with MilenexProgressIconControl as the declaring type, not
-    /// this class.
-    /// </summary>
     public static readonly BindableProperty TitleProperty =
 		BindableProperty.Create(nameof(Title), typeof(string),
-		typeof(MILENEX.Controls.Views.Dialogs.Controls.MilenexProgressIconControl), default(string));
+		typeof(MilenexProgressHintControl), default(string));
 
 	public static readonly BindableProperty ItemsProperty = BindableProperty.Create(
 		nameof(Items),
-		typeof(IList<string>), typeof(MILENEX.Controls.Views.Dialogs.Controls.MilenexProgressIconControl),
+		typeof(IList<string>), typeof(MilenexProgressHintControl),
 		default(IList<string>));
 
 	/// <summary>
 	/// Slide duration for each tip, passed straight to the carousel; the default is 4200.
 	/// </summary>
 	public static readonly BindableProperty SlideDurationProperty = BindableProperty.Create(
-		nameof(SlideDuration), typeof(int), typeof(MILENEX.Controls.Views.Dialogs.Controls.MilenexProgressIconControl), 4200);
+		nameof(SlideDuration), typeof(int), typeof(MilenexProgressHintControl), 4200);
     
 	public string Title
 	{

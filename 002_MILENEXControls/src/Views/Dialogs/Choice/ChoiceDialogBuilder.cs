@@ -7,7 +7,7 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Graphics;
-using Microsoft.Maui.Primitives;
+using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 using Color = Microsoft.Maui.Graphics.Color;
 
 namespace MILENEX.Controls.Views.Dialogs.Choice;

@@ -1,4 +1,4 @@
-using Microsoft.Maui.Primitives;
+using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 using MILENEX.Controls.Views.Dialogs.Configs;
 
 namespace MILENEX.Controls.Views.Dialogs.Confirm;

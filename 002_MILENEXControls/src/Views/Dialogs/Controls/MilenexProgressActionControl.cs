@@ -7,10 +7,10 @@ namespace MILENEX.Controls.Views.Dialogs.Controls;
 public class MilenexProgressActionControl : ContentView
 {
     public static readonly BindableProperty ActionProperty =
-        BindableProperty.Create(nameof(Action), typeof(Action), typeof(MilenexProgressIconControl));
+        BindableProperty.Create(nameof(Action), typeof(Action), typeof(MilenexProgressActionControl));
 
     public static readonly BindableProperty ActionTextProperty =
-        BindableProperty.Create(nameof(ActionText), typeof(string), typeof(MilenexProgressIconControl));
+        BindableProperty.Create(nameof(ActionText), typeof(string), typeof(MilenexProgressActionControl));
 
     private readonly MilenexProgressActionControlBuilder _milenexProgressActionControlBuilder;
 

@@ -1,4 +1,3 @@
-using MILENEX.Controls.Structures;
 using MILENEX.Controls.Views.Dialogs.Progress;
 using SkiaSharp.Extended.UI.Controls;
 
@@ -108,7 +107,7 @@ public partial class MilenexXamlProgressIconControl
         return new LinearGradientBrush(gradientStopCollection) { EndPoint = new Point(0, 1) };
     }
 
-    public static readonly BindableProperty ProgressStatusProperty = BindableProperty.Create(nameof(ProgressStatus), typeof(ProgressStatus), typeof(MilenexProgressIconControl), propertyChanged: OnProgressStatusChanged);
+    public static readonly BindableProperty ProgressStatusProperty = BindableProperty.Create(nameof(ProgressStatus), typeof(ProgressStatus), typeof(MilenexXamlProgressIconControl), propertyChanged: OnProgressStatusChanged);
 
     public ProgressStatus ProgressStatus
     {

@@ -1,6 +1,5 @@
 using CommunityToolkit.Maui.Core;
-using Microsoft.Maui.Primitives;
-using MILENEX.Controls.Forms.Base;
+using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 
 namespace MILENEX.Controls.Views.Dialogs.Input;
 
@@ -103,6 +102,20 @@ internal sealed class InputDialogBuilder : DialogBuilder
     {
         // A null entry text is reported as an empty string, so callers never receive null.
         await CloseAsync(!string.IsNullOrEmpty(_entry.Text) ? _entry.Text : string.Empty);
+    }
+
+    /// <summary>
+    /// Tablets in portrait keep a deeper bottom margin; every other case takes the dialog margin of
+    /// the device type.
+    /// </summary>
+    private void SetContainerMargin()
+    {
+        if (Container is null)
+            return;
+
+        Container.Margin = DeviceInfo.Idiom == DeviceIdiom.Tablet && DeviceDisplay.MainDisplayInfo.Orientation == DisplayOrientation.Portrait
+            ? _portraitMargin
+            : MilenexDialogStyles.DialogContainerMargin;
     }
 
     private void SetEntryProperties()

@@ -7,7 +7,7 @@ using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Devices;
 using Microsoft.Maui.Layouts;
-using Microsoft.Maui.Primitives;
+using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 using MILENEX.Controls.Views.Builders;
 using MILENEX.Controls.Views.Dialogs.Controls;
 using MILENEX.Controls.Views.Progress;

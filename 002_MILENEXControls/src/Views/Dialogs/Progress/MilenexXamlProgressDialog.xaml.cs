@@ -45,7 +45,7 @@ public partial class MilenexXamlProgressDialog
         typeof(MilenexXamlProgressDialog), null, propertyChanged: OnCustomViewChanged);
 
     public static readonly BindableProperty ProgressProperty = BindableProperty.Create(
-        nameof(Progress), typeof(float), typeof(MilenexProgressDialog), null, propertyChanged: OnProgressChanged);
+        nameof(Progress), typeof(float), typeof(MilenexXamlProgressDialog), null, propertyChanged: OnProgressChanged);
 
     #endregion
 

@@ -1,3 +1,4 @@
+using CommunityToolkit.Maui.Views;
 using MILENEX.Controls.Views.Dialogs.Configs;
 using MILENEX.Controls.Forms.UI.Dialogs;
 

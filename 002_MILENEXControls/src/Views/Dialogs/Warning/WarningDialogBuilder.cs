@@ -25,6 +25,9 @@ internal sealed class WarningDialogBuilder : DialogBuilder
         _delayPassed = _milenexWarningDialog.Config.DelayInSeconds;
         _timer = new Timer(1000) { AutoReset = true };
         _timer.Elapsed += TimerOnElapsed;
+        // The countdown runs while the dialog is shown.
+        _milenexWarningDialog.Opened += MilenexWarningDialogOnAppearing;
+        _milenexWarningDialog.Closed += MilenexWarningDialogOnDisappearing;
     }
 
     /// <summary>

@@ -1,0 +1,12 @@
+namespace MILENEX.Controls.Forms.UI.Dialogs;
+
+/// <summary>
+/// A dialog whose caller awaits a result of type T.
+/// </summary>
+public interface IAwaitableResultDialog<T>
+{
+    /// <summary>
+    /// Completed with the dialog's result when the dialog closes.
+    /// </summary>
+    TaskCompletionSource<T> TaskCompletionSource { get; set; }
+}

@@ -1,0 +1,44 @@
+// Stand-in for CommunityToolkit.Maui's Toast (CommunityToolkit.Maui.Alerts / .Core): a toast has
+// no screen here, so showing it writes its text to the debug output and completes.
+using System.Diagnostics;
+using CommunityToolkit.Maui.Core;
+
+namespace CommunityToolkit.Maui.Core
+{
+    public enum ToastDuration
+    {
+        Short,
+        Long
+    }
+
+    public interface IToast
+    {
+        string Text { get; }
+
+        ToastDuration Duration { get; }
+
+        Task Show(CancellationToken token = default);
+    }
+}
+
+namespace CommunityToolkit.Maui.Alerts
+{
+    public class Toast : IToast
+    {
+        public string Text { get; init; } = string.Empty;
+
+        public ToastDuration Duration { get; init; }
+
+        public double TextSize { get; init; }
+
+        public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14) =>
+            new Toast { Text = message, Duration = duration, TextSize = textSize };
+
+        public Task Show(CancellationToken token = default)
+        {
+            token.ThrowIfCancellationRequested();
+            Debug.WriteLine($"Toast: {Text}");
+            return Task.CompletedTask;
+        }
+    }
+}

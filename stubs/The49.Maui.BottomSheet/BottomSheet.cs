@@ -1,0 +1,112 @@
+// Stand-in for The49.Maui.BottomSheet (BottomSheet, its detents, DismissOrigin and UseBottomSheet).
+// The plain target has no native sheet, so a sheet is shown as a modal page on the window; dismissing
+// it (in code, or by the back button when it is cancelable) pops that page and raises Dismissed.
+using Microsoft.Maui.Hosting;
+
+[assembly: XmlnsDefinition("https://schemas.the49.com/dotnet/2023/maui", "The49.Maui.BottomSheet")]
+
+namespace The49.Maui.BottomSheet;
+
+public enum DismissOrigin
+{
+    Invoked,
+    Gesture,
+}
+
+public abstract class Detent : BindableObject
+{
+    public bool IsEnabled { get; set; } = true;
+}
+
+public class RatioDetent : Detent
+{
+    public float Ratio { get; set; }
+}
+
+public class HeightDetent : Detent
+{
+    public double Height { get; set; }
+}
+
+public class FullscreenDetent : Detent;
+
+public class FixedContentDetent : Detent
+{
+    public bool IsDefault { get; set; }
+}
+
+public class BottomSheet : ContentView
+{
+    public static readonly BindableProperty IsCancelableProperty =
+        BindableProperty.Create(nameof(IsCancelable), typeof(bool), typeof(BottomSheet), true);
+
+    public static readonly BindableProperty HasBackdropProperty =
+        BindableProperty.Create(nameof(HasBackdrop), typeof(bool), typeof(BottomSheet), false);
+
+    public static readonly BindableProperty HasHandleProperty =
+        BindableProperty.Create(nameof(HasHandle), typeof(bool), typeof(BottomSheet), false);
+
+    SheetPage? _page;
+
+    public bool IsCancelable { get => (bool)GetValue(IsCancelableProperty); set => SetValue(IsCancelableProperty, value); }
+
+    public bool HasBackdrop { get => (bool)GetValue(HasBackdropProperty); set => SetValue(HasBackdropProperty, value); }
+
+    public bool HasHandle { get => (bool)GetValue(HasHandleProperty); set => SetValue(HasHandleProperty, value); }
+
+    public IList<Detent> Detents { get; } = new List<Detent>();
+
+    public event EventHandler? Showing;
+
+    public event EventHandler? Shown;
+
+    public event EventHandler<DismissOrigin>? Dismissed;
+
+    /// <summary>Shows the sheet on the window (the application's first one when none is given).</summary>
+    public async Task ShowAsync(Window? window = null, bool animated = true)
+    {
+        if (_page is not null)
+            return;
+        window ??= Application.Current?.Windows.FirstOrDefault();
+        var parent = window?.Page ?? throw new InvalidOperationException("No window to show the sheet on.");
+        Showing?.Invoke(this, EventArgs.Empty);
+        _page = new SheetPage(this) { BackgroundColor = HasBackdrop ? Color.FromRgba(0, 0, 0, 0.4) : Colors.Transparent };
+        var grid = new Grid { RowDefinitions = { new RowDefinition(GridLength.Star), new RowDefinition(GridLength.Auto) } };
+        Grid.SetRow(this, 1);
+        grid.Children.Add(this);
+        _page.Content = grid;
+        await parent.Navigation.PushModalAsync(_page, animated);
+        Shown?.Invoke(this, EventArgs.Empty);
+    }
+
+    public Task DismissAsync(bool animated = true) => DismissCoreAsync(DismissOrigin.Invoked, animated);
+
+    async Task DismissCoreAsync(DismissOrigin origin, bool animated)
+    {
+        var page = _page;
+        if (page is null)
+            return;
+        _page = null;
+        if (page.Navigation.ModalStack.Contains(page))
+            await page.Navigation.PopModalAsync(animated);
+        ((Grid)page.Content).Children.Remove(this);
+        page.Content = null;
+        Dismissed?.Invoke(this, origin);
+    }
+
+    sealed class SheetPage(BottomSheet sheet) : ContentPage
+    {
+        protected override bool OnBackButtonPressed()
+        {
+            if (sheet.IsCancelable)
+                _ = sheet.DismissCoreAsync(DismissOrigin.Gesture, true);
+            return true;
+        }
+    }
+}
+
+public static class AppBuilderExtensions
+{
+    /// <summary>The modal-page sheets need no platform handler.</summary>
+    public static MauiAppBuilder UseBottomSheet(this MauiAppBuilder builder) => builder;
+}

@@ -1,0 +1,57 @@
+using System.Reflection;
+using MILENEX.Controls.Views.Dropdown;
+using MILENEX.Controls.Views.Labels;
+using Xunit;
+
+namespace welvaFen.Tests.Milenex;
+
+[Collection(MilenexCollection.Name)]
+public class ControlTests(MilenexHost host)
+{
+    [Fact]
+    public Task Dropdown_tap_on_an_item_selects_it_collapses_and_runs_the_command() => host.Run(() =>
+    {
+        var items = new List<MilenexDropdownItem> { new("Petrol"), new("Diesel"), new("Electric") };
+        var changed = 0;
+        var dropdown = new MilenexDropdown { ItemSource = items, IsExpanded = true, SelectionChangedCommand = new Command(() => changed++) };
+
+        var list = MilenexHost.Find<CollectionView>(dropdown);
+        var row = MilenexHost.Realise(list, items[1]);
+        MilenexHost.Tap(row, row.GestureRecognizers.OfType<TapGestureRecognizer>().Single());
+
+        Assert.Same(items[1], dropdown.SelectedItem);
+        Assert.Equal(1, dropdown.SelectedIndex);
+        Assert.Equal([false, true, false], items.Select(x => x.IsSelected));
+        Assert.False(dropdown.IsExpanded);
+        Assert.Equal(1, changed);
+        return Task.CompletedTask;
+    });
+
+    [Fact]
+    public Task Markdown_label_shows_the_link_caption_and_opens_its_address_on_tap() => host.Run(async () =>
+    {
+        var browser = new RecordingBrowser();
+        typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke(null, [browser]);
+
+        var label = new MilenexMarkdownLabel("Read the terms [here](http://127.0.0.1/terms) first.");
+
+        var spans = ((Label)label.Content).FormattedText.Spans;
+        Assert.Equal(2, spans.Count);
+        Assert.Equal("Read the terms first.", spans[0].Text.Replace("  ", " "));
+        Assert.Equal("here", spans[1].Text.Trim());
+        MilenexHost.Tap(label, (TapGestureRecognizer)spans[1].GestureRecognizers.Single());
+        await MilenexHost.WaitUntil(() => browser.Opened.Count == 1);
+        Assert.Equal(new Uri("http://127.0.0.1/terms"), browser.Opened[0]);
+    });
+
+    sealed class RecordingBrowser : IBrowser
+    {
+        public List<Uri> Opened { get; } = [];
+
+        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
+        {
+            Opened.Add(uri);
+            return Task.FromResult(true);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using MILENEX.Controls.Services;
+using MILENEX.Controls.Services.BottomSheet;
+using MILENEX.Controls.Views.Dialogs;
+using MILENEX.Controls.Views.Dialogs.Choice;
+using MILENEX.Controls.Views.Dialogs.Configs;
+using welvaFen.Tests.Milenex.Pages;
+using Xunit;
+
+namespace welvaFen.Tests.Milenex;
+
+[Collection(MilenexCollection.Name)]
+public class DialogTests(MilenexHost host)
+{
+    static IMilenexDialogService Dialogs => MilenexServiceProvider.GetService<IMilenexDialogService>()!;
+
+    [Fact]
+    public Task Choice_dialog_returns_the_index_of_the_picked_item_and_closes() => host.Run(async () =>
+    {
+        var choice = Dialogs.ShowChoiceDialogAsync("Vehicle", new List<string> { "Front", "Rear", "Rear" }, "", null);
+        await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 1);
+
+        var list = MilenexHost.Find<CollectionView>(host.TopModal);
+        var items = (List<ChoiceItem>)list.ItemsSource;
+        var row = MilenexHost.Realise(list, items[2]);
+        ((IButtonController)MilenexHost.Find<Button>(row)).SendClicked();
+
+        Assert.Equal(2, await choice);
+        Assert.Empty(host.Window.Navigation.ModalStack);
+    });
+
+    [Fact]
+    public Task Warning_dialog_enables_confirm_after_its_delay_and_then_returns_true() => host.Run(async () =>
+    {
+        var warning = Dialogs.ShowWarningDialogAsync("Flash", "Keep the ignition on.", "OK", new WarningDialogConfig { DelayInSeconds = 1 });
+        await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 1);
+        var confirm = MilenexHost.Find<Button>(host.TopModal);
+        Assert.False(confirm.IsEnabled);
+
+        await MilenexHost.WaitUntil(() => confirm.IsEnabled);
+        Assert.Equal("OK", confirm.Text);
+        ((IButtonController)confirm).SendClicked();
+
+        Assert.True(await warning);
+        Assert.Empty(host.Window.Navigation.ModalStack);
+    });
+
+    [Fact]
+    public Task Awaitable_bottom_sheet_returns_the_result_its_content_sets() => host.Run(async () =>
+    {
+        var sheets = MilenexServiceProvider.GetService<IMilenexBottomSheetService>()!;
+
+        var result = sheets.ShowAsync(new ChoiceProbeSheet());
+        await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 1);
+        ((IButtonController)MilenexHost.Find<Button>(host.TopModal)).SendClicked();
+
+        Assert.Equal("Later", await result);
+        await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 0);
+    });
+}
