@@ -97,7 +97,8 @@ public static class BackendEndpoints
                 var photoId = Guid.NewGuid().ToString("N");
                 Photos(root)[photoId] = Convert.ToBase64String(bytes);
                 var url = $"{request.Scheme}://{request.Host}/photos/{photoId}.jpg";
-                var photo = new JsonObject { ["id"] = photoId, ["url"] = url, ["thumbnail"] = url, ["thumbnailSquare"] = url };
+                var thumbnail = Convert.ToBase64String(bytes);
+                var photo = new JsonObject { ["id"] = photoId, ["url"] = url, ["thumbnail"] = thumbnail, ["thumbnailSquare"] = thumbnail };
                 vehicle["photo"] = photo;
                 return Json(new JsonObject { ["vehiclePhoto"] = photo.DeepClone() });
             });

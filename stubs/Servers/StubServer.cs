@@ -21,6 +21,7 @@ public static class StubServer
         app.MapLogs(state);
         app.MapStoryblok(state);
         app.MapBackend(state);
+        app.MapChangelog(state);
 
         await app.StartAsync();
         return app;

@@ -8,6 +8,9 @@ namespace welvaFen.Api.Model
         /// <summary>Assigned by the backend; null for a vehicle not yet synced.</summary>
         public string Id { get; set; }
 
+        /// <summary>The app's identity of the car; the app matches vehicles by it.</summary>
+        public string Fingerprint { get; set; }
+
         public string Vin { get; set; }
 
         public string Name { get; set; }
@@ -51,8 +54,10 @@ namespace welvaFen.Api.Model
     {
         public string Url { get; set; }
 
+        /// <summary>The thumbnail image bytes, base64-encoded.</summary>
         public string Thumbnail { get; set; }
 
+        /// <summary>The square thumbnail image bytes, base64-encoded.</summary>
         public string ThumbnailSquare { get; set; }
     }
 

@@ -1,0 +1,122 @@
+// Stands in for the OneSignal push SDK (OneSignalSDK.DotNet): a plain in-process push service with
+// no push server. It keeps the app id, the signed-in external id and the permission; no device
+// registration is made and no notification ever arrives, so Clicked is never raised.
+using OneSignalSDK.DotNet.Core.Debug;
+using OneSignalSDK.DotNet.Core.Notifications;
+
+namespace OneSignalSDK.DotNet
+{
+    public static class OneSignal
+    {
+        private static readonly object Gate = new();
+
+        public static IDebugManager Debug { get; } = new DebugManager();
+
+        public static INotificationsManager Notifications { get; } = new NotificationsManager();
+
+        // The app id passed to Initialize, and the user this device is tied to (Login).
+        private static string? _appId;
+        private static string? _externalId;
+
+        public static void Initialize(string appId)
+        {
+            ArgumentException.ThrowIfNullOrEmpty(appId);
+            lock (Gate)
+                _appId = appId;
+        }
+
+        public static void Login(string externalId)
+        {
+            ArgumentException.ThrowIfNullOrEmpty(externalId);
+            lock (Gate)
+                _externalId = externalId;
+        }
+
+        public static void Logout()
+        {
+            lock (Gate)
+                _externalId = null;
+        }
+
+        private sealed class DebugManager : IDebugManager
+        {
+            public LogLevel LogLevel { get; set; } = LogLevel.Warn;
+        }
+
+        /// <summary>
+        /// The permission prompt of a phone with nobody to answer it: asked once, it is granted,
+        /// and after that no prompt can be shown again.
+        /// </summary>
+        private sealed class NotificationsManager : INotificationsManager
+        {
+            private bool _asked;
+
+            public bool Permission { get; private set; }
+
+            public bool CanRequestPermission => !_asked;
+
+            public event EventHandler<NotificationClickedEventArgs>? Clicked;
+
+            public Task<bool> RequestPermissionAsync(bool fallbackToSettings)
+            {
+                lock (Gate)
+                {
+                    if (!_asked)
+                    {
+                        _asked = true;
+                        Permission = true;
+                    }
+                    return Task.FromResult(Permission);
+                }
+            }
+        }
+    }
+}
+
+namespace OneSignalSDK.DotNet.Core.Debug
+{
+    public enum LogLevel
+    {
+        None,
+        Fatal,
+        Error,
+        Warn,
+        Info,
+        Debug,
+        Verbose
+    }
+
+    public interface IDebugManager
+    {
+        LogLevel LogLevel { get; set; }
+    }
+}
+
+namespace OneSignalSDK.DotNet.Core.Notifications
+{
+    public interface INotificationsManager
+    {
+        bool Permission { get; }
+
+        bool CanRequestPermission { get; }
+
+        event EventHandler<NotificationClickedEventArgs> Clicked;
+
+        Task<bool> RequestPermissionAsync(bool fallbackToSettings);
+    }
+
+    public interface INotification
+    {
+        string? LaunchUrl { get; }
+    }
+
+    public class NotificationClickedEventArgs : EventArgs
+    {
+        public NotificationClickedEventArgs(INotification notification)
+        {
+            Notification = notification;
+        }
+
+        public INotification Notification { get; }
+    }
+}

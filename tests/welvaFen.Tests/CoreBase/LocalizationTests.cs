@@ -1,0 +1,58 @@
+using System.Globalization;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
+using welvaFen.Core.Helpers;
+using welvaFen.Core.Localization;
+using welvaFen.Core.Models;
+using welvaFen.Core.Services.Localization;
+using welvaFen.Tests.Milenex;
+using Xunit;
+
+namespace welvaFen.Tests.CoreBase;
+
+[Collection(MilenexCollection.Name)]
+public class LocalizationTests(MilenexHost host)
+{
+    [Fact]
+    public void Localize_reads_the_english_table_and_passes_other_text_through()
+    {
+        Assert.NotNull(host);
+        Assert.Equal("Fault codes", "FaultCodes".Localize());
+        // already localized text, as some callers pass it, stays as it is
+        Assert.Equal("Delete photo", "Delete photo".Localize());
+    }
+
+    [Fact]
+    public void The_xaml_localizer_reads_the_same_table()
+    {
+        var localizer = new ServiceCollection().AddLogging().AddLocalization().BuildServiceProvider()
+            .GetRequiredService<IStringLocalizer<AppResources>>();
+
+        var text = localizer["FaultCodes"];
+
+        Assert.False(text.ResourceNotFound);
+        Assert.Equal("Fault codes", text.Value);
+    }
+
+    [Fact]
+    public void Switching_the_language_saves_it_sets_the_ui_culture_and_notifies()
+    {
+        Preferences.Set("lang", "de");
+        var changed = 0;
+        EventHandler count = (_, _) => changed++;
+        LocalizationUtils.LanguageChanged += count;
+        try
+        {
+            LocalizationUtils.SetApplicationLanguage(AppLanguage.English);
+        }
+        finally
+        {
+            LocalizationUtils.LanguageChanged -= count;
+        }
+
+        Assert.Equal(1, changed);
+        Assert.Equal("en", Preferences.Get("lang", ""));
+        Assert.Equal("en", CultureInfo.CurrentUICulture.Name);
+        Assert.Equal("Fault codes", "FaultCodes".Localize());
+    }
+}

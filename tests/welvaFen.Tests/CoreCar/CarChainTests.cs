@@ -1,0 +1,174 @@
+using DiagProtocolInterface;
+using welvaFen.Core;
+using welvaFen.Core.Models;
+using welvaFen.Core.Services.App;
+using welvaFen.Core.Services.Seldetor.Demo;
+using welvaFen.Core.Services.Seldetor.Kwp;
+using welvaFen.Core.Services.Seldetor.Uds;
+using welvaFen.Core.Services.Vehicle.Connection;
+using welvaFen.Core.Services.Vehicle.Diagnostics.Dtc;
+using welvaFen.Core.Services.Vehicle.Diagnostics.Live;
+using welvaFen.Core.Services.Vehicle.Diagnostics.Live.Event;
+using welvaFen.Core.Services.Vehicle.Flash;
+using welvaFen.Core.Services.Vehicle.License;
+using Xunit;
+
+namespace welvaFen.Tests.CoreCar;
+
+/// <summary>
+/// The car jobs as the app joins them: its services over DemoModeAwareUds/Kwp into SeldeTor. One
+/// class, because demo mode is a process-wide switch.
+/// </summary>
+public sealed class CarChainTests : IDisposable
+{
+    private readonly RecordingProgressDialog _progress = new();
+    private readonly IUds _uds = new DemoModeAwareUds();
+    private readonly IKwp _kwp = new DemoModeAwareKwp();
+
+    // Texts are looked up through the phone's preferences (the language).
+    public CarChainTests() => welvaFen.Tests.Support.Phone.Ensure();
+
+    public void Dispose() => AppConstants.DemoMode = false;
+
+    private VehicleConnectionService ConnectionService() => new(_progress, new AdapterService(_uds),
+        new VehicleConnectionStrategyResolver([new ESeriesConnectionStrategy(_kwp), new FSeriesConnectionStrategy(_uds), new GSeriesConnectionStrategy(_uds)]),
+        new NullLogging());
+
+    [Fact]
+    public async Task DemoMode_Connect_GivesTheDemoCar()
+    {
+        AppConstants.DemoMode = true;
+
+        var vehicle = await ConnectionService().ConnectAsync(Series.S58);
+
+        Assert.Null(_progress.Error);
+        Assert.True(_progress.WasClosed);
+        Assert.NotNull(vehicle);
+        Assert.Equal(DemoCar.Instance.Vin, vehicle.Vin);
+        Assert.Equal(vehicle.Vin, vehicle.Fingerprint);
+        Assert.Equal(Series.G, vehicle.Series);
+    }
+
+    [Fact]
+    public async Task DemoMode_GSeriesFastConnect_ReadsTheTransferCaseVariant()
+    {
+        AppConstants.DemoMode = true;
+
+        var result = await new GSeriesConnectionStrategy(_uds).ConnectAsync(VehicleConnectionParams.CreateFastConnect(), _progress);
+
+        var g = Assert.IsType<GSeriesVehicleConnectionResult>(result);
+        Assert.True(g.IsZfbCe);
+        Assert.False(g.IsZfbCc);
+        Assert.False(g.VgsBootMode);
+        Assert.Throws<welvaFen.Core.Exceptions.DifferentVehicleConnectedException>(() => g.ValidateConnection(new Vehicle { Vin = "OTHER" }));
+    }
+
+    [Fact]
+    public async Task DemoMode_FaultCodes_ReadWithTextsThenClear()
+    {
+        AppConstants.DemoMode = true;
+        var chain = new VehicleDtcStrategyChain(new VehicleDtcStrategyFactory(_uds, _kwp, new VehicleTranslationService()), new NullLogging());
+
+        // No vehicle (More tab): UDS is tried first and the demo G car answers it.
+        var read = await chain.ReadDtcAsync(_progress, null);
+
+        Assert.NotNull(read);
+        Assert.Equal(DemoCar.Instance.Vin, read.Vin);
+        Assert.Equal(["120308", "1B2E01", "4C6A20"], read.Results.Select(x => x.Code).Order());
+        Assert.Equal("Battery voltage low during start", read.Results.Single(x => x.Code == "1B2E01").Description);
+
+        Assert.True(await chain.ClearDtcAsync(_progress, new Vehicle { Series = Series.G }));
+        Assert.Empty((await chain.ReadDtcAsync(_progress, new Vehicle { Series = Series.G }))!.Results);
+        Assert.Null(_progress.Error);
+    }
+
+    [Fact]
+    public async Task DemoMode_FaultCodesOfAnESeries_FailOverKwpIntoTheDialogError()
+    {
+        AppConstants.DemoMode = true;
+        var chain = new VehicleDtcStrategyChain(new VehicleDtcStrategyFactory(_uds, _kwp, new VehicleTranslationService()), new NullLogging());
+
+        // The demo car is a G series: over KWP (E series) it does not answer.
+        var read = await chain.ReadDtcAsync(_progress, new Vehicle { Series = Series.E });
+
+        Assert.Null(read);
+        Assert.IsType<global::SeldeTor.Utils.SeldeTorModuleInitializationException>(_progress.Error);
+    }
+
+    [Fact]
+    public async Task DemoMode_LiveScene_ItemsUpdateFromDemoData()
+    {
+        AppConstants.DemoMode = true;
+        var strategy = (await new VehicleLiveInspectionFactory(_uds).CreateVehicleLiveInspectionStrategy(Series.G))!;
+        var ids = strategy.CreateLiveInspectionItems(new LiveInspectionItemsParams(null, true))
+            .GroupBy(x => x.ModuleId, x => x.Id).ToDictionary(x => x.Key, x => x.Distinct().ToArray());
+        var events = new DemoLiveDataEventService();
+        var items = new LiveInspectionDmeFilterStrategy().CreateItems(UnitSystem.Metric).ToList();
+        var rpms = new List<double>();
+        using var cts = new CancellationTokenSource();
+        events.OnDataReceived += (_, evt) =>
+        {
+            items.ForEach(x => x.UpdateValue(evt));
+            rpms.Add(items[0].Value);
+            if (rpms.Count == 2) cts.Cancel();
+        };
+
+        await Assert.ThrowsAnyAsync<OperationCanceledException>(() =>
+            strategy.Start(Series.G, ids, new ForwardingObserver(events), cts.Token));
+
+        Assert.Equal([800d, 3000d], rpms.Take(2));
+    }
+
+    [Fact]
+    public async Task DemoMode_LiveList_ItemsShowConvertedValues()
+    {
+        AppConstants.DemoMode = true;
+        var strategy = (await new VehicleLiveInspectionFactory(_uds).CreateVehicleLiveInspectionStrategy(Series.F))!;
+        var item = strategy.CreateLiveInspectionItems(new LiveInspectionItemsParams(null))
+            .Single(x => x.ModuleId == DiagProtocolBase.ModuleIds.EGS && x.Id == LiveDataIds.EgsOilTemperature);
+
+        var data = _uds.ReadDataByIdentifier(item.ModuleId, item.Id)!;
+        item.Value = string.Join(",", item.Convert(data).Select(item.ToText));
+
+        // One of the demo car's gearbox oil temperatures (80 to 83 °C), as whole degrees.
+        Assert.Matches("^8[0-3]$", item.Value);
+        Assert.Null(await new VehicleLiveInspectionFactory(_uds).CreateVehicleLiveInspectionStrategy(Series.E));
+    }
+
+    [Fact]
+    public async Task OutOfDemoMode_Connect_EndsInSeldeTorsErrorInTheProgressDialog()
+    {
+        AppConstants.DemoMode = false;
+
+        var vehicle = await ConnectionService().ConnectAsync(Series.G);
+
+        Assert.Null(vehicle);
+        Assert.False(_progress.WasClosed);
+        // SeldeTor's adapter probe stops at its first hidden-table value, before any network call.
+        var error = Assert.IsType<HiddenTableUnavailableException>(_progress.Error);
+        Assert.Equal("NumericConstants", error.Table);
+    }
+
+    [Fact]
+    public async Task Flash_WithoutPurchasedLicence_IsRefusedEvenInDemoMode()
+    {
+        AppConstants.DemoMode = true;
+        var objectManager = new VehicleObjectManager { Object = new Vehicle { Vin = DemoCar.Instance.Vin, Series = Series.G } };
+        var licence = new VehicleLicenseService(objectManager, null!, null!, null!, null!, null!, null!, null!);
+        var factory = new VehicleFlashFactory(_uds, _kwp, licence, objectManager, null!);
+
+        await Assert.ThrowsAsync<UnauthorizedAccessException>(() =>
+            factory.CreateFlashStrategy(Series.G).FlashAsync(_progress, new CustomFlashParams { MaxTorqueTransfer = 50 }));
+
+        Assert.IsType<UnauthorizedAccessException>(_progress.Error);
+        Assert.Equal(["Flashing"], _progress.Shown);
+    }
+
+    private sealed class ForwardingObserver(ILiveDataEventService events) : IVehicleLiveInspectionObserver
+    {
+        public void Update(VehicleLiveInspectionEventType type, object data) { }
+
+        public void Update(VehicleLiveInspectionEventType type, Dictionary<DiagProtocolBase.ModuleIds, Dictionary<ushort, byte[]>> data)
+            => events.Update(null, data);
+    }
+}

@@ -1,0 +1,63 @@
+using Brinetra.Shared.Services.Connectivity;
+using CommunityToolkit.Maui.Views;
+using MILENEX.Controls.Views.Dialogs.Confirm;
+using MILENEX.Controls.Views.Dialogs.Progress;
+using welvaFen.Core.Helpers;
+using welvaFen.Core.Services.Localization;
+
+namespace welvaFen.Core.Extensions;
+
+public static class ConnectivityServiceExtensions
+{
+    /// <summary>
+    /// Checks the connection through the service, with a progress dialog while it checks
+    /// (showProgressBar) and, when offline, a pop-up (showPopUp) with the given title and message
+    /// (by default "no internet connection") that offers to retry. Returns whether the device is
+    /// online in the end; a cancelled token throws.
+    /// </summary>
+    public static async Task<bool> CheckConnectionAsync(this IConnectivityService connectivityService,
+        bool showPopUp = true, string? title = null, string? message = null, bool showProgressBar = true,
+        CancellationToken cancellationToken = default)
+    {
+        while (true)
+        {
+            var progress = showProgressBar ? await ShowProgressAsync() : null;
+            bool connected;
+            try
+            {
+                connected = await connectivityService.CheckConnectionAsync(cts: cancellationToken);
+            }
+            finally
+            {
+                if (progress is not null)
+                    await UiThread.RunAsync(() => progress.CloseAsync());
+            }
+
+            cancellationToken.ThrowIfCancellationRequested();
+            if (connected || !showPopUp)
+                return connected;
+
+            var retry = await UiThread.RunAsync(() => MilenexConfirmDialog.ShowDialogAsync(
+                title ?? "NoConnectionTitle".Localize(),
+                message ?? "MakeSureActiveInternet".Localize(),
+                "Retry".Localize(),
+                "Cancel".Localize()));
+            if (!retry)
+                return false;
+        }
+    }
+
+    /// <summary>Shows an endless progress dialog and returns once it is on screen.</summary>
+    private static Task<MilenexProgressDialog> ShowProgressAsync() => UiThread.RunAsync(async () =>
+    {
+        var dialog = new MilenexProgressDialog { Title = "CheckingConnection".Localize() };
+        dialog.ShowEndless();
+        var opened = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        dialog.Opened += (_, _) => opened.TrySetResult();
+        var showing = UiThread.CurrentPage.ShowPopupAsync(dialog);
+        await Task.WhenAny(opened.Task, showing);
+        if (showing.IsFaulted)
+            await showing;
+        return dialog;
+    });
+}

@@ -1,0 +1,8 @@
+using welvaFen.Core.Models;
+
+namespace welvaFen.Core.Services.Vehicle.Connection;
+
+public interface IVehicleConnectionStrategyResolver
+{
+    IVehicleConnectionStrategy Resolve(Series series);
+}
