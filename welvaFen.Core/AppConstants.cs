@@ -46,6 +46,9 @@ public static class AppConstants
     public static string ConnectivityProbeUrl { get; set; } = "https://www.google.com";
     public static string LogUploadBaseUrl { get; set; } = "https://logs.example/api/tenant1/logsets";
 
+    // Error reporting; empty turns it off.
+    public static string SentryDsn { get; set; } = "https://00000000000000000000000000000000@sentry.example/0";
+
     // Help links.
     public static string FaqUrl { get; set; } = "https://www.support-portal.example/pages/faq";
     public static string OnlineWikiUrl { get; set; } = "https://www.support-portal.example/pages/wiki";
@@ -55,7 +58,7 @@ public static class AppConstants
     /// Points every address at one server (paths as on the real hosts): the backend and sign-in at
     /// its root, the connectivity probe at "/", the log sets under /api/tenant1/logsets, the
     /// Storyblok stories under /v1/cdn/stories, the changelog releases at /releases and the help
-    /// pages under /pages.
+    /// pages under /pages; error reporting is turned off.
     /// </summary>
     public static void UseServer(string baseUrl)
     {
@@ -68,5 +71,7 @@ public static class AppConstants
         FaqUrl = root + "/pages/faq";
         OnlineWikiUrl = root + "/pages/wiki";
         ConnectDiagramUrl = root + "/pages/connection-guide";
+        // the stand-in server takes no error reports
+        SentryDsn = "";
     }
 }

@@ -13,9 +13,7 @@ using Sentry.Maui;
 using SkiaSharp.Views.Maui.Controls.Hosting;
 using System.Text;
 using The49.Maui.BottomSheet;
-using SeldeTor.Platform.Android;
 using SeldeTor.Utils;
-using SeldeTor.View.Ble;
 using lanveLio.Shared.Extensions;
 using welvaFen.Api;
 using welvaFen.Controls;
@@ -23,9 +21,11 @@ using welvaFen.Core;
 using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Push;
 using welvaFen.Extensions;
-using Android.Views;
 using OneSignalSDK.DotNet.Core.Notifications;
+#if ANDROID
+using Android.Views;
 using welvaFen.Platforms.Android.Handlers;
+#endif
 
 namespace welvaFen;
 
@@ -43,20 +43,17 @@ public static class MauiProgram
             .UseMauiApp<App>()
             .UseSentry(options =>
             {
-                options.Dsn = "https://00000000000000000000000000000000@sentry.example/0";
-                options.ExperimentalMetrics = new Sentry.ExperimentalMetricsOptions
-                {
-                    EnableCodeLocations = true
-                };
+                options.Dsn = AppConstants.SentryDsn;
                 options.Debug = false;
-                options.EnableTracing = false;
                 options.CaptureFailedRequests = true;
                 options.IncludeTitleInBreadcrumbs = true;
                 options.IncludeBackgroundingStateInBreadcrumbs = false;
                 // These exception types are filtered out and not sent to Sentry.
                 options.AddExceptionFilterForType<OperationCanceledException>();
                 options.AddExceptionFilterForType<AggregateException>();
+#if ANDROID
                 options.AddExceptionFilterForType<Android.Content.ActivityNotFoundException>();
+#endif
             })
             .UseMauiCommunityToolkit()
             .UseSkiaSharp()
@@ -89,9 +86,11 @@ public static class MauiProgram
                })
             .ConfigureMauiHandlers(handlers =>
             {
+#if ANDROID
                                 handlers.AddHandler(typeof(Microsoft.Maui.Controls.TabbedPage), typeof(CustomTabbedViewHandler));
                                 handlers.AddHandler(typeof(Microsoft.Maui.Controls.Button), typeof(CustomButtonHandler));
                                 handlers.AddHandler(typeof(LiveInspectionSceneView), typeof(LiveInspectionSceneViewRenderer));
+#endif
             })
             .RegisterMappers()
             .RegisterServices()
@@ -110,7 +109,9 @@ public static class MauiProgram
             ClientId = AppConstants.ClientId,
             ClientSecret = AppConstants.ClientSecret,
             AuthBaseUrl = AppConstants.BaseUrl,
-            RedirectUrl = AppConstants.RedirectUrl
+            RedirectUrl = AppConstants.RedirectUrl,
+            ConnectivityProbeUrl = AppConstants.ConnectivityProbeUrl,
+            LogUploadBaseUrl = AppConstants.LogUploadBaseUrl
         });
 
         // Language is applied from stored settings before the app returns, so the first page is

@@ -47,7 +47,8 @@ public sealed class PhoneApp
 
     /// <summary>
     /// Starts the app on the main thread. <paramref name="pageShown"/> hears each page as it
-    /// appears (on the main thread), from the first one on.
+    /// appears (on the main thread), from the first one on; a page that is left again while it is
+    /// appearing was never on the screen and is not heard.
     /// </summary>
     public static Task<PhoneApp> StartAsync(Func<MauiApp> createMauiApp, Action<Page>? pageShown = null) =>
         MauiHostServices.MainThread.DispatchAsync(() =>

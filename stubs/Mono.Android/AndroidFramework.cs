@@ -386,6 +386,46 @@ namespace Android.Hardware.Usb
 		public virtual string? ProductName => throw NotAndroid.Error;
 		public virtual string? SerialNumber => throw NotAndroid.Error;
 		public virtual int VendorId => throw NotAndroid.Error;
+		public virtual int InterfaceCount => throw NotAndroid.Error;
+		public virtual UsbInterface GetInterface (int index) => throw NotAndroid.Error;
+	}
+
+	public enum UsbAddressing
+	{
+		Out = 0,
+		XferControl = 0,
+		XferIsochronous = 1,
+		XferBulk = 2,
+		XferInterrupt = 3,
+		In = 128,
+	}
+
+	[Register ("android/hardware/usb/UsbInterface", DoNotGenerateAcw = true)]
+	public class UsbInterface : Java.Lang.Object
+	{
+		protected UsbInterface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
+		public virtual int EndpointCount => throw NotAndroid.Error;
+		public virtual UsbEndpoint? GetEndpoint (int index) => throw NotAndroid.Error;
+	}
+
+	[Register ("android/hardware/usb/UsbEndpoint", DoNotGenerateAcw = true)]
+	public class UsbEndpoint : Java.Lang.Object
+	{
+		protected UsbEndpoint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
+		public virtual UsbAddressing Direction => throw NotAndroid.Error;
+		public virtual int MaxPacketSize => throw NotAndroid.Error;
+		public virtual UsbAddressing Type => throw NotAndroid.Error;
+	}
+
+	[Register ("android/hardware/usb/UsbDeviceConnection", DoNotGenerateAcw = true)]
+	public class UsbDeviceConnection : Java.Lang.Object
+	{
+		protected UsbDeviceConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
+		public virtual int BulkTransfer (UsbEndpoint? endpoint, byte[]? buffer, int offset, int length, int timeout) => throw NotAndroid.Error;
+		public virtual bool ClaimInterface (UsbInterface? intf, bool force) => throw NotAndroid.Error;
+		public virtual void Close () => throw NotAndroid.Error;
+		public virtual int ControlTransfer (UsbAddressing requestType, int request, int value, int index, byte[]? buffer, int length, int timeout) => throw NotAndroid.Error;
+		public virtual bool ReleaseInterface (UsbInterface? intf) => throw NotAndroid.Error;
 	}
 
 	[Register ("android/hardware/usb/UsbManager", DoNotGenerateAcw = true)]
@@ -397,6 +437,8 @@ namespace Android.Hardware.Usb
 		public const string ExtraPermissionGranted = "permission";
 		protected UsbManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
 		public virtual IDictionary<string, UsbDevice>? DeviceList => throw NotAndroid.Error;
+		public virtual bool HasPermission (UsbDevice? device) => throw NotAndroid.Error;
+		public virtual UsbDeviceConnection? OpenDevice (UsbDevice? device) => throw NotAndroid.Error;
 		public virtual void RequestPermission (UsbDevice? device, Android.App.PendingIntent? pi) => throw NotAndroid.Error;
 	}
 }
@@ -685,6 +727,14 @@ namespace Android.Views
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
 		public abstract View DecorView { get; }
 		public abstract void SetStatusBarColor (Android.Graphics.Color color);
+		public virtual void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => throw NotAndroid.Error;
+		public virtual void ClearFlags (WindowManagerFlags flags) => throw NotAndroid.Error;
+	}
+
+	[Flags]
+	public enum WindowManagerFlags
+	{
+		LayoutNoLimits = 512,
 	}
 }
 

@@ -19,6 +19,14 @@ namespace Microsoft.Maui
 		protected MauiApplication (IntPtr handle, JniHandleOwnership ownership) : base (handle, ownership) => throw Java.Interop.NotAndroid.Error;
 		protected abstract MauiApp CreateMauiApp ();
 	}
+
+	// On Android MAUI's ElementExtensions.ToPlatform (Microsoft.Maui.Platform) returns the Android
+	// view; on net10.0 that method returns object. The Android form is declared here, in a namespace
+	// the MAUI implicit usings import, and on Element so that it is the better match where both are seen.
+	public static class AndroidElementExtensions
+	{
+		public static global::Android.Views.View ToPlatform (this Microsoft.Maui.Controls.Element view, IMauiContext context) => throw Java.Interop.NotAndroid.Error;
+	}
 }
 
 namespace Microsoft.Maui.ApplicationModel
@@ -32,6 +40,7 @@ namespace Microsoft.Maui.ApplicationModel
 			public static global::Android.Content.Context AppContext => throw Java.Interop.NotAndroid.Error;
 			public static global::Android.App.Activity? CurrentActivity => throw Java.Interop.NotAndroid.Error;
 			public static void Init (global::Android.App.Activity activity, global::Android.OS.Bundle? bundle) => throw Java.Interop.NotAndroid.Error;
+			public static System.Threading.Tasks.Task<global::Android.App.Activity> WaitForActivityAsync (System.Threading.CancellationToken cancelToken = default) => throw Java.Interop.NotAndroid.Error;
 			public static void OnRequestPermissionsResult (int requestCode, string[] permissions, global::Android.Content.PM.Permission[] grantResults) => throw Java.Interop.NotAndroid.Error;
 		}
 	}

@@ -28,7 +28,7 @@ public partial class CheckSupportControl : ContentView
         defaultBindingMode: BindingMode.TwoWay);
 
     /// <summary>
-    /// Nothing shown here executes Command; tapping only raises Clicked.
+    /// Run by the tap gesture in the XAML, which also raises Clicked.
     /// </summary>
     public static readonly BindableProperty CommandProperty = BindableProperty.Create("Command",
         typeof(ICommand),

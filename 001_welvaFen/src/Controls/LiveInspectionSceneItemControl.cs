@@ -235,7 +235,7 @@ public class LiveInspectionSceneItemControl : ContentView
     {
         switch (UnitSystem)
         {
-            case UnitSystem.SI:
+            case UnitSystem.Metric:
                 SetBinding(ProgressMaxProperty, new Binding(nameof(Max), source: this));
                 break;
             case UnitSystem.Imperial:

@@ -31,7 +31,7 @@ internal class MileageConverter : IValueConverter
             return AppConstants.BindingFallback;
         }
 
-        var isMiles = _appSettings.UnitSystem == UnitSystem.Miles;
+        var isMiles = _appSettings.UnitSystem == UnitSystem.Imperial;
 
         if (isMiles)
         {

@@ -40,8 +40,6 @@ using welvaFen.Services;
 using welvaFen.Services.App;
 using welvaFen.Services.Auth;
 using welvaFen.Services.Logging;
-using welvaFen.Services.Seldetor.Kwp;
-using welvaFen.Services.Seldetor.Uds;
 using welvaFen.Services.Vehicle.Diagnostics;
 using welvaFen.Services.Vehicle.Flash;
 using welvaFen.Services.Vehicle.Image;

@@ -49,9 +49,9 @@ internal static class EnumExtensions
     {
         return series switch
         {
-            Series.ESeries => "ESeries".Localize(),
-            Series.FSeries => "FSeries".Localize(),
-            Series.GSeries => "GSeries".Localize(),
+            Series.E => "ESeries".Localize(),
+            Series.F => "FSeries".Localize(),
+            Series.G => "GSeries".Localize(),
             Series.Invalid => AppConstants.BindingFallback,
             _ => string.Empty
         };

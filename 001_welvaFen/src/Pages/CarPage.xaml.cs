@@ -1,12 +1,8 @@
 using MILENEX.Controls.Extensions;
 using MILENEX.Controls.Pages.Orientation;
-using welvaFen.Controls.Popups;
 using welvaFen.Core.Models;
-using CommunityToolkit.Maui.Extensions;
 using Microsoft.Maui.Controls.Shapes;
-using welvaFen.Dialogs;
 using welvaFen.Extensions;
-using welvaFen.Resources;
 using welvaFen.ViewModels;
 
 namespace welvaFen.Pages;

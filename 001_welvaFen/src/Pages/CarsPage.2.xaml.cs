@@ -27,8 +27,6 @@ public partial class CarsPage : MilenexOrientationPage<CarsViewModel>
 	private CollectionView CarsCollectionView;
 	private ScrollView EmptyStateScrollView;
 
-	public CarsPage() => InitializeComponent();
-
 	private void InitializeComponent()
 	{
 		Root = this;

@@ -1,4 +1,3 @@
-using CommunityToolkit.Maui.Core.Primitives;
 using CommunityToolkit.Maui.Layouts;
 using Microsoft.Maui.Controls;
 using MILENEX.Controls.Pages.Orientation;

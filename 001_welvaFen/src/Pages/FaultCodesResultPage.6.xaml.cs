@@ -3,7 +3,6 @@ using welvaFen.Core.Models;
 using welvaFen.ViewModels;
 using MILENEX.Controls.Helpers;
 using MILENEX.Controls.Pages.Orientation;
-using Changelog.Sdk.Notification;
 using Maui.TouchEffect;
 
 namespace welvaFen.Pages;

@@ -1,7 +1,6 @@
 using MILENEX.Controls.Pages.Orientation;
 using welvaFen.ViewModels;
 namespace welvaFen.Pages;
-[XamlFilePath("Pages\\FaultCodesResultPage.xaml")]
 public partial class FaultCodesResultPage : MilenexOrientationPage<FaultCodesResultViewModel>
 {
     /// <summary>

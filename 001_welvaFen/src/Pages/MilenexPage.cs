@@ -3,7 +3,6 @@ using CommunityToolkit.Maui.Behaviors;
 using CommunityToolkit.Maui.Core;
 using Microsoft.Maui.ApplicationModel;
 using MILENEX.Controls.Pages.Orientation;
-using welvaFen.Services.Storyblok;
 using welvaFen.ViewModels;
 using Switch = Microsoft.Maui.Controls.Switch;
 

@@ -17,18 +17,9 @@ namespace welvaFen.Pages;
 
 public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 {
-	#region Constructors
-
-	public NewsfeedPage()
-	{
-		InitializeComponent();
-	}
-
-	#endregion
-
 	#region Layout
 
-	private void InitializeComponent()
+	private void InitializeLayout()
 	{
 		var nameScope = NameScope.GetNameScope(this) ?? new NameScope();
 		NameScope.SetNameScope(this, nameScope);
@@ -241,10 +232,6 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 
 	protected override void OnDisappearing()
 	{
-		// Auto refresh is stopped before the base call so news polling does not continue while the
-		// page is off screen.
-		ViewModel.StopAutoRefreshNews();
-
 		base.OnDisappearing();
 	}
 
@@ -253,10 +240,8 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 
 	#region Events
 
-	public void ScrollView_OnScrolled(object sender, ScrolledEventArgs e)
+	private void ScrollView_OnScrolledHeader(ScrolledEventArgs e)
 	{
-		ViewModel.ScrollViewOnScrolled(sender, e);
-
 		// Only the tablet scroll view is wired to this handler. The header is fully shown at the
 		// top (or on overscroll below zero) and hidden as soon as content scrolls; the check
 		// avoids re-setting opacity on every scroll event.

@@ -1,7 +1,6 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Layouts;
 using System;
-using welvaFen.Core.JsonServices;
 using welvaFen.Extensions;
 using welvaFen.ViewModels;
 using lanveLio.Shared.Services.Storyblok;
@@ -15,7 +14,7 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 	public NewsfeedPage()
 	{
 		InitializeComponent();
-		
+		InitializeLayout();
 
 		if (DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Tablet)
 		{
@@ -70,6 +69,8 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
     {
         if (sender is not ScrollView sv)
             return;
+
+        ScrollView_OnScrolledHeader(e);
 
         // ---- PHONE LOGIC
         if (DeviceInfo.Idiom == DeviceIdiom.Phone)

@@ -2,7 +2,6 @@ using FFImageLoading.Maui;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
 using MILENEX.Controls.Services.BottomSheet;
-using Brinetra.Shared.Messages;
 using Brinetra.Shared.Services.Connectivity;
 using The49.Maui.BottomSheet;
 using welvaFen.Core.Extensions;

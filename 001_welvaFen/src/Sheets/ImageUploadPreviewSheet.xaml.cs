@@ -8,7 +8,6 @@ using welvaFen.Core.Helpers;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services;
 using welvaFen.Core.Services.Localization;
-using welvaFen.Core.Services.Sentry;
 using welvaFen.ViewModels;
 
 namespace welvaFen.Sheets;

@@ -7,7 +7,6 @@ using MILENEX.Controls.Views.Dialogs.Progress;
 using Brinetra.Shared.Models;
 using Sentry;
 using lanveLio.Shared.Helpers;
-using lanveLio.Shared.Services.Trace;
 using welvaFen.Core;
 using welvaFen.Core.Exceptions.Api;
 using welvaFen.Core.Extensions;
@@ -18,13 +17,12 @@ using welvaFen.Services.App;
 using welvaFen.Services.Auth;
 using welvaFen.Services.Vehicle.Image;
 using welvaFen.Sheets;
-using CommunityToolkit.Maui.Storage;
 using MILENEX.Controls.Views.Dialogs.Configs;
 using welvaFen.Core.Services.Localization;
 
 namespace welvaFen.ViewModels
 {
-    public class CarsViewModel : ViewModel, IAuthenticationObserver
+    public partial class CarsViewModel : ViewModel, IAuthenticationObserver
     {
         private ObservableRangeCollection<Vehicle>? _collectionItems;
         private readonly IServiceResolver _serviceResolver;
@@ -386,7 +384,7 @@ namespace welvaFen.ViewModels
                 await MainThread.InvokeOnMainThreadAsync(async () =>
                 {
                     if (HapticFeedback.Default.IsSupported)
-                        HapticFeedback.Default.Perform();
+                        HapticFeedback.Default.Perform(HapticFeedbackType.Click);
 
                     await _serviceResolver.BottomSheetService.ShowAsync(new ImagePreviewBottomSheet(vehicle, _serviceResolver.ConnectivityService));
                 });

@@ -28,8 +28,8 @@ public partial class CheckSupportByFormViewModel : ViewModel
 
     public override Task Initialize(object parameter = null)
     {
-        // Series.None marks that nothing has been chosen yet.
-        SelectedSeries = Series.None;
+        // Series.Invalid marks that nothing has been chosen yet.
+        SelectedSeries = Series.Invalid;
         return base.Initialize(parameter);
     }
     

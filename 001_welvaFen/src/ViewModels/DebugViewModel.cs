@@ -1,7 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using welvaFen.Core.Services.App;
 using welvaFen.Core.ViewModels.Base;
-using MILENEX.Controls.Services.Progress;
 using MILENEX.Controls.Views.Dialogs.Progress;
 
 namespace welvaFen.ViewModels;

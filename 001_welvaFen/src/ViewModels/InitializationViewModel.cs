@@ -4,7 +4,6 @@ using CsvHelper;
 using Microsoft.Extensions.DependencyInjection;
 using MILENEX.Controls.Services;
 using SeldeTor.Utils;
-using lanveLio.Shared.Constants.Tags;
 using welvaFen.Core.Exceptions;
 using welvaFen.Core.Exceptions.Api;
 using welvaFen.Core.Extensions;

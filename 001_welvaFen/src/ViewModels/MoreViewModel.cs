@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Localization;
-using welvaFen.ViewModels.Sheets;
 using welvaFen.Core.Services.Vehicle.Diagnostics;
 using welvaFen.Services.Auth;
 using welvaFen.Services.Logging;

@@ -150,7 +150,9 @@ public partial class NewsfeedViewModel : ViewModel
                 if (!hasNetworkConnectivity)
                     throw new NoInternetException();
 
-                var newsfeed = await _storyblokService.LoadNewsAsync(page, GetPageSize(), includeDrafts: true, forceReload: false, cancellationToken: _cts.Token);
+                // Pro-only stories are asked for only when the current car holds a purchased licence.
+                var newsfeed = await _storyblokService.LoadNewsAsync(page, GetPageSize(), invalidateCache: false,
+                    isPro: _serviceResolver.VehicleLicenseService.HasPurchasedLicense(_serviceResolver.ObjectManager.Object), cts: _cts.Token);
 
                 if (newsfeed.Count != 0)
                 {

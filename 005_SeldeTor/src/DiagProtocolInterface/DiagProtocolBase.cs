@@ -300,9 +300,7 @@ namespace DiagProtocolInterface
             /// @brief UDS functional (broadcast) address
             TargetBroadcast = (byte)FunktionalAddressingIds.UDS_ALL,
             /// @brief gateway that relays TAS commands to other modules
-            MULTI_PRTCL = ZGW,
-            /// @brief no module chosen yet
-            FF = 0xFF
+            MULTI_PRTCL = ZGW
         }
 
         public enum TesterInterfaceIds : byte

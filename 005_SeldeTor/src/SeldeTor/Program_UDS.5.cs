@@ -28,7 +28,6 @@ namespace SeldeTor
             culture = CultureInfo.CreateSpecificCulture("de-DE");
             textEncoding = Encoding.GetEncoding(28591);
             Logger = LogManager.GetCurrentClassLogger();
-            moduleId = (DiagProtocolBase.ModuleIds)(byte)NumericConstants.Get(25);
             forcedVariantIndexBoot = string.Empty;
             xcpBmwInterface = null;
             _UDSDiagIf = null;

@@ -45,7 +45,9 @@ namespace SeldeTor
         public static string ExternalRoot = null;
         public static bool CodingRestored = false;
         protected static readonly Logger Logger = LogManager.GetCurrentClassLogger();
-        private static ModuleIds moduleId = ModuleIds.FF;
+        private static ModuleIds? _moduleId;
+        // Looked up from the hidden table on first use, so setting the paths above does not need it.
+        private static ModuleIds moduleId { get => _moduleId ??= (ModuleIds)(byte)NumericConstants.Get(25); set => _moduleId = value; }
         public static string forcedVariantIndexBoot = string.Empty;
         private static XCP_BMW xcpBmwInterface = null;
         public static CableInterface.CableInterfaceBase attachedCable = null;

@@ -33,9 +33,14 @@ public class LocalizationTests(MilenexHost host)
         Assert.False(text.ResourceNotFound);
         Assert.Equal("Fault codes", text.Value);
     }
+}
 
+/// <summary>The language switch runs in the started app, whose pages follow LanguageChanged.</summary>
+[Collection(welvaFen.Tests.Start.StartCollection.Name)]
+public class LanguageSwitchTests(welvaFen.Tests.Start.StartedApp started)
+{
     [Fact]
-    public void Switching_the_language_saves_it_sets_the_ui_culture_and_notifies()
+    public Task Switching_the_language_saves_it_sets_the_ui_culture_and_notifies() => started.OnMainThread(() =>
     {
         Preferences.Set("lang", "de");
         var changed = 0;
@@ -54,5 +59,6 @@ public class LocalizationTests(MilenexHost host)
         Assert.Equal("en", Preferences.Get("lang", ""));
         Assert.Equal("en", CultureInfo.CurrentUICulture.Name);
         Assert.Equal("Fault codes", "FaultCodes".Localize());
-    }
+        return true;
+    });
 }

@@ -144,9 +144,10 @@ public sealed class CarChainTests : IDisposable
 
         Assert.Null(vehicle);
         Assert.False(_progress.WasClosed);
-        // SeldeTor's adapter probe stops at its first hidden-table value, before any network call.
-        var error = Assert.IsType<HiddenTableUnavailableException>(_progress.Error);
-        Assert.Equal("NumericConstants", error.Table);
+        // SeldeTor's adapter probe stops at the first value the tree does not have (a hidden-table
+        // entry or an adapter address), before any network call.
+        var error = Assert.IsAssignableFrom<InvalidOperationException>(_progress.Error);
+        Assert.Equal("SeldeTor", error.TargetSite?.DeclaringType?.Assembly.GetName().Name);
     }
 
     [Fact]

@@ -21,10 +21,8 @@ namespace welvaFen.Tests.SeldeTor
         [Fact]
         public void CodingSrec_NeedsTheHiddenTable()
         {
-            var ex = Assert.Throws<TypeInitializationException>(() =>
+            Assert.Throws<HiddenTableUnavailableException>(() =>
                 Program_UDS.FetchCodingRecordsFromSREC("coding.srec", out _, out _));
-
-            Assert.IsType<HiddenTableUnavailableException>(ex.InnerException);
         }
     }
 }

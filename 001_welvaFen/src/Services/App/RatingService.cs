@@ -48,7 +48,7 @@ internal class RatingService : IRatingService
     /// </summary>
     /// <param name="vehicles"></param>
     /// <returns>True if a rating can be requested</returns>
-    public bool CanRequestRatingAsync(IList<Vehicle> vehicles)
+    public bool CanRequestRatingAsync(IList<Core.Models.Vehicle> vehicles)
     {
         if (vehicles is null)
         {

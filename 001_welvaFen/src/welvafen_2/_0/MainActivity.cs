@@ -15,6 +15,7 @@ using System.Linq;
 using SeldeTor.Platform.Android;
 using SeldeTor.Utils;
 using welvaFen.Platforms.Android;
+using Color = Android.Graphics.Color;
 
 namespace welvafen_2._0
 {

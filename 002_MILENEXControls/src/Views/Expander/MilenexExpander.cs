@@ -84,18 +84,18 @@ public class MilenexExpander : BaseTemplatedView<Grid>
         for (var i = 0; i < children.Length; i++)
         {
             if (isVertical)
-            {
                 Control.RowDefinitions.Add(new RowDefinition(GridLength.Auto));
-                Grid.SetRow(children[i], i);
-            }
             else
-            {
                 Control.ColumnDefinitions.Add(new ColumnDefinition(GridLength.Auto));
-                Grid.SetColumn(children[i], i);
-            }
 
-            if (children[i] is not null)
-                Control.Children.Add(children[i]);
+            // the header is set after the control template, so the first pass has none
+            if (children[i] is null)
+                continue;
+            if (isVertical)
+                Grid.SetRow(children[i], i);
+            else
+                Grid.SetColumn(children[i], i);
+            Control.Children.Add(children[i]);
         }
 
         UpdateContent(false);

@@ -2,6 +2,8 @@ using System.Numerics;
 using Java.Nio;
 using Com.Google.Android.Filament;
 using Com.Google.Android.Filament.Utils;
+using welvaFen.Platforms.Android.Handlers.Helpers;
+using Quaternion = System.Numerics.Quaternion;
 
 namespace welvaFen.Handlers.LiveInspection.Helpers
 {

@@ -21,9 +21,9 @@ namespace welvaFen.Platforms.Android.Handlers
                 // A corner radius of exactly 1 is rendered as square corners; any other value is
                 // passed through unchanged.
                 if(button.CornerRadius == 1) 
-                    handler.PlatformView.CornerRadius = 0;
+                    ((Google.Android.Material.Button.MaterialButton)handler.PlatformView).CornerRadius = 0;
                 else
-                    handler.PlatformView.CornerRadius = button.CornerRadius;
+                    ((Google.Android.Material.Button.MaterialButton)handler.PlatformView).CornerRadius = button.CornerRadius;
             }
             catch (Exception e)
             {

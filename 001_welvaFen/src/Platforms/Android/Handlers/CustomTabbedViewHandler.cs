@@ -27,7 +27,7 @@ public class CustomTabbedViewHandler : TabbedViewHandler
     /// The callback is set up only when the platform view is a ViewPager2; any other view keeps the
     /// default behaviour.
     /// </summary>
-    protected override void ConnectHandler(View platformView)
+    protected override void ConnectHandler(object platformView)
     {
         base.ConnectHandler(platformView);
 
@@ -41,7 +41,7 @@ public class CustomTabbedViewHandler : TabbedViewHandler
         SetupCustomCallback();
     }
 
-    protected override void DisconnectHandler(View platformView)
+    protected override void DisconnectHandler(object platformView)
     {
         base.DisconnectHandler(platformView);
 

@@ -7,6 +7,7 @@ using NLog;
 using FilamentView = Com.Google.Android.Filament.View;
 using Math = System.Math;
 using View = Android.Views.View;
+using GestureDetector = Android.Views.GestureDetector;
 using welvaFen.Core.Services.Vehicle.Diagnostics.Live;
 using welvaFen.Core.Services.Vehicle.Diagnostics.Live.Event;
 using welvaFen.Platforms.Android.Handlers.Helpers;

@@ -12,6 +12,7 @@ using NLog;
 using welvaFen.Controls;
 using Java.Lang;
 using View = Android.Views.View;
+using Paint = Android.Graphics.Paint;
 
 #pragma warning disable 672
 namespace welvaFen.Platforms.Android.Handlers;

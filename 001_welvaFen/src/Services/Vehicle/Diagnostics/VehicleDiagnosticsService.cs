@@ -9,11 +9,13 @@ using MILENEX.Controls.Services.Navigation;
 using welvaFen.Core.Services.Vehicle.License;
 using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Vehicle.Connection;
+#if ANDROID
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
+#endif
 using MILENEX.Controls.Views.Dialogs.Progress;
 using MILENEX.Controls.Views.Dialogs;
 using welvaFen.Core.Services.Localization;
@@ -249,6 +251,7 @@ internal class VehicleDiagnosticsService : IVehicleDiagnosticsService
     {
         try
         {
+#if ANDROID
             var activityManager = Android.App.Application.Context.GetSystemService(Context.ActivityService) as ActivityManager;
             var configurationInfo = activityManager?.DeviceConfigurationInfo;
             if (configurationInfo == null) return false;
@@ -256,6 +259,9 @@ internal class VehicleDiagnosticsService : IVehicleDiagnosticsService
             var openVersion = GetOpenGlVersion(3, 0);
 
             return configurationInfo.ReqGlEsVersion >= openVersion;
+#else
+            return false;
+#endif
         }
         catch (Exception ex)
         {

@@ -95,8 +95,8 @@ internal sealed class VehicleImageService : IVehicleImageService
 		        return null;
 
 		    FileInfo? imageFile;
-			// Options are matched by position: 0 is take, 1 is choose, and 2 is view only when it
-			// was added; any other option is treated as delete.
+			// Options are matched by position: 0 is take, 1 is choose; view is matched by its key,
+			// since it is added only for a real photo; any other option is treated as delete.
 			if (sheetResult.Equals(imageSheetOptions[0]))
 			{
 				imageFile = await TakeImageAsync();
@@ -109,7 +109,7 @@ internal sealed class VehicleImageService : IVehicleImageService
 			}
 			else
 			{
-				if (sheetResult.Equals(imageSheetOptions[2]))
+				if (sheetResult.Text == "ViewPhoto")
 				{
 					if (_deviceInfo.Platform == DevicePlatform.iOS)
 						await Task.Delay(550);

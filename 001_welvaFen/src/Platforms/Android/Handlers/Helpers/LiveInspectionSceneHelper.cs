@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content.Res;
 using Java.Nio;
 using System.IO;
+using Application = Android.App.Application;
 
 namespace welvaFen.Platforms.Android.Handlers.Helpers;
 

@@ -3,6 +3,7 @@ namespace welvaFen.Platforms.Android.Handlers.Labels;
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Numerics;
+using Quaternion = System.Numerics.Quaternion;
 
 using global::Android.App;
 using global::Android.Content.PM;
@@ -556,7 +557,7 @@ internal sealed class LiveInspectionLabelManager
         var boundingBox = new Box(center, halfExtent);
 
         // Build the entity
-        _ = new RenderableManager.Builder(1)
+        new RenderableManager.Builder(1)
             .BoundingBox(boundingBox)
             .Geometry(0, RenderableManager.PrimitiveType.Triangles, vertexBuffer, indexBuffer)
             .Build(_engine, entity);

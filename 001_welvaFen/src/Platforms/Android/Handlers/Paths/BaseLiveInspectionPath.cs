@@ -10,9 +10,10 @@ using System.Threading.Tasks;
 using welvaFen.Core.Services.Vehicle.Diagnostics.Live;
 using welvaFen.Handlers.LiveInspection.Helpers;
 using welvaFen.Platforms.Android.Handlers.Helpers;
-using Colors = Com.Google.Android.Filament.Colors;
 
 namespace welvaFen.Platforms.Android.Handlers.Paths;
+
+using Colors = Com.Google.Android.Filament.Colors;
 
 /// <summary>
 /// Moves evenly spaced arrow entities along forward and reverse loops, and shows only one direction
@@ -40,6 +41,15 @@ internal abstract class BaseLiveInspectionPath : ILiveInspectionPath
     public bool ColorUpdateEnabled { get; set; }
 
     public float CurrentOpacity => _opacity;
+
+    protected BaseLiveInspectionPath(LiveInspectionPathOptions options)
+    {
+        Options = options;
+        _lock = new object();
+        _materialsInstances = new Dictionary<int, MaterialInstance>();
+        _currentColorArray = new float[3];
+        _defaultScale = Vector3.One;
+    }
 
     protected abstract void Initialize();
 
