@@ -53,6 +53,7 @@ public static class AppConstants
     public static string FaqUrl { get; set; } = "https://www.support-portal.example/pages/faq";
     public static string OnlineWikiUrl { get; set; } = "https://www.support-portal.example/pages/wiki";
     public static string ConnectDiagramUrl { get; set; } = "https://www.support-portal.example/pages/connection-guide";
+    public static string ContactUsUrl { get; set; } = "https://www.support-portal.example/pages/contact-us";
 
     /// <summary>
     /// Points every address at one server (paths as on the real hosts): the backend and sign-in at
@@ -71,6 +72,7 @@ public static class AppConstants
         FaqUrl = root + "/pages/faq";
         OnlineWikiUrl = root + "/pages/wiki";
         ConnectDiagramUrl = root + "/pages/connection-guide";
+        ContactUsUrl = root + "/pages/contact-us";
         // the stand-in server takes no error reports
         SentryDsn = "";
     }

@@ -182,7 +182,7 @@ public class HelpViewModel : MilenexViewModel
                 return;
             }
 
-            var sheet = new WebViewBottomSheet("https://www.support-portal.example/pages/contact-us");
+            var sheet = new WebViewBottomSheet(AppConstants.ContactUsUrl);
             await _serviceResolver.BottomSheetService.ShowAsync(sheet);
         }
         catch (Exception e)

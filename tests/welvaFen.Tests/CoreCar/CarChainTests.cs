@@ -28,7 +28,12 @@ public sealed class CarChainTests : IDisposable
     // Texts are looked up through the phone's preferences (the language).
     public CarChainTests() => welvaFen.Tests.Support.Phone.Ensure();
 
-    public void Dispose() => AppConstants.DemoMode = false;
+    public void Dispose()
+    {
+        AppConstants.DemoMode = false;
+        // the demo car keeps cleared fault codes cleared for the run
+        DemoCar.Instance.Modules.ForEach(m => { m.StoredFaultCodes.Clear(); m.StoredFaultCodes.AddRange(m.FaultCodes.Select(c => Convert.ToInt32(c, 16))); });
+    }
 
     private VehicleConnectionService ConnectionService() => new(_progress, new AdapterService(_uds),
         new VehicleConnectionStrategyResolver([new ESeriesConnectionStrategy(_kwp), new FSeriesConnectionStrategy(_uds), new GSeriesConnectionStrategy(_uds)]),

@@ -31,17 +31,26 @@ public class ControlTests(MilenexHost host)
     public Task Markdown_label_shows_the_link_caption_and_opens_its_address_on_tap() => host.Run(async () =>
     {
         var browser = new RecordingBrowser();
-        typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke(null, [browser]);
+        var setDefault = typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!;
+        var phoneBrowser = Browser.Default;
+        setDefault.Invoke(null, [browser]);
+        try
+        {
+            var label = new MilenexMarkdownLabel("Read the terms [here](http://127.0.0.1/terms) first.");
 
-        var label = new MilenexMarkdownLabel("Read the terms [here](http://127.0.0.1/terms) first.");
-
-        var spans = ((Label)label.Content).FormattedText.Spans;
-        Assert.Equal(2, spans.Count);
-        Assert.Equal("Read the terms first.", spans[0].Text.Replace("  ", " "));
-        Assert.Equal("here", spans[1].Text.Trim());
-        MilenexHost.Tap(label, (TapGestureRecognizer)spans[1].GestureRecognizers.Single());
-        await MilenexHost.WaitUntil(() => browser.Opened.Count == 1);
-        Assert.Equal(new Uri("http://127.0.0.1/terms"), browser.Opened[0]);
+            var spans = ((Label)label.Content).FormattedText.Spans;
+            Assert.Equal(2, spans.Count);
+            Assert.Equal("Read the terms first.", spans[0].Text.Replace("  ", " "));
+            Assert.Equal("here", spans[1].Text.Trim());
+            MilenexHost.Tap(label, (TapGestureRecognizer)spans[1].GestureRecognizers.Single());
+            await MilenexHost.WaitUntil(() => browser.Opened.Count == 1);
+            Assert.Equal(new Uri("http://127.0.0.1/terms"), browser.Opened[0]);
+        }
+        finally
+        {
+            // the other tests use the phone's browser
+            setDefault.Invoke(null, [phoneBrowser]);
+        }
     });
 
     sealed class RecordingBrowser : IBrowser

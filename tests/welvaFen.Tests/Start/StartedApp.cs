@@ -1,5 +1,6 @@
 using MauiHost;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 using Servers;
@@ -30,6 +31,9 @@ public sealed class StartedApp : IAsyncLifetime
     Application? _previous;
 
     public PhoneApp App { get; private set; } = null!;
+
+    /// <summary>What stubs/Servers holds (users, vehicles, log sets).</summary>
+    public ServerState Server => _server.Services.GetRequiredService<ServerState>();
 
     public async Task InitializeAsync()
     {

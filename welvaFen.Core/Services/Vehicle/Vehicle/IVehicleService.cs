@@ -15,6 +15,6 @@ public interface IVehicleService
     /// <summary>Stores the vehicle on the backend (a new one gets its Id) and returns the stored copy.</summary>
     Task<Models.Vehicle?> SyncVehicleAsync(Models.Vehicle vehicle, CancellationToken ct = default);
 
-    /// <summary>Keeps the change in the cache and sends it when online.</summary>
+    /// <summary>Keeps the change in the cache, unsynced; <see cref="SyncVehiclesAsync"/> sends it.</summary>
     Task UpdateVehicleAsync(Models.Vehicle vehicle);
 }

@@ -156,17 +156,12 @@ public sealed class VehicleService : IVehicleService
                 return;
             }
 
+            // Sent by SyncVehiclesAsync, which the car list runs when it shows again and reloads
+            // itself when something was sent.
             _cacheService.Save(userId, CacheType, CacheKey(vehicle), vehicle);
-            if (!await _connectivityService.CheckConnectionAsync())
-                return;
-
-            var stored = await SendAsync(await _apiFactory.GetVehiclesApi(), userId, vehicle, default);
-            vehicle.Id = stored.Id;
-            vehicle.Synced = true;
         }
         catch (Exception e)
         {
-            // The change stays unsynced in the cache; SyncVehiclesAsync sends it later.
             _loggingService.Error(this, e);
         }
     }

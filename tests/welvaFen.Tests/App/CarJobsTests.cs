@@ -1,0 +1,120 @@
+using Microsoft.Maui.ApplicationModel.DataTransfer;
+using Microsoft.Maui.Controls.Internals;
+using welvaFen.Core;
+using welvaFen.Core.Models;
+using welvaFen.Core.Services.Localization;
+using welvaFen.Core.Services.Seldetor.Demo;
+using welvaFen.Models;
+using welvaFen.Pages;
+using welvaFen.Tests.Milenex;
+using welvaFen.Tests.Start;
+using welvaFen.ViewModels;
+
+namespace welvaFen.Tests.App;
+
+/// <summary>What the user does with a car: flashing, diagnostics (demo car), licences.</summary>
+[Collection(StartCollection.Name)]
+public class CarJobsTests(StartedApp started)
+{
+    readonly AppSteps app = new(started);
+
+    [Fact]
+    public Task Flashing_a_map_or_back_to_stock_is_refused_without_a_licence() => app.Run(async () =>
+    {
+        var car = await app.OpenCarAsync(app.AddCarOnServer("Tuned car"));
+        await car.FlashMenuCommand.ExecuteAsync(null);
+        var menu = Assert.IsType<FlashMenuViewModel>(Assert.IsType<FlashMenuPage>(app.Top).BindingContext);
+        Assert.NotEmpty(menu.FlashMenuOptionItems);
+
+        foreach (var flash in new[] { menu.FlashCommand, menu.FullStockFlashCommand })
+        {
+            var running = flash.ExecuteAsync(null);
+            var refused = await app.Asked<AlertArguments>();
+            Assert.Equal("FlashLicenseMissingTitle".Localize(), refused.Title);
+            refused.SetResult(true);
+            await running;
+            Assert.IsType<FlashMenuPage>(app.Top);
+        }
+    });
+
+    [Fact]
+    public Task Fault_codes_read_from_More_in_demo_mode_are_shown() => app.Run(async () =>
+    {
+        var result = await ReadFaultCodesFromMoreAsync();
+
+        Assert.Equal(["120308", "1B2E01", "4C6A20"], result.FaultCodes.Select(x => x.Code).Order());
+        Assert.Equal(DemoCar.Instance.Vin, result.Vin);
+        Assert.Equal(LayoutStateKeys.Success, result.CurrentLayoutState);
+    });
+
+    [Fact]
+    public Task Clearing_the_fault_codes_after_the_confirm_empties_the_list() => app.Run(async () =>
+    {
+        var result = await ReadFaultCodesFromMoreAsync();
+
+        var clearing = result.ClearCommand.ExecuteAsync(null);
+        (await app.Asked<AlertArguments>()).SetResult(true);
+        await clearing;
+
+        Assert.Empty(result.FaultCodes);
+        Assert.Equal(LayoutStateKeys.Empty, result.CurrentLayoutState);
+    });
+
+    [Fact]
+    public Task Exporting_the_fault_codes_copies_them_to_the_clipboard() => app.Run(async () =>
+    {
+        var result = await ReadFaultCodesFromMoreAsync();
+
+        var misc = result.MiscCommand.ExecuteAsync(null);
+        await app.Pick("ExportFaultCodes");
+        await misc;
+
+        var copied = await Clipboard.Default.GetTextAsync();
+        Assert.Contains("Code: 1B2E01" + Environment.NewLine + "Description: Battery voltage low during start", copied);
+    });
+
+    [Fact]
+    public Task Live_inspection_and_the_gearbox_jobs_stay_closed_without_a_licence() => app.Run(async () =>
+    {
+        var car = await app.OpenCarAsync(app.AddCarOnServer("F car"));
+
+        var diagnostics = car.DiagnosticsCommand.ExecuteAsync(null);
+        var entries = await app.SheetEntries();
+        // calibrate clutch and recode VGS are offered only to a licensed F car
+        Assert.Equal(["FaultCodes", "LiveInspection"], entries.Select(e => e.Text));
+        Assert.True(entries[1].Disabled);
+        await app.Pick("LiveInspection");
+        var refused = await app.Asked<AlertArguments>();
+        Assert.Equal("LiveInspectionLicenseMissingTitle".Localize(), refused.Title);
+        refused.SetResult(true);
+        await diagnostics;
+
+        Assert.IsType<CarPage>(app.Top);
+    });
+
+    [Fact]
+    public Task A_voucher_is_refused_and_the_licence_stays_unpurchased() => app.Run(async () =>
+    {
+        var car = await app.OpenCarAsync(app.AddCarOnServer("Voucher car"));
+
+        var redeeming = car.RedeemCommand.ExecuteAsync(car.Licenses[0]);
+        (await app.Asked<PromptArguments>()).SetResult("VOUCHER-1234");
+        var refused = await app.Asked<AlertArguments>();
+        Assert.Equal("InvalidVoucherCode".Localize(), refused.Message);
+        refused.SetResult(true);
+        await redeeming;
+
+        Assert.False(car.LicenseBusy);
+        Assert.False(Assert.Single(car.Licenses).Purchased);
+    });
+
+    async Task<FaultCodesResultViewModel> ReadFaultCodesFromMoreAsync()
+    {
+        var more = app.Tab<MoreViewModel>();
+        AppConstants.DemoMode = true;
+        var selecting = more.ItemSelectedCommand.ExecuteAsync(more.CollectionItems.Single(i => i.MenuItemType == MenuItemType.Diagnostics));
+        await app.Pick("FaultCodes");
+        await selecting;
+        return Assert.IsType<FaultCodesResultViewModel>(Assert.IsType<FaultCodesResultPage>(app.Top).BindingContext);
+    }
+}

@@ -1,0 +1,80 @@
+using MauiHost;
+using welvaFen.Core;
+using welvaFen.Core.Models;
+using welvaFen.Core.Sheets;
+using welvaFen.Models;
+using welvaFen.Pages;
+using welvaFen.Tests.Milenex;
+using welvaFen.Tests.Start;
+using welvaFen.ViewModels;
+
+namespace welvaFen.Tests.App;
+
+/// <summary>The Newsfeed and Help tabs and the release notes.</summary>
+[Collection(StartCollection.Name)]
+public class InfoTests(StartedApp started)
+{
+    readonly AppSteps app = new(started);
+
+    [Fact]
+    public Task The_newsfeed_tab_shows_the_newest_stories_for_everyone() => app.Run(async () =>
+    {
+        var news = app.ShowTab<NewsfeedViewModel>();
+
+        await MilenexHost.WaitUntil(() => news.CurrentLayoutState == LayoutStateKeys.Success);
+
+        // a phone page holds three; the pro-only story is left out
+        Assert.Equal(["Winter service", "Fault codes", "Welcome"], news.CollectionItems.Select(n => n.Title));
+    });
+
+    [Fact]
+    public Task Help_links_open_the_help_pages_in_the_browser() => app.Run(async () =>
+    {
+        var help = app.ShowTab<HelpViewModel>();
+        var opened = new List<string>();
+        var report = MauiHostServices.Report;
+        MauiHostServices.Report = opened.Add;
+        try
+        {
+            foreach (var type in new[] { MenuItemType.Faq, MenuItemType.OnlineWiki, MenuItemType.VehicleConnectionGuide })
+                await help.ItemSelected(help.CollectionItems.Single(i => i.MenuItemType == type));
+        }
+        finally
+        {
+            MauiHostServices.Report = report;
+        }
+
+        Assert.Equal([$"Browser: opens {AppConstants.FaqUrl}", $"Browser: opens {AppConstants.OnlineWikiUrl}", $"Browser: opens {AppConstants.ConnectDiagramUrl}"], opened);
+        Assert.All([AppConstants.FaqUrl, AppConstants.OnlineWikiUrl, AppConstants.ConnectDiagramUrl], url => Assert.StartsWith("http://127.0.0.1:", url));
+    });
+
+    [Fact]
+    public Task Contact_support_opens_the_contact_page_in_a_sheet() => app.Run(async () =>
+    {
+        var help = app.ShowTab<HelpViewModel>();
+
+        var selecting = help.ItemSelected(help.CollectionItems.Single(i => i.MenuItemType == MenuItemType.ContactSupport));
+
+        await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+        var page = started.App.Window.Navigation.ModalStack[^1];
+        var web = MilenexHost.Find<WebView>(page);
+        Assert.IsType<WebViewBottomSheet>(web.Parent);
+        Assert.Equal(AppConstants.ContactUsUrl, ((UrlWebViewSource)web.Source).Url);
+        Assert.StartsWith("http://127.0.0.1:", AppConstants.ContactUsUrl);
+
+        page.SendBackButtonPressed();
+        await selecting;
+    });
+
+    [Fact]
+    public Task Release_notes_from_About_list_the_production_releases() => app.Run(async () =>
+    {
+        var about = app.Get<AboutViewModel>();
+
+        await about.ReleaseNotesCommand.ExecuteAsync(null);
+
+        var notes = Assert.IsType<ReleaseNotesViewModel>(Assert.IsType<ReleaseNotesPage>(app.Top).BindingContext);
+        await MilenexHost.WaitUntil(() => notes.CurrentLayoutState == LayoutStateKeys.Success);
+        Assert.Equal(["2.0.0"], notes.Releases.Select(r => r.Release.Version));
+    });
+}
