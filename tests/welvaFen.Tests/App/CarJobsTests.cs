@@ -97,7 +97,10 @@ public class CarJobsTests(StartedApp started)
     {
         var car = await app.OpenCarAsync(app.AddCarOnServer("Voucher car"));
 
-        var redeeming = car.RedeemCommand.ExecuteAsync(car.Licenses[0]);
+        // a tap on the licence row of the car page
+        var row = MilenexHost.Find<Grid>(Assert.IsType<CarPage>(app.Top), g => g.BindingContext == car.Licenses[0] && g.GestureRecognizers.Count > 0);
+        MilenexHost.Tap(row, (TapGestureRecognizer)row.GestureRecognizers[0]);
+        var redeeming = car.RedeemCommand.ExecutionTask!;
         (await app.Asked<PromptArguments>()).SetResult("VOUCHER-1234");
         var refused = await app.Asked<AlertArguments>();
         Assert.Equal("InvalidVoucherCode".Localize(), refused.Message);
