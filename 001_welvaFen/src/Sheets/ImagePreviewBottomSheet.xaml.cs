@@ -164,7 +164,7 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
                 // failure toast.
                 var uri = new Uri(file, UriKind.Absolute);
                 // MIME type comes from the file extension, e.g. "photo.jpg" gives "image/jpg".
-                var imageFile = new ShareFile(uri.AbsolutePath, $"image/{Path.GetExtension(file).TrimStart('.')}");
+                var imageFile = new ShareFile(uri.LocalPath, $"image/{Path.GetExtension(file).TrimStart('.')}");
 
                 await Share.RequestAsync(new ShareFileRequest(_vehicle.Name, imageFile));
             }

@@ -402,16 +402,15 @@ namespace welvaFen.ViewModels
 
             try
             {
+                // The image service clears Photo on delete, and a first photo has none before.
+                var previousPhoto = vehicle.Photo;
                 var result = await _vehicleImageService.UpdateImageAsync(vehicle);
 
                 if(result == null) return;
                 switch (result.Operation)
                 {
                     case VehicleImageOperation.Deleted:
-                        // Both the delete and the replace branch dereference Photo, so they assume
-                        // the vehicle already had a photo; a null Photo throws here and is only
-                        // logged.
-                        vehicle.Photo!.DeleteCachedThumbnail();
+                        previousPhoto?.DeleteCachedThumbnail();
                         vehicle.Photo = null;
                         return;
 
@@ -420,7 +419,7 @@ namespace welvaFen.ViewModels
                         return;
 
                     default:
-                        vehicle.Photo!.DeleteCachedThumbnail();
+                        previousPhoto?.DeleteCachedThumbnail();
                         vehicle.Photo = result.VehiclePhoto;
                         break;
                 }

@@ -1,6 +1,12 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls.Internals;
+using MILENEX.Controls.Services.Navigation;
+using MILENEX.Controls.Views.Dialogs.Controls;
+using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core;
 using welvaFen.Core.Services.App;
+using welvaFen.Pages;
+using welvaFen.Tests.Milenex;
 using welvaFen.Tests.Start;
 using welvaFen.ViewModels;
 
@@ -9,6 +15,8 @@ namespace welvaFen.Tests.App;
 [Collection(welvaFen.Tests.Start.StartCollection.Name)]
 public class AboutTests(StartedApp started)
 {
+    readonly AppSteps app = new(started);
+
     [Fact]
     public void Tapping_the_version_15_times_switches_demo_mode_and_tells_the_app()
     {
@@ -42,4 +50,27 @@ public class AboutTests(StartedApp started)
             settings.DeveloperModeEnabled = false;
         }
     }
+
+    [Fact]
+    public Task The_debug_pages_test_runs_the_progress_dialog_through_its_states() => app.Run(async () =>
+    {
+        // the More "DEBUG" entry opens it the same way, for a user the local server does not have
+        await app.Get<IMilenexNavigationService>().Navigate<DebugViewModel>(false);
+        var page = Assert.IsType<DebugPage>(app.Top);
+
+        ((IButtonController)MilenexHost.Find<Button>(page, b => b.Text == "Test")).SendClicked();
+
+        var modals = started.App.Window.Navigation.ModalStack;
+        await MilenexHost.WaitUntil(() => modals.Count > 0);
+        var icon = MilenexHost.Find<MilenexProgressIconControl>(modals[^1]);
+        var shown = new List<ProgressStatus> { icon.ProgressStatus };
+        icon.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName == nameof(icon.ProgressStatus) && icon.ProgressStatus != shown[^1])
+                shown.Add(icon.ProgressStatus);
+        };
+        await MilenexHost.WaitUntil(() => shown.Count == 6, 15000);
+
+        Assert.Equal([ProgressStatus.Endless, ProgressStatus.Success, ProgressStatus.Error, ProgressStatus.Endless, ProgressStatus.Success, ProgressStatus.Error], shown);
+    });
 }

@@ -1,7 +1,14 @@
+using System.Reflection;
 using System.Text.Json.Nodes;
+using MauiHost;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
+using OneSignalSDK.DotNet;
+using OneSignalSDK.DotNet.Core.Notifications;
+using Servers;
 using welvaFen.Core;
+using welvaFen.Core.Services.Localization;
+using welvaFen.Core.Services.Push;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Seldetor.Demo;
 using welvaFen.Pages;
@@ -120,4 +127,92 @@ public class CarsTests(StartedApp started)
         await MilenexHost.WaitUntil(() => history.FlashOperations?.Count > 0);
         Assert.Equal([FlashOperationType.MdeOff, FlashOperationType.Sport], history.FlashOperations.Select(f => f.Type));
     });
+
+    [Fact]
+    public Task Deleting_the_car_photo_after_the_confirm_removes_it_from_the_server_and_the_car() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Photo car");
+        var photoId = PhotoOnServer(id);
+        var car = await app.OpenCarAsync(id);
+        Assert.NotNull(car.Vehicle.Photo);
+
+        var misc = car.MiscCommand.ExecuteAsync(null);
+        await app.Pick("SetYourCarPhoto");
+        Assert.Equal(["TakePhoto", "ChooseFromGallery", "ViewPhoto", "DeletePhoto".Localize()], (await app.SheetEntries()).Select(e => e.Text));
+        await app.Pick("DeletePhoto".Localize());
+        (await app.Asked<AlertArguments>()).SetResult(true);
+        await misc;
+
+        Assert.Null(car.Vehicle.Photo);
+        Assert.Null(app.CarOnServer(id)["photo"]);
+        Assert.Null(app.Server.With(root => root["photos"]![photoId]));
+    });
+
+    [Fact]
+    public Task Tapping_the_photo_preview_shares_the_photo_loaded_from_the_server() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Shared photo car");
+        PhotoOnServer(id);
+        await app.SignedInAsync();
+        var cars = app.Tab<CarsViewModel>();
+        await cars.RefreshAsync();
+        var shared = new List<string>();
+        var report = MauiHostServices.Report;
+        MauiHostServices.Report = shared.Add;
+        try
+        {
+            var showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+            var sheet = started.App.Window.Navigation.ModalStack[^1];
+            var share = MilenexHost.Find<Label>(sheet, l => l.GestureRecognizers.Count > 0);
+            MilenexHost.Tap(share, (TapGestureRecognizer)share.GestureRecognizers[0]);
+            await MilenexHost.WaitUntil(() => shared.Any(r => r.StartsWith("Share: ")));
+            sheet.SendBackButtonPressed();
+            await showing;
+        }
+        finally
+        {
+            MauiHostServices.Report = report;
+        }
+
+        var file = Assert.Single(shared, r => r.StartsWith("Share: "))["Share: file ".Length..];
+        Assert.EndsWith("Shared photo car.jpg", file);
+        Assert.Equal(PhotoBytes, File.ReadAllBytes(file));
+    });
+
+    [Fact]
+    public Task A_tapped_push_naming_a_car_opens_that_car() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Pushed car");
+        await app.SignedInAsync();
+
+        // what the push SDK raises when the user taps the notification
+        var clicked = (EventHandler<NotificationClickedEventArgs>)OneSignal.Notifications.GetType()
+            .GetField(nameof(OneSignal.Notifications.Clicked), BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(OneSignal.Notifications)!;
+        clicked(OneSignal.Notifications, new NotificationClickedEventArgs(
+            new TappedNotification($"welvafen-app://push/{nameof(VehiclePushNotificationCommandStrategy)}?vehicleId={id}")));
+
+        await MilenexHost.WaitUntil(() => app.Top is CarPage { BindingContext: CarViewModel car } && car.Vehicle.Id == id);
+        Assert.Equal("Pushed car", ((CarViewModel)app.Top!.BindingContext).Vehicle.Name);
+    });
+
+    sealed record TappedNotification(string? LaunchUrl) : INotification;
+
+    static readonly byte[] PhotoBytes = [0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 4];
+
+    /// <summary>Gives the car on the server a photo, as its upload would store it; the photo's id.</summary>
+    string PhotoOnServer(string id)
+    {
+        var photoId = Guid.NewGuid().ToString("N");
+        var data = Convert.ToBase64String(PhotoBytes);
+        app.Server.With(root =>
+        {
+            ((JsonObject)(root["photos"] ??= new JsonObject()))[photoId] = data;
+            ServerState.ArrayOf(root, "vehicles").OfType<JsonObject>().Single(v => (string?)v["id"] == id)["photo"] = new JsonObject
+            {
+                ["id"] = photoId, ["url"] = $"{AppConstants.BaseUrl}/photos/{photoId}.jpg", ["thumbnail"] = data, ["thumbnailSquare"] = data,
+            };
+        });
+        return photoId;
+    }
 }
