@@ -45,6 +45,15 @@ public class CarJobsTests(StartedApp started)
         Assert.Equal(["120308", "1B2E01", "4C6A20"], result.FaultCodes.Select(x => x.Code).Order());
         Assert.Equal(DemoCar.Instance.Vin, result.Vin);
         Assert.Equal(LayoutStateKeys.Success, result.CurrentLayoutState);
+
+        // the vehicle card above the list copies the VIN, as the list realises its header
+        var list = MilenexHost.Find<CollectionView>(Assert.IsType<FaultCodesResultPage>(app.Top));
+        var header = (View)list.HeaderTemplate.CreateContent();
+        header.BindingContext = result;
+        var copy = MilenexHost.Find<Label>(header, l => l.GestureRecognizers.Count > 0);
+        MilenexHost.Tap(copy, (TapGestureRecognizer)copy.GestureRecognizers[0]);
+        await result.CopyVinCommand.ExecutionTask!;
+        Assert.Equal(DemoCar.Instance.Vin, await Clipboard.Default.GetTextAsync());
     });
 
     [Fact]
