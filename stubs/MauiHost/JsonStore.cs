@@ -6,24 +6,23 @@ namespace MauiHost;
 class JsonStore(string file)
 {
     readonly object _gate = new();
-
-    Dictionary<string, string> Load() => File.Exists(file)
+    // read once: this store is the only writer of its file
+    readonly Dictionary<string, string> _values = File.Exists(file)
         ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file)) ?? new()
         : new();
 
     public string? Get(string key)
     {
         lock (_gate)
-            return Load().TryGetValue(key, out var value) ? value : null;
+            return _values.TryGetValue(key, out var value) ? value : null;
     }
 
     public void Set(string key, string? value)
     {
         lock (_gate)
         {
-            var values = Load();
-            if (value == null) values.Remove(key); else values[key] = value;
-            File.WriteAllText(file, JsonSerializer.Serialize(values));
+            if (value == null) _values.Remove(key); else _values[key] = value;
+            Save();
         }
     }
 
@@ -31,8 +30,11 @@ class JsonStore(string file)
     {
         lock (_gate)
         {
-            var values = Load().Where(kv => !match(kv.Key)).ToDictionary();
-            File.WriteAllText(file, JsonSerializer.Serialize(values));
+            foreach (var key in _values.Keys.Where(match).ToList())
+                _values.Remove(key);
+            Save();
         }
     }
+
+    void Save() => File.WriteAllText(file, JsonSerializer.Serialize(_values));
 }

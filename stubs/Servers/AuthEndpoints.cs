@@ -73,7 +73,7 @@ public static class AuthEndpoints
                 ["profile_pic_url"] = user["profilePicUrl"]?.DeepClone(),
                 ["tags"] = user["tags"]?.DeepClone(),
             };
-            return Results.Text(body.ToJsonString(), "application/json");
+            return ServerState.Json(body);
         });
     }
 

@@ -17,7 +17,7 @@ public static class BackendEndpoints
             var info = state.With(root => (JsonObject)(root["appInfo"] ?? new JsonObject()).DeepClone());
             var minimum = Version.TryParse((string?)info["minimumVersion"], out var v) ? v : new Version(0, 0);
             info["updateRequired"] = asking < minimum;
-            return Json(info);
+            return ServerState.Json(info);
         });
 
         app.MapGet("/vehicles", (HttpRequest request) =>
@@ -28,7 +28,7 @@ public static class BackendEndpoints
             var list = state.With(root => new JsonArray(Vehicles(root)
                 .Where(x => (string?)x["userId"] == userId && (bool?)x["deleted"] != true)
                 .Select(Public).ToArray<JsonNode?>()));
-            return Json(list);
+            return ServerState.Json(list);
         });
 
         // Stores the vehicle: by id (404 if it is not the user's), else by VIN, else as new with
@@ -67,7 +67,7 @@ public static class BackendEndpoints
                 foreach (var (key, value) in sent)
                     if (key is not ("id" or "userId" or "licenseInfo" or "photo"))
                         stored[key] = value?.DeepClone();
-                return Json(Public(stored));
+                return ServerState.Json(Public(stored));
             });
         });
 
@@ -95,12 +95,12 @@ public static class BackendEndpoints
                     return Results.NotFound();
                 RemovePhoto(root, vehicle);
                 var photoId = Guid.NewGuid().ToString("N");
-                Photos(root)[photoId] = Convert.ToBase64String(bytes);
-                var url = $"{request.Scheme}://{request.Host}/photos/{photoId}.jpg";
                 var thumbnail = Convert.ToBase64String(bytes);
+                Photos(root)[photoId] = thumbnail;
+                var url = $"{request.Scheme}://{request.Host}/photos/{photoId}.jpg";
                 var photo = new JsonObject { ["id"] = photoId, ["url"] = url, ["thumbnail"] = thumbnail, ["thumbnailSquare"] = thumbnail };
                 vehicle["photo"] = photo;
-                return Json(new JsonObject { ["vehiclePhoto"] = photo.DeepClone() });
+                return ServerState.Json(new JsonObject { ["vehiclePhoto"] = photo.DeepClone() });
             });
         });
 
@@ -160,5 +160,4 @@ public static class BackendEndpoints
         return copy;
     }
 
-    static IResult Json(JsonNode node) => Results.Text(node.ToJsonString(), "application/json");
 }

@@ -35,7 +35,7 @@ public static class ChangelogEndpoints
                             }).ToArray())
                     }
                 }).ToArray());
-            return Results.Text(new JsonArray(releases).ToJsonString(), "application/json");
+            return ServerState.Json(new JsonArray(releases));
         });
     }
 }

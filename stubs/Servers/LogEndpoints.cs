@@ -21,7 +21,7 @@ public static class LogEndpoints
                 ["UploadUrl"] = $"{request.Scheme}://{request.Host}/uploads/{s3Key}",
                 ["S3Key"] = s3Key,
             };
-            return Results.Text(body.ToJsonString(), "application/json");
+            return ServerState.Json(body);
         });
 
         app.MapPut("/uploads/{**s3Key}", async (string s3Key, HttpRequest request) =>
@@ -54,7 +54,7 @@ public static class LogEndpoints
                     return Results.BadRequest();
                 logSet["Size"] = upload["size"]!.DeepClone();
                 ServerState.ArrayOf(Logs(root), "logSets").Add(logSet);
-                return Results.Text(logSet.ToJsonString(), "application/json", statusCode: StatusCodes.Status201Created);
+                return ServerState.Json(logSet, StatusCodes.Status201Created);
             });
         });
     }

@@ -3,6 +3,6 @@ namespace Servers;
 
 public static class ProbeEndpoints
 {
-    public static void MapProbe(this WebApplication app, ServerState state) =>
+    public static void MapProbe(this WebApplication app) =>
         app.MapGet("/", () => Results.NoContent());
 }

@@ -56,6 +56,10 @@ public sealed class ServerState
             .FirstOrDefault(u => (string?)u["id"] == userId)?.DeepClone() as JsonObject);
 
     public static string NewSecret() => Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(24));
+
+    /// <summary>A JSON answer written from a node of the state.</summary>
+    public static IResult Json(JsonNode node, int statusCode = StatusCodes.Status200OK) =>
+        Results.Text(node.ToJsonString(), "application/json", statusCode: statusCode);
 }
 
 public sealed record IssuedCode(string UserId, string ClientId, string RedirectUri);

@@ -56,7 +56,7 @@ public static class StoryblokEndpoints
             response.Headers["Total"] = all.Count.ToString();
             response.Headers["Per-Page"] = perPage.ToString();
             var body = new JsonObject { ["stories"] = new JsonArray(all.Skip((page - 1) * perPage).Take(perPage).ToArray<JsonNode?>()) };
-            return Results.Text(body.ToJsonString(), "application/json");
+            return ServerState.Json(body);
         });
     }
 

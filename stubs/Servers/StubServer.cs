@@ -17,7 +17,7 @@ public static class StubServer
         var app = builder.Build();
 
         app.MapAuth(state);
-        app.MapProbe(state);
+        app.MapProbe();
         app.MapLogs(state);
         app.MapStoryblok(state);
         app.MapBackend(state);

@@ -9,7 +9,6 @@ using welvaFen.Core.Services.Vehicle.License;
 namespace welvaFen.Tests.CoreServers;
 
 /// <summary>Core's server-facing services (part 2) through stubs/Servers as the signed-in demo user.</summary>
-[Collection("BrinetraContext")]
 public class CoreServersTests
 {
     const string SeedVehicleId = "v-2001";

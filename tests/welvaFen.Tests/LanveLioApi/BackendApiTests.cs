@@ -1,5 +1,4 @@
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
+using welvaFen.Tests.Support;
 using Servers;
 using welvaFen.Api.Api;
 using welvaFen.Api.Client;
@@ -10,14 +9,9 @@ namespace welvaFen.Tests.LanveLioApi;
 /// <summary>The welvaFen.Api client against the stand-in app backend.</summary>
 public sealed class BackendApiTests : IAsyncLifetime
 {
-    WebApplication _server = null!;
-    string _baseUrl = null!;
+    LocalServer _server = null!;
 
-    public async Task InitializeAsync()
-    {
-        _server = await StubServer.StartAsync(0);
-        _baseUrl = _server.Urls.First();
-    }
+    public async Task InitializeAsync() => _server = await LocalServer.StartAsync();
 
     public async Task DisposeAsync() => await _server.DisposeAsync();
 
@@ -25,14 +19,14 @@ public sealed class BackendApiTests : IAsyncLifetime
     string SignIn()
     {
         var token = ServerState.NewSecret();
-        _server.Services.GetRequiredService<ServerState>().AccessTokens[token] = "u-1001";
+        _server.State.AccessTokens[token] = "u-1001";
         return token;
     }
 
     [Fact]
     public async Task App_info_tells_an_old_version_to_update()
     {
-        var info = await new AppSupportApi(_baseUrl).GetAppInfoAsync("1.2.0");
+        var info = await new AppSupportApi(_server.Url).GetAppInfoAsync("1.2.0");
 
         Assert.True(info.UpdateRequired);
         Assert.Equal("2.0.0", info.LatestVersion);
@@ -41,7 +35,7 @@ public sealed class BackendApiTests : IAsyncLifetime
     [Fact]
     public async Task Vehicle_photo_upload_then_delete()
     {
-        var api = new VehiclesApi(new Configuration { BasePath = _baseUrl, AccessToken = SignIn() });
+        var api = new VehiclesApi(new Configuration { BasePath = _server.Url, AccessToken = SignIn() });
         var image = new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3 };
 
         var uploaded = await api.UploadVehiclePhotoAsync("v-2001", new UploadVehiclePhotoRequest(image));
@@ -56,7 +50,7 @@ public sealed class BackendApiTests : IAsyncLifetime
     [Fact]
     public async Task A_call_without_a_valid_token_raises_ApiException()
     {
-        var api = new VehiclesApi(new Configuration { BasePath = _baseUrl, AccessToken = "not-issued" });
+        var api = new VehiclesApi(new Configuration { BasePath = _server.Url, AccessToken = "not-issued" });
 
         var e = await Assert.ThrowsAsync<ApiException>(() => api.GetVehiclesAsync());
         Assert.Equal(401, e.ErrorCode);

@@ -1,20 +1,14 @@
+using welvaFen.Tests.Support;
 using lanveLio.Shared.Services.Storyblok;
-using Microsoft.AspNetCore.Builder;
-using Servers;
 
 namespace welvaFen.Tests.LanveLioApi;
 
 /// <summary>StoryblokService against the stand-in CDN. One class: the story address is a static setting.</summary>
 public sealed class NewsfeedTests : IAsyncLifetime
 {
-    WebApplication _server = null!;
-    string _baseUrl = null!;
+    LocalServer _server = null!;
 
-    public async Task InitializeAsync()
-    {
-        _server = await StubServer.StartAsync(0);
-        _baseUrl = _server.Urls.First();
-    }
+    public async Task InitializeAsync() => _server = await LocalServer.StartAsync();
 
     public async Task DisposeAsync() => await _server.DisposeAsync();
 
@@ -23,7 +17,7 @@ public sealed class NewsfeedTests : IAsyncLifetime
     [Fact]
     public async Task Pages_newest_first_and_hides_pro_only_stories_unless_pro()
     {
-        StoryblokService.StoryblokStoryUri = $"{_baseUrl}/v1/cdn/stories?token=YOUR_STORYBLOK_TOKEN&starts_with=newsfeed/";
+        StoryblokService.StoryblokStoryUri = $"{_server.Url}/v1/cdn/stories?token=YOUR_STORYBLOK_TOKEN&starts_with=newsfeed/";
         var service = new StoryblokService();
 
         var first = await service.LoadNewsAsync(0, 2);
@@ -40,7 +34,7 @@ public sealed class NewsfeedTests : IAsyncLifetime
     [Fact]
     public async Task A_refused_request_gives_an_empty_list()
     {
-        StoryblokService.StoryblokStoryUri = $"{_baseUrl}/v1/cdn/stories?token=wrong&starts_with=newsfeed/";
+        StoryblokService.StoryblokStoryUri = $"{_server.Url}/v1/cdn/stories?token=wrong&starts_with=newsfeed/";
 
         Assert.Empty(await new StoryblokService().LoadNewsAsync(0));
     }

@@ -1,3 +1,4 @@
+using welvaFen.Tests.Support;
 using System.Net;
 using System.Net.Sockets;
 using Brinetra.Shared;
@@ -5,7 +6,6 @@ using Brinetra.Shared.Services.Connectivity;
 
 namespace welvaFen.Tests.SignIn;
 
-[Collection("BrinetraContext")]
 public class ConnectivityTests
 {
     [Fact]

@@ -1,3 +1,4 @@
+using welvaFen.Tests.Support;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text.Json.Nodes;
@@ -6,7 +7,6 @@ using Brinetra.Shared.Services.Logging;
 
 namespace welvaFen.Tests.SignIn;
 
-[Collection("BrinetraContext")]
 public class LogUploadTests
 {
     static readonly byte[] Bundle = RandomNumberGenerator.GetBytes(40_000);

@@ -9,7 +9,6 @@ using welvaFen.Tests.Support;
 namespace welvaFen.Tests.SignIn;
 
 /// <summary>Sign-in as 001 wires it (006's browser, AuthenticationService) against stubs/Servers.</summary>
-[Collection("BrinetraContext")]
 public class SignInTests
 {
     public SignInTests() => Phone.Ensure();

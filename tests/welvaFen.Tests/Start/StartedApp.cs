@@ -10,12 +10,8 @@ using welvaFen.Tests.Support;
 
 namespace welvaFen.Tests.Start;
 
-/// <summary>
-/// The app's start changes process-wide state (Application.Current, MilenexServiceProvider,
-/// MilenexConstants.AppType) that other headless tests set for their own probe app, so it runs
-/// alone, after the parallel collections.
-/// </summary>
-[CollectionDefinition(Name, DisableParallelization = true)]
+/// <summary>The tests that share one started app.</summary>
+[CollectionDefinition(Name)]
 public sealed class StartCollection : ICollectionFixture<StartedApp>
 {
     public const string Name = "Start";

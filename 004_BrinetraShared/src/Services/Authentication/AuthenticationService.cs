@@ -130,7 +130,9 @@ public class AuthenticationService : IAuthenticationService
     public async Task<User> LoginAsync()
     {
         var redirect = await _nativeBrowser.LaunchBrowserAsync(_identityService.CreateAuthorizationRequest());
-        var code = QueryValue(redirect, "code");
+        var code = Uri.TryCreate(redirect, UriKind.Absolute, out var redirectUri)
+            ? System.Web.HttpUtility.ParseQueryString(redirectUri.Query)["code"]
+            : null;
         if (string.IsNullOrEmpty(code))
             return null;
 
@@ -159,14 +161,4 @@ public class AuthenticationService : IAuthenticationService
                 _ => Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)
             }
             : null;
-
-    private static string QueryValue(string url, string name)
-    {
-        var query = url?.Split('?', 2) is { Length: 2 } parts ? parts[1].Split('#')[0] : "";
-        return query.Split('&')
-            .Select(pair => pair.Split('=', 2))
-            .Where(kv => kv.Length == 2 && kv[0] == name)
-            .Select(kv => Uri.UnescapeDataString(kv[1]))
-            .FirstOrDefault();
-    }
 }

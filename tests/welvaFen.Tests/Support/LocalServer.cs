@@ -3,7 +3,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Servers;
 
-namespace welvaFen.Tests.SignIn;
+namespace welvaFen.Tests.Support;
 
 /// <summary>stubs/Servers on a free 127.0.0.1 port, with BrinetraContext pointed at it.</summary>
 sealed class LocalServer : IAsyncDisposable
