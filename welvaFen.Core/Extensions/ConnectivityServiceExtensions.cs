@@ -1,5 +1,4 @@
 using Brinetra.Shared.Services.Connectivity;
-using CommunityToolkit.Maui.Views;
 using MILENEX.Controls.Views.Dialogs.Confirm;
 using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core.Helpers;
@@ -52,10 +51,7 @@ public static class ConnectivityServiceExtensions
     {
         var dialog = new MilenexProgressDialog { Title = "CheckingConnection".Localize() };
         dialog.ShowEndless();
-        var opened = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
-        dialog.Opened += (_, _) => opened.TrySetResult();
-        var showing = UiThread.CurrentPage.ShowPopupAsync(dialog);
-        await Task.WhenAny(opened.Task, showing);
+        var showing = await UiThread.ShowPopupUntilOpenedAsync(dialog);
         if (showing.IsFaulted)
             await showing;
         return dialog;

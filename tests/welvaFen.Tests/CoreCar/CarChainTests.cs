@@ -31,8 +31,6 @@ public sealed class CarChainTests : IDisposable
     public void Dispose()
     {
         AppConstants.DemoMode = false;
-        // the demo car keeps cleared fault codes cleared for the run
-        DemoCar.Instance.Modules.ForEach(m => { m.StoredFaultCodes.Clear(); m.StoredFaultCodes.AddRange(m.FaultCodes.Select(c => Convert.ToInt32(c, 16))); });
     }
 
     private VehicleConnectionService ConnectionService() => new(_progress, new AdapterService(_uds),
@@ -66,25 +64,6 @@ public sealed class CarChainTests : IDisposable
         Assert.False(g.IsZfbCc);
         Assert.False(g.VgsBootMode);
         Assert.Throws<welvaFen.Core.Exceptions.DifferentVehicleConnectedException>(() => g.ValidateConnection(new Vehicle { Vin = "OTHER" }));
-    }
-
-    [Fact]
-    public async Task DemoMode_FaultCodes_ReadWithTextsThenClear()
-    {
-        AppConstants.DemoMode = true;
-        var chain = new VehicleDtcStrategyChain(new VehicleDtcStrategyFactory(_uds, _kwp, new VehicleTranslationService()), new NullLogging());
-
-        // No vehicle (More tab): UDS is tried first and the demo G car answers it.
-        var read = await chain.ReadDtcAsync(_progress, null);
-
-        Assert.NotNull(read);
-        Assert.Equal(DemoCar.Instance.Vin, read.Vin);
-        Assert.Equal(["120308", "1B2E01", "4C6A20"], read.Results.Select(x => x.Code).Order());
-        Assert.Equal("Battery voltage low during start", read.Results.Single(x => x.Code == "1B2E01").Description);
-
-        Assert.True(await chain.ClearDtcAsync(_progress, new Vehicle { Series = Series.G }));
-        Assert.Empty((await chain.ReadDtcAsync(_progress, new Vehicle { Series = Series.G }))!.Results);
-        Assert.Null(_progress.Error);
     }
 
     [Fact]

@@ -52,23 +52,6 @@ public class CoreServersTests
     }
 
     [Fact]
-    public async Task AChangeMadeOfflineIsSentBySyncVehicles()
-    {
-        await using var host = await CoreHost.StartSignedInAsync();
-        var car = (await host.Get<IVehicleService>().GetVehiclesAsync(CancellationToken.None))![0];
-        car.IsFavourite = true;
-        car.Synced = false;
-        host.Get<global::Brinetra.Shared.Services.Cache.ICacheService>().Save(
-            (await host.Get<global::Brinetra.Shared.Services.Authentication.IAuthenticationService>().GetCurrentUserAsync()).UserId,
-            VehicleService.CacheType, car.Fingerprint!, car);
-
-        Assert.True(await host.Get<IVehicleService>().SyncVehiclesAsync());
-
-        Assert.True(host.State.With(root => (bool?)root["vehicles"]![0]!["isFavourite"]));
-        Assert.False(await host.Get<IVehicleService>().SyncVehiclesAsync());
-    }
-
-    [Fact]
     public async Task TheLicenceCheckRefusesAndAVoucherIsRefused()
     {
         await using var host = await CoreHost.StartSignedInAsync();

@@ -11,63 +11,26 @@ namespace welvaFen.Core.Services.App;
 /// device is online, uploads the log bundle the way a manual upload does and then deletes the
 /// error logs. A second StartSync does nothing.
 /// </summary>
-public sealed class LogSyncService : ILogSyncService
+public sealed class LogSyncService(IFileService fileService, IAuthenticationService authenticationService,
+    IConnectivityService connectivityService, IRtaLogUploadService logUploadService, ILoggingService loggingService)
+    : PeriodicService(TimeSpan.FromMinutes(30), loggingService), ILogSyncService
 {
-    private static readonly TimeSpan Interval = TimeSpan.FromMinutes(30);
+    public void StartSync() => StartOnce();
 
-    private readonly IFileService _fileService;
-    private readonly IAuthenticationService _authenticationService;
-    private readonly IConnectivityService _connectivityService;
-    private readonly IRtaLogUploadService _logUploadService;
-    private readonly ILoggingService _loggingService;
-    private int _started;
-
-    public LogSyncService(IFileService fileService, IAuthenticationService authenticationService,
-        IConnectivityService connectivityService, IRtaLogUploadService logUploadService, ILoggingService loggingService)
+    protected override async Task TickAsync()
     {
-        _fileService = fileService;
-        _authenticationService = authenticationService;
-        _connectivityService = connectivityService;
-        _logUploadService = logUploadService;
-        _loggingService = loggingService;
-    }
-
-    public void StartSync()
-    {
-        if (Interlocked.Exchange(ref _started, 1) == 1)
-            return;
-
-        _ = Task.Run(async () =>
-        {
-            using var timer = new PeriodicTimer(Interval);
-            while (await timer.WaitForNextTickAsync())
-            {
-                try
-                {
-                    await SyncAsync();
-                }
-                catch (Exception e)
-                {
-                    _loggingService.Error(this, e);
-                }
-            }
-        });
-    }
-
-    private async Task SyncAsync()
-    {
-        var hasErrorLogs = _fileService.GetFiles(_fileService.LoggingPath)
+        var hasErrorLogs = fileService.GetFiles(fileService.LoggingPath)
             .Any(f => Path.GetFileName(f).StartsWith("err", StringComparison.Ordinal));
-        if (!hasErrorLogs || !await _authenticationService.IsLoggedInAsync() || !await _connectivityService.CheckConnectionAsync())
+        if (!hasErrorLogs || !await authenticationService.IsLoggedInAsync() || !await connectivityService.CheckConnectionAsync())
             return;
 
-        var user = await _authenticationService.GetCurrentUserAsync();
+        var user = await authenticationService.GetCurrentUserAsync();
         if (user == null)
             return;
 
-        var logBytes = await _fileService.BundleLogFiles();
-        await _logUploadService.UploadAsync(new RtaLogUploadParam("welvafen", user.UserId, user.Username, user.Origin, logBytes), CancellationToken.None);
-        _fileService.DeleteErrorLogs();
-        _loggingService.Info(this, "Error logs synced");
+        var logBytes = await fileService.BundleLogFiles();
+        await logUploadService.UploadAsync(new RtaLogUploadParam("welvafen", user.UserId, user.Username, user.Origin, logBytes), CancellationToken.None);
+        fileService.DeleteErrorLogs();
+        LoggingService.Info(this, "Error logs synced");
     }
 }

@@ -1,5 +1,4 @@
 using CommunityToolkit.Maui.Core;
-using CommunityToolkit.Maui.Views;
 using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core.Helpers;
 using welvaFen.Core.Services.Localization;
@@ -36,11 +35,7 @@ public sealed class ProgressDialogService : IProgressDialogService
         _dialog = dialog;
         _dialogClosed = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
 
-        var opened = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
-        dialog.Opened += (_, _) => opened.TrySetResult();
-        var showing = UiThread.CurrentPage.ShowPopupAsync(dialog);
-        // The popup task ends only when it closes; a failure to show ends it at once.
-        await Task.WhenAny(opened.Task, showing);
+        var showing = await UiThread.ShowPopupUntilOpenedAsync(dialog);
         if (showing.IsFaulted)
         {
             Forget(dialog);

@@ -1,3 +1,4 @@
+using welvaFen.Core.Extensions;
 using welvaFen.Core.Exceptions;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.App;
@@ -63,8 +64,7 @@ public class VehicleConnectionService : IVehicleConnectionService
         }
         catch (Exception ex)
         {
-            // SeldeTor's own error, not the type initializer that carried it.
-            while (ex is TypeInitializationException { InnerException: { } inner }) ex = inner;
+            ex = ex.Unwrap();
             _loggingService.Error(this, ex);
             await _progressDialogService.ErrorAsync(ex);
             return null;

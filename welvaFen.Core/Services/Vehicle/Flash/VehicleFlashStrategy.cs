@@ -1,3 +1,4 @@
+using welvaFen.Core.Extensions;
 using DiagProtocolInterface;
 using SeldeTor;
 using welvaFen.Core.Exceptions;
@@ -57,10 +58,7 @@ public abstract class VehicleFlashStrategy : IVehicleFlashStrategy
         }
         catch (Exception ex)
         {
-            // SeldeTor's own error, not the type initializer that carried it.
-            var error = ex;
-            while (error is TypeInitializationException { InnerException: { } inner }) error = inner;
-            await progressDialogService.ErrorAsync(error);
+            await progressDialogService.ErrorAsync(ex.Unwrap());
             throw;
         }
     }

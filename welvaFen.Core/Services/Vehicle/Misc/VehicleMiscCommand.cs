@@ -1,3 +1,4 @@
+using welvaFen.Core.Extensions;
 using DiagProtocolInterface;
 using welvaFen.Core.Services.Dialog;
 using welvaFen.Core.Services.Seldetor.Uds;
@@ -38,8 +39,7 @@ public class VehicleMiscCommand : IVehicleMiscCommand
         }
         catch (Exception ex)
         {
-            // SeldeTor's own error, not the type initializer that carried it.
-            while (ex is TypeInitializationException { InnerException: { } inner }) ex = inner;
+            ex = ex.Unwrap();
             await _progressDialogService.ErrorAsync(ex);
         }
     }

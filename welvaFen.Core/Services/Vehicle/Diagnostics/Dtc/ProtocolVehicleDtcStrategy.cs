@@ -36,7 +36,7 @@ public abstract class ProtocolVehicleDtcStrategy : IVehicleDtcStrategy
             var codes = new List<DtcResult>();
             foreach (var moduleId in Modules)
             {
-                if (TryModule(moduleId, () => ReadDtc(moduleId)) is { } moduleCodes)
+                if (TryModule(() => ReadDtc(moduleId), out var moduleCodes) && moduleCodes != null)
                     codes.AddRange(moduleCodes.Select(_translationService.Translate));
             }
 
@@ -58,7 +58,7 @@ public abstract class ProtocolVehicleDtcStrategy : IVehicleDtcStrategy
             var cleared = true;
             foreach (var moduleId in Modules)
             {
-                if (TryModule(moduleId, () => new[] { ClearDtc(moduleId) ? 1 : 0 }) is [0])
+                if (TryModule(() => ClearDtc(moduleId), out var moduleCleared) && !moduleCleared)
                     cleared = false;
             }
 
@@ -66,15 +66,18 @@ public abstract class ProtocolVehicleDtcStrategy : IVehicleDtcStrategy
         });
     }
 
-    private static int[]? TryModule(DiagProtocolBase.ModuleIds moduleId, Func<int[]> run)
+    /// <summary>False when the module is not there (it does not initialise).</summary>
+    private static bool TryModule<T>(Func<T> run, out T? value)
     {
         try
         {
-            return run();
+            value = run();
+            return true;
         }
         catch (SeldeTorModuleInitializationException)
         {
-            return null;
+            value = default;
+            return false;
         }
     }
 }

@@ -1,3 +1,4 @@
+using welvaFen.Core.Extensions;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Dialog;
@@ -53,8 +54,7 @@ public class VehicleDtcStrategyChain : IVehicleDtcStrategy
             }
             catch (Exception ex)
             {
-                // SeldeTor's own error, not the type initializer that carried it.
-                while (ex is TypeInitializationException { InnerException: { } inner }) ex = inner;
+                ex = ex.Unwrap();
                 _loggingService.Error(this, ex);
                 lastError = ex;
             }
