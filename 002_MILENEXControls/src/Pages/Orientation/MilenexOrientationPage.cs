@@ -84,7 +84,15 @@ namespace MILENEX.Controls.Pages.Orientation
             if (_layoutRendered) return;
             // The layout is built on the first binding-context change rather than in the
             // constructor, so the Header, PageContent and other slot properties can be set before
-            // Build reads them.
+            // Build reads them. A page that puts its layout straight into Content fills no slot:
+            // that layout becomes the page content, under an empty header.
+            if (PageContent == null && Content is View layout)
+            {
+                Content = null;
+                PageContent = layout;
+                Header ??= new Grid();
+                HeaderHeight = 0;
+            }
             Content = _pageBuilder.Build();
             _layoutRendered = true;
         }
