@@ -61,9 +61,6 @@ namespace CommunityToolkit.Maui.Views
 
         public LayoutAlignment VerticalOptions { get => (LayoutAlignment)GetValue(VerticalOptionsProperty); set => SetValue(VerticalOptionsProperty, value); }
 
-        /// <summary>The result a dismissal from outside the popup returns.</summary>
-        public object? ResultWhenUserTapsOutsideOfPopup { get; set; }
-
         public event EventHandler<PopupOpenedEventArgs>? Opened;
 
         public event EventHandler<PopupClosedEventArgs>? Closed;
@@ -79,7 +76,7 @@ namespace CommunityToolkit.Maui.Views
 
         /// <summary>Dismisses the popup as a tap outside it would.</summary>
         protected internal virtual Task OnDismissedByTappingOutsideOfPopup() =>
-            CloseCoreAsync(ResultWhenUserTapsOutsideOfPopup, true);
+            CloseCoreAsync(null, true);
 
         internal async Task<object?> ShowAsync(Page parent)
         {

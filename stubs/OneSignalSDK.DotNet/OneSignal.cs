@@ -1,6 +1,6 @@
 // Stands in for the OneSignal push SDK (OneSignalSDK.DotNet): a plain in-process push service with
-// no push server. It keeps the app id, the signed-in external id and the permission; no device
-// registration is made and no notification ever arrives, so Clicked is never raised.
+// no push server. It keeps only the permission; no device registration is made and no notification
+// ever arrives, so Clicked is never raised.
 using OneSignalSDK.DotNet.Core.Debug;
 using OneSignalSDK.DotNet.Core.Notifications;
 
@@ -8,34 +8,22 @@ namespace OneSignalSDK.DotNet
 {
     public static class OneSignal
     {
-        private static readonly object Gate = new();
-
         public static IDebugManager Debug { get; } = new DebugManager();
 
         public static INotificationsManager Notifications { get; } = new NotificationsManager();
 
-        // The app id passed to Initialize, and the user this device is tied to (Login).
-        private static string? _appId;
-        private static string? _externalId;
-
         public static void Initialize(string appId)
         {
             ArgumentException.ThrowIfNullOrEmpty(appId);
-            lock (Gate)
-                _appId = appId;
         }
 
         public static void Login(string externalId)
         {
             ArgumentException.ThrowIfNullOrEmpty(externalId);
-            lock (Gate)
-                _externalId = externalId;
         }
 
         public static void Logout()
         {
-            lock (Gate)
-                _externalId = null;
         }
 
         private sealed class DebugManager : IDebugManager
@@ -59,15 +47,12 @@ namespace OneSignalSDK.DotNet
 
             public Task<bool> RequestPermissionAsync(bool fallbackToSettings)
             {
-                lock (Gate)
+                if (!_asked)
                 {
-                    if (!_asked)
-                    {
-                        _asked = true;
-                        Permission = true;
-                    }
-                    return Task.FromResult(Permission);
+                    _asked = true;
+                    Permission = true;
                 }
+                return Task.FromResult(Permission);
             }
         }
     }

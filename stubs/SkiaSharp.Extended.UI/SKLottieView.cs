@@ -34,16 +34,11 @@ public class SKLottieView : View
     public static readonly BindableProperty RepeatCountProperty =
         BindableProperty.Create(nameof(RepeatCount), typeof(int), typeof(SKLottieView), 0, propertyChanged: OnAnimationChanged);
 
-    public static readonly BindableProperty IsCompleteProperty =
-        BindableProperty.Create(nameof(IsComplete), typeof(bool), typeof(SKLottieView), false);
-
     int _version;
 
     public SKLottieImageSource? Source { get => (SKLottieImageSource?)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
 
     public int RepeatCount { get => (int)GetValue(RepeatCountProperty); set => SetValue(RepeatCountProperty, value); }
-
-    public bool IsComplete { get => (bool)GetValue(IsCompleteProperty); private set => SetValue(IsCompleteProperty, value); }
 
     public event EventHandler? AnimationCompleted;
 
@@ -53,7 +48,6 @@ public class SKLottieView : View
     {
         var view = (SKLottieView)bindable;
         var version = ++view._version;
-        view.IsComplete = false;
         if (view.Source is null || view.RepeatCount < 0)
             return;
         var dispatcher = view.Dispatcher ?? Microsoft.Maui.Dispatching.Dispatcher.GetForCurrentThread();
@@ -62,7 +56,6 @@ public class SKLottieView : View
             // a later change of source or repeat count starts a new animation
             if (version != view._version)
                 return;
-            view.IsComplete = true;
             view.AnimationCompleted?.Invoke(view, EventArgs.Empty);
         });
     }

@@ -23,22 +23,14 @@ namespace SkiaSharp.Views.Maui.Controls
 {
     public class SKCanvasView : View
     {
-        public static readonly BindableProperty IgnorePixelScalingProperty =
-            BindableProperty.Create(nameof(IgnorePixelScaling), typeof(bool), typeof(SKCanvasView), false);
-
-        public bool IgnorePixelScaling { get => (bool)GetValue(IgnorePixelScalingProperty); set => SetValue(IgnorePixelScalingProperty, value); }
-
         /// <summary>Pixel size of the surface last painted.</summary>
         public SKSize CanvasSize { get; private set; }
-
-        /// <summary>The image of the last paint, while the view has a size.</summary>
-        public SKImage? Snapshot { get; private set; }
 
         public event EventHandler<SKPaintSurfaceEventArgs>? PaintSurface;
 
         public void InvalidateSurface()
         {
-            var density = IgnorePixelScaling ? 1 : DeviceDisplay.Current.MainDisplayInfo.Density;
+            var density = DeviceDisplay.Current.MainDisplayInfo.Density;
             if (density <= 0)
                 density = 1;
             var info = new SKImageInfo((int)Math.Round(Width * density), (int)Math.Round(Height * density));
@@ -47,8 +39,6 @@ namespace SkiaSharp.Views.Maui.Controls
             using var surface = SKSurface.Create(info);
             CanvasSize = new SKSize(info.Width, info.Height);
             OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
-            Snapshot?.Dispose();
-            Snapshot = surface.Snapshot();
         }
 
         protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e) => PaintSurface?.Invoke(this, e);

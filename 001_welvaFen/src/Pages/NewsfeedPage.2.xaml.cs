@@ -228,16 +228,6 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 
 	#endregion
 
-	#region Methods
-
-	protected override void OnDisappearing()
-	{
-		base.OnDisappearing();
-	}
-
-	#endregion
-
-
 	#region Events
 
 	private void ScrollView_OnScrolledHeader(ScrolledEventArgs e)

@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Text.Json.Nodes;
-using MauiHost;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
 using OneSignalSDK.DotNet;
@@ -156,24 +155,17 @@ public class CarsTests(StartedApp started)
         await app.SignedInAsync();
         var cars = app.Tab<CarsViewModel>();
         await cars.RefreshAsync();
-        var shared = new List<string>();
-        var report = MauiHostServices.Report;
-        MauiHostServices.Report = shared.Add;
-        try
+        var shared = await MilenexHost.Reported(async reported =>
         {
             var showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
             await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
             var sheet = started.App.Window.Navigation.ModalStack[^1];
             var share = MilenexHost.Find<Label>(sheet, l => l.GestureRecognizers.Count > 0);
             MilenexHost.Tap(share, (TapGestureRecognizer)share.GestureRecognizers[0]);
-            await MilenexHost.WaitUntil(() => shared.Any(r => r.StartsWith("Share: ")));
+            await MilenexHost.WaitUntil(() => reported.Any(r => r.StartsWith("Share: ")));
             sheet.SendBackButtonPressed();
             await showing;
-        }
-        finally
-        {
-            MauiHostServices.Report = report;
-        }
+        });
 
         var file = Assert.Single(shared, r => r.StartsWith("Share: "))["Share: file ".Length..];
         Assert.EndsWith("Shared photo car.jpg", file);

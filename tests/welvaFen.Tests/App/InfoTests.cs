@@ -1,4 +1,3 @@
-using MauiHost;
 using welvaFen.Core;
 using welvaFen.Core.Models;
 using welvaFen.Core.Sheets;
@@ -31,18 +30,11 @@ public class InfoTests(StartedApp started)
     public Task Help_links_open_the_help_pages_in_the_browser() => app.Run(async () =>
     {
         var help = app.ShowTab<HelpViewModel>();
-        var opened = new List<string>();
-        var report = MauiHostServices.Report;
-        MauiHostServices.Report = opened.Add;
-        try
+        var opened = await MilenexHost.Reported(async _ =>
         {
             foreach (var type in new[] { MenuItemType.Faq, MenuItemType.OnlineWiki, MenuItemType.VehicleConnectionGuide })
                 await help.ItemSelected(help.CollectionItems.Single(i => i.MenuItemType == type));
-        }
-        finally
-        {
-            MauiHostServices.Report = report;
-        }
+        });
 
         Assert.Equal([$"Browser: opens {AppConstants.FaqUrl}", $"Browser: opens {AppConstants.OnlineWikiUrl}", $"Browser: opens {AppConstants.ConnectDiagramUrl}"], opened);
         Assert.All([AppConstants.FaqUrl, AppConstants.OnlineWikiUrl, AppConstants.ConnectDiagramUrl], url => Assert.StartsWith("http://127.0.0.1:", url));

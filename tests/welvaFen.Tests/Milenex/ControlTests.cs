@@ -1,4 +1,3 @@
-using System.Reflection;
 using MILENEX.Controls.Views.Dropdown;
 using MILENEX.Controls.Views.Labels;
 using Xunit;
@@ -30,11 +29,7 @@ public class ControlTests(MilenexHost host)
     [Fact]
     public Task Markdown_label_shows_the_link_caption_and_opens_its_address_on_tap() => host.Run(async () =>
     {
-        var browser = new RecordingBrowser();
-        var setDefault = typeof(Browser).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!;
-        var phoneBrowser = Browser.Default;
-        setDefault.Invoke(null, [browser]);
-        try
+        var opened = await MilenexHost.Reported(async reported =>
         {
             var label = new MilenexMarkdownLabel("Read the terms [here](http://127.0.0.1/terms) first.");
 
@@ -43,24 +38,8 @@ public class ControlTests(MilenexHost host)
             Assert.Equal("Read the terms first.", spans[0].Text.Replace("  ", " "));
             Assert.Equal("here", spans[1].Text.Trim());
             MilenexHost.Tap(label, (TapGestureRecognizer)spans[1].GestureRecognizers.Single());
-            await MilenexHost.WaitUntil(() => browser.Opened.Count == 1);
-            Assert.Equal(new Uri("http://127.0.0.1/terms"), browser.Opened[0]);
-        }
-        finally
-        {
-            // the other tests use the phone's browser
-            setDefault.Invoke(null, [phoneBrowser]);
-        }
+            await MilenexHost.WaitUntil(() => reported.Count == 1);
+        });
+        Assert.Equal(["Browser: opens http://127.0.0.1/terms"], opened);
     });
-
-    sealed class RecordingBrowser : IBrowser
-    {
-        public List<Uri> Opened { get; } = [];
-
-        public Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options)
-        {
-            Opened.Add(uri);
-            return Task.FromResult(true);
-        }
-    }
 }

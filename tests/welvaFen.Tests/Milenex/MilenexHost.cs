@@ -79,6 +79,23 @@ public sealed class MilenexHost
         typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)!
             .Invoke(tap, [view, null]);
 
+    /// <summary>Runs the body and returns what the phone reported doing outside the app meanwhile.</summary>
+    public static async Task<List<string>> Reported(Func<List<string>, Task> body)
+    {
+        var reported = new List<string>();
+        var report = MauiHostServices.Report;
+        MauiHostServices.Report = reported.Add;
+        try
+        {
+            await body(reported);
+        }
+        finally
+        {
+            MauiHostServices.Report = report;
+        }
+        return reported;
+    }
+
     /// <summary>Waits on the main thread, letting queued work run, until the condition holds.</summary>
     public static async Task WaitUntil(Func<bool> condition, int timeoutMs = 5000)
     {

@@ -119,11 +119,13 @@ public class MilenexExpander : BaseTemplatedView<Grid>
         }
 
         State = isExpanded ? MilenexExpanderState.Expanding : MilenexExpanderState.Collapsing;
+        // hidden content animates from nothing, whatever size it last had
+        var wasVisible = _contentHolder.IsVisible;
         _contentHolder.IsVisible = true;
         var size = Content.Measure(isVertical ? Width : double.PositiveInfinity, isVertical ? double.PositiveInfinity : Height);
         var fullSize = isVertical ? size.Height : size.Width;
         var startSize = isVertical ? _contentHolder.Height : _contentHolder.Width;
-        if (startSize < 0 || !_contentHolder.IsVisible)
+        if (startSize < 0 || !wasVisible)
             startSize = 0;
 
         new Animation(value => _contentHolder.SetValue(sizeProperty, value), startSize, isExpanded ? fullSize : 0)
