@@ -18,6 +18,16 @@ public sealed class HiddenTableUnavailableException : InvalidOperationException
     public string Table { get; }
 
     public object Key { get; }
+
+    /// <summary>The value under the key, or this exception: the table is null in this tree.</summary>
+    internal static TValue Lookup<TKey, TValue>(IReadOnlyDictionary<TKey, TValue> table, string tableName, TKey key, object shownKey = null)
+    {
+        if (table == null || !table.TryGetValue(key, out TValue value))
+        {
+            throw new HiddenTableUnavailableException(tableName, shownKey ?? key);
+        }
+        return value;
+    }
 }
 
 /// <summary>
@@ -32,23 +42,9 @@ internal static class NumericConstants
 
     public static int d(int index) => Get(index);
 
-    public static double g(int index)
-    {
-        if (DoubleTable == null || !DoubleTable.TryGetValue(index, out double value))
-        {
-            throw new HiddenTableUnavailableException(nameof(NumericConstants), index);
-        }
-        return value;
-    }
+    public static double g(int index) => HiddenTableUnavailableException.Lookup(DoubleTable, nameof(NumericConstants), index);
 
-    public static int Get(int index)
-    {
-        if (IntegerTable == null || !IntegerTable.TryGetValue(index, out int value))
-        {
-            throw new HiddenTableUnavailableException(nameof(NumericConstants), index);
-        }
-        return value;
-    }
+    public static int Get(int index) => HiddenTableUnavailableException.Lookup(IntegerTable, nameof(NumericConstants), index);
 }
 
 /// <summary>
@@ -61,12 +57,5 @@ internal static class StringTable
 
     public static string a(int offset) => Get(offset);
 
-    public static string Get(int offset)
-    {
-        if (Table == null || !Table.TryGetValue(offset, out string value))
-        {
-            throw new HiddenTableUnavailableException(nameof(StringTable), offset);
-        }
-        return value;
-    }
+    public static string Get(int offset) => HiddenTableUnavailableException.Lookup(Table, nameof(StringTable), offset);
 }

@@ -146,8 +146,11 @@ namespace DiagTransportInterface
 
         static readonly CultureInfo culture = CultureInfo.InvariantCulture;
 
+        // Telegram dumps are formatted only when trace logging is on: they run on every send.
         public void LogFormat(string format, params object[] args)
         {
+            if (!Logger.IsTraceEnabled)
+                return;
             for (int index = 0; index < args.Length; index += 1)
             {
                 if (args[index] is byte[] data)
@@ -165,6 +168,8 @@ namespace DiagTransportInterface
 
         public void LogData(byte[] data, int offset, int length, string info)
         {
+            if (!Logger.IsTraceEnabled)
+                return;
             StringBuilder stringData = new StringBuilder(length * 3);
             for (int i = 0; i < length; i += 1)
             {

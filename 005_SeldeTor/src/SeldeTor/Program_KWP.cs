@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text;
 using DiagProtocolInterface;
 
@@ -28,13 +27,6 @@ namespace SeldeTor
             public ushort[] codingRecordIds;
         }
 
-        public struct CodingRecord
-        {
-            public ushort index;
-            public ushort size;
-            public byte[] data;
-        }
-
         public enum PreFlashCheckResult
         {
             FailedDiagInitialize,
@@ -56,9 +48,9 @@ namespace SeldeTor
         /// <summary>
         /// Reads each coding record by its common identifier. False as soon as one cannot be read.
         /// </summary>
-        public static bool FetchCodingRecords(ushort[] codingRecordIds, out List<CodingRecord> codingRecords)
+        public static bool FetchCodingRecords(ushort[] codingRecordIds, out List<Program_UDS.CodingRecord> codingRecords)
         {
-            codingRecords = new List<CodingRecord>();
+            codingRecords = new List<Program_UDS.CodingRecord>();
             foreach (ushort id in codingRecordIds)
             {
                 if (_Kwp2000DiagIf.ReadDataByCommonIdentifier(id, out byte[] data) != 0)
@@ -66,7 +58,7 @@ namespace SeldeTor
                     _outputWriter?.WriteLine("Reading coding record {0:X4} failed", id);
                     return false;
                 }
-                codingRecords.Add(new CodingRecord { index = id, size = (ushort)data.Length, data = data });
+                codingRecords.Add(new Program_UDS.CodingRecord { index = id, size = (ushort)data.Length, data = data });
             }
             return true;
         }
@@ -74,10 +66,9 @@ namespace SeldeTor
         /// <summary>
         /// Writes the records in the same SREC layout as Program_UDS; returns the number of data lines.
         /// </summary>
-        public static uint StoreCodingRecordsToSREC(ref StringBuilder stringBuilder, byte[] objectId, List<CodingRecord> codingRecords)
+        public static uint StoreCodingRecordsToSREC(ref StringBuilder stringBuilder, byte[] objectId, List<Program_UDS.CodingRecord> codingRecords)
         {
-            return Program_UDS.StoreCodingRecordsToSREC(ref stringBuilder, objectId,
-                codingRecords.Select(r => new Program_UDS.CodingRecord { index = r.index, size = r.size, data = r.data }).ToList());
+            return Program_UDS.StoreCodingRecordsToSREC(ref stringBuilder, objectId, codingRecords);
         }
     }
 

@@ -14,24 +14,10 @@ namespace SeldeTor
         /// <summary>The hidden table of encrypted texts; not shipped with this tree.</summary>
         private static readonly IReadOnlyDictionary<string, string> EncryptedTable = null;
 
-        public static string i(params char[] encrypted)
-        {
-            string key = new string(encrypted);
-            if (EncryptedTable == null || !EncryptedTable.TryGetValue(key, out string value))
-            {
-                throw new HiddenTableUnavailableException(nameof(Strings), "encrypted text of " + encrypted.Length + " characters");
-            }
-            return value;
-        }
+        public static string i(params char[] encrypted) =>
+            HiddenTableUnavailableException.Lookup(EncryptedTable, nameof(Strings), new string(encrypted), "encrypted text of " + encrypted.Length + " characters");
 
-        private static string Lookup(string name)
-        {
-            if (NamedTable == null || !NamedTable.TryGetValue(name, out string value))
-            {
-                throw new HiddenTableUnavailableException(nameof(Strings), name);
-            }
-            return value;
-        }
+        private static string Lookup(string name) => HiddenTableUnavailableException.Lookup(NamedTable, nameof(Strings), name);
 
         public static string BootModeParenteses => Lookup(nameof(BootModeParenteses));
         public static string ByteDisplayFormat => Lookup(nameof(ByteDisplayFormat));

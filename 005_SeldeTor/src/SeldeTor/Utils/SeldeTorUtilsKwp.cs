@@ -11,6 +11,7 @@ using static DiagProtocolInterface.Kwp2000_BMW;
 using DiagProtocolUtils;
 using NLog;
 using static Program_KWP;
+using CodingRecord = SeldeTor.Program_UDS.CodingRecord;
 
 /// <summary>
 /// Static helpers over the shared KWP2000 interface. Every call works on whichever module that
