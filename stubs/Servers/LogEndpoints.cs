@@ -35,7 +35,7 @@ public static class LogEndpoints
                 if (upload == null)
                     return Results.NotFound();
                 upload["size"] = bytes.Length;
-                upload["sha256"] = Convert.ToHexStringLower(SHA256.HashData(bytes));
+                upload["content"] = Convert.ToBase64String(bytes);
                 return Results.Ok();
             });
         });

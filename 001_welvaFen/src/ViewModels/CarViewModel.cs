@@ -55,7 +55,7 @@ public partial class CarViewModel : ViewModel
     public Vehicle Vehicle
     {
         get => _serviceResolver.ObjectManager.Object;
-        set => _serviceResolver.ObjectManager.Object = value;
+        set => SetProperty(_serviceResolver.ObjectManager.Object, value, _serviceResolver.ObjectManager, (objectManager, vehicle) => objectManager.Object = vehicle);
     }
 
     public ObservableCollection<VehicleLicense> Licenses
@@ -270,8 +270,8 @@ public partial class CarViewModel : ViewModel
                 var syncedVehicle = await _serviceResolver.VehicleService.SyncVehicleAsync(Vehicle);
                 if (syncedVehicle != null)
                 {
-                    // The synced vehicle replaces the shared object, and Initialize then rebuilds
-                    // the header and licences from it.
+                    // The synced vehicle replaces the shared object, raising a change so the page
+                    // rebinds to it, and Initialize then rebuilds the last flash and licences from it.
                     Vehicle = syncedVehicle;
 
                     await Initialize();

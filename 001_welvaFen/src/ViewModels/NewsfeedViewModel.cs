@@ -106,6 +106,7 @@ public partial class NewsfeedViewModel : ViewModel
         try
         {
             _currentStoryblokPage = 0;
+            _storyblokEndReached = false;
             await LoadNewsFeedAsync(_currentStoryblokPage);
             CurrentLayoutState = CollectionItems.Count == 0 ? LayoutStateKeys.Error : LayoutStateKeys.Success;
         }
@@ -150,9 +151,7 @@ public partial class NewsfeedViewModel : ViewModel
                 if (!hasNetworkConnectivity)
                     throw new NoInternetException();
 
-                // Pro-only stories are asked for only when the current car holds a purchased licence.
-                var newsfeed = await _storyblokService.LoadNewsAsync(page, GetPageSize(), invalidateCache: false,
-                    isPro: _serviceResolver.VehicleLicenseService.HasPurchasedLicense(_serviceResolver.ObjectManager.Object), cts: _cts.Token);
+                var newsfeed = await _storyblokService.LoadNewsAsync(page, GetPageSize(), invalidateCache: false, cts: _cts.Token);
 
                 if (newsfeed.Count != 0)
                 {
@@ -168,8 +167,8 @@ public partial class NewsfeedViewModel : ViewModel
                 }
                 else
                 {
-                    // An empty page marks the end of the feed, so threshold events stop loading; a
-                    // refresh resets the page to 0 but does not clear this flag.
+                    // An empty page marks the end of the feed, so threshold events stop loading
+                    // until a refresh clears this flag.
                     _storyblokEndReached = true;
                 }
 

@@ -1,4 +1,6 @@
+using System.IO.Compression;
 using Brinetra.Shared.Services.Authentication;
+using lanveLio.Shared.Services.IO;
 using Microsoft.Maui.Controls.Internals;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Localization;
@@ -70,6 +72,7 @@ public class AccountTests(StartedApp started)
         await MilenexHost.WaitUntil(() => more.CollectionItems.Any(i => i.MenuItemType == MenuItemType.SendLogs));
         int LogSets() => app.Server.With(root => root["logs"]!["logSets"]!.AsArray().Count(l => (string?)l!["Username"] == "demo.driver"));
         var before = LogSets();
+        var logFiles = Directory.EnumerateFiles(app.Get<IFileService>().LoggingPath, "*.log").Select(Path.GetFileName).ToHashSet();
 
         var sending = more.ItemSelectedCommand.ExecuteAsync(more.CollectionItems.Single(i => i.MenuItemType == MenuItemType.SendLogs));
         await app.Press("Yes".Localize());
@@ -77,5 +80,12 @@ public class AccountTests(StartedApp started)
 
         Assert.Equal(before + 1, LogSets());
         Assert.Contains("LogSendedMessage".Localize(), app.ShownText());
+
+        // the bundle the server received opens as a zip holding the app's log files
+        var s3Key = app.Server.With(root => (string?)root["logs"]!["logSets"]!.AsArray().Last(l => (string?)l!["Username"] == "demo.driver")!["S3Key"]);
+        var bundle = app.Server.With(root => (string)root["logs"]!["uploads"]!.AsArray().Single(u => (string?)u!["s3Key"] == s3Key)!["content"]!);
+        using var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String(bundle)));
+        Assert.NotEmpty(logFiles);
+        Assert.Superset(logFiles, zip.Entries.Select(e => e.Name).ToHashSet());
     });
 }

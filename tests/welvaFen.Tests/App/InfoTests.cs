@@ -1,3 +1,5 @@
+using System.Text.Json.Nodes;
+using Servers;
 using welvaFen.Core;
 using welvaFen.Core.Models;
 using welvaFen.Core.Sheets;
@@ -16,7 +18,7 @@ public class InfoTests(StartedApp started)
     readonly AppSteps app = new(started);
 
     [Fact]
-    public Task The_newsfeed_tab_shows_the_newest_stories_for_everyone() => app.Run(async () =>
+    public Task The_newsfeed_tab_shows_the_newest_stories_for_everyone_and_pages_on_after_a_refresh() => app.Run(async () =>
     {
         var news = app.ShowTab<NewsfeedViewModel>();
 
@@ -24,6 +26,18 @@ public class InfoTests(StartedApp started)
 
         // a phone page holds three; the pro-only story is left out
         Assert.Equal(["Winter service", "Fault codes", "Welcome"], news.CollectionItems.Select(n => n.Title));
+
+        // the end of the list, a story published meanwhile, a pull to refresh and the end again
+        await news.RemainingItemsThresholdReachedCommand.ExecuteAsync(null);
+        app.Server.With(root => ServerState.ArrayOf(root, "stories").Add(new JsonObject
+        {
+            ["full_slug"] = "newsfeed/spring-check",
+            ["content"] = new JsonObject { ["component"] = "news", ["title"] = "Spring check", ["published_at"] = "2024-03-01 09:00", ["visible_to_pro_only"] = false },
+        }));
+        await news.RefreshCommand.ExecuteAsync(null);
+        await news.RemainingItemsThresholdReachedCommand.ExecuteAsync(null);
+
+        Assert.Equal(["Winter service", "Fault codes", "Welcome", "Spring check"], news.CollectionItems.Select(n => n.Title));
     });
 
     [Fact]

@@ -343,9 +343,10 @@ public class FileService : IFileService
                     await using var fileStream = File.OpenRead(file);
                     await fileStream.CopyToAsync(entryStream);
                 }
-
-                return memoryStream.ToArray();
             }
+
+            // Read after the archive is disposed, which writes its central directory.
+            return memoryStream.ToArray();
         }
         catch (Exception ex)
         {
