@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using Brinetra.Changelog.Sdk.Clients;
 using lanveLio.Shared.Services.Storyblok;
 
@@ -46,6 +48,15 @@ public static class AppConstants
     public static string ConnectivityProbeUrl { get; set; } = "https://www.google.com";
     public static string LogUploadBaseUrl { get; set; } = "https://logs.example/api/tenant1/logsets";
 
+    // The adapters SeldeTor looks for (SeldeTorHelper), set into it at start (InitializationViewModel).
+    // The tree holds no real adapter's address or port, so none has a default: unset, the adapter
+    // search stops at SeldeTor's "not configured". Unset, the ENET scan broadcasts on every network.
+    public static string? ThorWifiIpAddress { get; set; }
+    public static string? ThorAdapterIpAddress { get; set; }
+    public static int? ThorAdapterTcpPort { get; set; }
+    public static int? Bootmod3AdapterEnetTcpPort { get; set; }
+    public static string? EnetScanAddress { get; set; }
+
     // Error reporting; empty turns it off.
     public static string SentryDsn { get; set; } = "https://00000000000000000000000000000000@sentry.example/0";
 
@@ -59,7 +70,8 @@ public static class AppConstants
     /// Points every address at one server (paths as on the real hosts): the backend and sign-in at
     /// its root, the connectivity probe at "/", the log sets under /api/tenant1/logsets, the
     /// Storyblok stories under /v1/cdn/stories, the changelog releases at /releases and the help
-    /// pages under /pages; error reporting is turned off.
+    /// pages under /pages; error reporting is turned off. No adapter stands in: the adapters and the
+    /// ENET scan are pointed at this machine, on a port nothing listens on, so the search finds none.
     /// </summary>
     public static void UseServer(string baseUrl)
     {
@@ -75,5 +87,17 @@ public static class AppConstants
         ContactUsUrl = root + "/pages/contact-us";
         // the stand-in server takes no error reports
         SentryDsn = "";
+        ThorWifiIpAddress = ThorAdapterIpAddress = EnetScanAddress = "127.0.0.1";
+        ThorAdapterTcpPort = Bootmod3AdapterEnetTcpPort = UnusedPort();
+    }
+
+    /// <summary>A port of this machine that nothing listens on: the system hands out a free one.</summary>
+    private static int UnusedPort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
     }
 }

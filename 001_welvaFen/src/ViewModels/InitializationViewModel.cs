@@ -65,6 +65,12 @@ namespace welvaFen.ViewModels
                 // wrapper is assigned.
                 SeldeTor.Program_KWP.File = SeldeTor.Program_UDS.File;
                 SeldeTor.Utils.SeldeTorHelper.ThorWifiAdapterConnectTimeoutMillis = 650;
+                // The adapters' addresses and ports are the app's settings; an unset port stays unset.
+                SeldeTorHelper.ThorWifiIpAddress = AppConstants.ThorWifiIpAddress;
+                SeldeTorHelper.ThorAdapterIpAddress = AppConstants.ThorAdapterIpAddress;
+                SeldeTorHelper.EnetScanAddress = AppConstants.EnetScanAddress;
+                if (AppConstants.ThorAdapterTcpPort is int thorPort) SeldeTorHelper.ThorAdapterTcpPort = thorPort;
+                if (AppConstants.Bootmod3AdapterEnetTcpPort is int enetPort) SeldeTorHelper.Bootmod3AdapterEnetTcpPort = enetPort;
                 // Cache is ready before the app info check and before the home screen opens.
                 await _serviceResolver.CacheService.InitializeAsync();
                 await CheckApplicationInfoAsync();

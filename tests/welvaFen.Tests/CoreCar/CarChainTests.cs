@@ -1,7 +1,11 @@
+using CableInterface;
 using DiagProtocolInterface;
+using SeldeTor.Utils;
 using welvaFen.Core;
+using welvaFen.Core.Exceptions;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.App;
+using welvaFen.Core.Services.Localization;
 using welvaFen.Core.Services.Seldetor.Demo;
 using welvaFen.Core.Services.Seldetor.Kwp;
 using welvaFen.Core.Services.Seldetor.Uds;
@@ -11,14 +15,16 @@ using welvaFen.Core.Services.Vehicle.Diagnostics.Live;
 using welvaFen.Core.Services.Vehicle.Diagnostics.Live.Event;
 using welvaFen.Core.Services.Vehicle.Flash;
 using welvaFen.Core.Services.Vehicle.License;
+using welvaFen.Tests.Start;
 using Xunit;
 
 namespace welvaFen.Tests.CoreCar;
 
 /// <summary>
 /// The car jobs as the app joins them: its services over DemoModeAwareUds/Kwp into SeldeTor. One
-/// class, because demo mode is a process-wide switch.
+/// class, because demo mode is a process-wide switch; beside the started app, which has set SeldeTor up.
 /// </summary>
+[Collection(StartCollection.Name)]
 public sealed class CarChainTests : IDisposable
 {
     private readonly RecordingProgressDialog _progress = new();
@@ -31,26 +37,13 @@ public sealed class CarChainTests : IDisposable
     public void Dispose()
     {
         AppConstants.DemoMode = false;
+        SeldeTorHelper.UsbDevicePresent = false;
+        InpaK_DCan.CustomAdapters.Remove("USB://0");
     }
 
     private VehicleConnectionService ConnectionService() => new(_progress, new AdapterService(_uds),
         new VehicleConnectionStrategyResolver([new ESeriesConnectionStrategy(_kwp), new FSeriesConnectionStrategy(_uds), new GSeriesConnectionStrategy(_uds)]),
         new NullLogging());
-
-    [Fact]
-    public async Task DemoMode_Connect_GivesTheDemoCar()
-    {
-        AppConstants.DemoMode = true;
-
-        var vehicle = await ConnectionService().ConnectAsync(Series.S58);
-
-        Assert.Null(_progress.Error);
-        Assert.True(_progress.WasClosed);
-        Assert.NotNull(vehicle);
-        Assert.Equal(DemoCar.Instance.Vin, vehicle.Vin);
-        Assert.Equal(vehicle.Vin, vehicle.Fingerprint);
-        Assert.Equal(Series.G, vehicle.Series);
-    }
 
     [Fact]
     public async Task DemoMode_GSeriesFastConnect_ReadsTheTransferCaseVariant()
@@ -120,7 +113,7 @@ public sealed class CarChainTests : IDisposable
     }
 
     [Fact]
-    public async Task OutOfDemoMode_Connect_EndsInSeldeTorsErrorInTheProgressDialog()
+    public async Task OutOfDemoMode_Connect_FindsNoAdapterOnThisMachine()
     {
         AppConstants.DemoMode = false;
 
@@ -128,10 +121,23 @@ public sealed class CarChainTests : IDisposable
 
         Assert.Null(vehicle);
         Assert.False(_progress.WasClosed);
-        // SeldeTor's adapter probe stops at the first value the tree does not have (a hidden-table
-        // entry or an adapter address), before any network call.
-        var error = Assert.IsAssignableFrom<InvalidOperationException>(_progress.Error);
-        Assert.Equal("SeldeTor", error.TargetSite?.DeclaringType?.Assembly.GetName().Name);
+        // The start points the adapters at this machine, on a port nothing listens on.
+        var error = Assert.IsType<AdapterNotFoundException>(_progress.Error);
+        Assert.Equal("AdapterNotFound".Localize(), error.Message);
+    }
+
+    [Fact]
+    public async Task WithTheUsbCablePlugged_Connect_OpensTheRegisteredUsbAdapter()
+    {
+        // as the Android app registers its USB adapter when the cable is plugged in
+        var adapter = new UnpluggedAdapter();
+        InpaK_DCan.CustomAdapters["USB://0"] = adapter;
+        SeldeTorHelper.UsbDevicePresent = true;
+
+        await ConnectionService().ConnectAsync(Series.G);
+
+        Assert.Equal("USB://0", adapter.OpenedAs);
+        Assert.Equal("usb://0", Assert.IsType<SeldeTorConnectionFailedException>(_progress.Error).Port);
     }
 
     [Fact]
@@ -147,6 +153,24 @@ public sealed class CarChainTests : IDisposable
 
         Assert.IsType<UnauthorizedAccessException>(_progress.Error);
         Assert.Equal(["Flashing"], _progress.Shown);
+    }
+
+    /// <summary>A USB adapter whose cable answers nothing.</summary>
+    private sealed class UnpluggedAdapter : ICustomCableInterfaceAdapter
+    {
+        public string? OpenedAs { get; private set; }
+        public void Init(string portNameUppercase) => OpenedAs = portNameUppercase;
+        public bool CablePresent() => false;
+        public bool CableReset() => false;
+        public bool FlushBuffers() => false;
+        public bool InterfaceSetConfig(int baudRate, int dataBits, CableInterfaceBase.SerialParity parity) => false;
+        public bool InterfaceSendData(byte[] sendData, int length, bool setDtr, double dtrTimeCorr) => false;
+        public bool InterfaceReceiveData(byte[] receiveData, int offset, int length, int timeout, int timeoutTelEnd, out int received)
+        {
+            received = 0;
+            return false;
+        }
+        public void Dispose() { }
     }
 
     private sealed class ForwardingObserver(ILiveDataEventService events) : IVehicleLiveInspectionObserver

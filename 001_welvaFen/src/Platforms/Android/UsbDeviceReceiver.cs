@@ -45,7 +45,7 @@ internal class UsbDeviceReceiver : BroadcastReceiver
                     {
                         // The adapter is registered before permission is asked and stays
                         // registered even if permission is denied, until detach removes it.
-                        CableInterface.InpaK_DCan.CustomAdapters["FTDI"] =
+                        CableInterface.InpaK_DCan.CustomAdapters["USB://0"] =
                             new AndroidUsbAdapter(usbManager);
 
                         if (await usbManager.RequestPermissionAsync(deviceAttached, context))
@@ -72,8 +72,8 @@ internal class UsbDeviceReceiver : BroadcastReceiver
                     // Any detach clears presence, even for a device other than the cable.
                     SeldeTorHelper.UsbDevicePresent = false;
                     
-                    if(CableInterface.InpaK_DCan.CustomAdapters.ContainsKey("FTDI"))
-                        CableInterface.InpaK_DCan.CustomAdapters.Remove("FTDI");
+                    if(CableInterface.InpaK_DCan.CustomAdapters.ContainsKey("USB://0"))
+                        CableInterface.InpaK_DCan.CustomAdapters.Remove("USB://0");
                     
                     Logger.Warn("SeldeTorHelper.UsbDevicePresent: false");
 

@@ -120,11 +120,11 @@ namespace welvafen_2._0
 
                 Logger.Error("SeldeTorHelper.UsbDevicePresent true CheckForConnectedUsbDevices");
 
-                // The "FTDI" adapter is added once; later checks keep the existing instance and
+                // The USB adapter is added once; later checks keep the existing instance and
                 // its UsbManager.
-                if (!CableInterface.InpaK_DCan.CustomAdapters.ContainsKey("FTDI"))
+                if (!CableInterface.InpaK_DCan.CustomAdapters.ContainsKey("USB://0"))
                 {
-                    CableInterface.InpaK_DCan.CustomAdapters["FTDI"] = new AndroidUsbAdapter(usbManager);
+                    CableInterface.InpaK_DCan.CustomAdapters["USB://0"] = new AndroidUsbAdapter(usbManager);
                 }
             }
             catch (System.Exception e)

@@ -46,6 +46,12 @@ namespace SeldeTor.Utils
             get => Configured(_bootmod3AdapterEnetTcpPort, nameof(Bootmod3AdapterEnetTcpPort));
             set => _bootmod3AdapterEnetTcpPort = value;
         }
+
+        /// <summary>
+        /// Where the ENET scan sends its vehicle identification request; null (the default) sends it
+        /// to the broadcast address of every network the device is on.
+        /// </summary>
+        public static string EnetScanAddress { get; set; }
     }
 
     /// <summary>

@@ -602,9 +602,11 @@ namespace SeldeTor.Utils
                 ReceiveCallback, socket);
 
             // One broadcast goes out per up, non-loopback IPv4 address, to that subnet's directed
-            // broadcast address, all sharing the single bound socket and receive.
-            foreach (var (interfaceName, interfaceAddress, ipMask, targetAddress) in GetNetworkInterfaces())
+            // broadcast address (or to EnetScanAddress when set), all sharing the single bound
+            // socket and receive.
+            foreach (var (interfaceName, interfaceAddress, ipMask, broadcastAddress) in GetNetworkInterfaces())
             {
+                var targetAddress = EnetScanAddress == null ? broadcastAddress : IPAddress.Parse(EnetScanAddress);
                 Logger.Info($"Sending network scan from {interfaceName} ({interfaceAddress}/{ipMask} target: {targetAddress})");
 
                 var sendEP = new IPEndPoint(targetAddress, 6811);

@@ -7,7 +7,7 @@ using welvaFen.Platforms.Android;
 namespace SeldeTor.Platform.Android;
 
 /// <summary>
-/// The cable's FTDI USB-serial chip driven through Android's USB host API, registered as the "FTDI"
+/// The cable's FTDI USB-serial chip driven through Android's USB host API, registered as the "USB://0"
 /// port of InpaK_DCan. Init opens the first attached device UsbDeviceHelper accepts (permission must
 /// have been granted); Dispose closes it again, and a later Init reopens it. The chip is driven with
 /// FTDI's vendor requests on endpoint zero and bulk transfers; every bulk IN packet starts with two
