@@ -14,8 +14,8 @@ public static class BrinetraContext
     internal static string ClientSecret { get; set; }
     internal static string AuthBaseUrl { get; set; }
     internal static string RedirectUrl { get; set; }
-    internal static string ConnectivityProbeUrl { get; set; } = BrinetraSharedOptions.DefaultConnectivityProbeUrl;
-    internal static string LogUploadBaseUrl { get; set; } = BrinetraSharedOptions.DefaultLogUploadBaseUrl;
+    internal static string ConnectivityProbeUrl { get; set; }
+    internal static string LogUploadBaseUrl { get; set; }
 
     public static void Initialize(BrinetraSharedOptions options)
     {
@@ -37,11 +37,8 @@ public class BrinetraSharedOptions
     public string AuthBaseUrl { get; set; }
     public string RedirectUrl { get; set; }
 
-    internal const string DefaultConnectivityProbeUrl = "https://www.google.com";
-    internal const string DefaultLogUploadBaseUrl = "https://logs.example/api/tenant1/logsets";
-
     /// <summary>Address probed by CachingConnectivityService: DNS of its host, then a GET.</summary>
-    public string ConnectivityProbeUrl { get; set; } = DefaultConnectivityProbeUrl;
+    public string ConnectivityProbeUrl { get; set; }
     /// <summary>Log-set address of RtaLogUploadService; the upload URL is requested under it.</summary>
-    public string LogUploadBaseUrl { get; set; } = DefaultLogUploadBaseUrl;
+    public string LogUploadBaseUrl { get; set; }
 }

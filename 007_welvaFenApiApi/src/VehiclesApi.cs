@@ -32,20 +32,6 @@ namespace welvaFen.Api.Api
     {
         private ExceptionFactory _exceptionFactory = (name, response) => null;
 
-        public VehiclesApi() : this((string)null)
-        {
-        }
-
-        public VehiclesApi(string basePath)
-        {
-            this.Configuration = welvaFen.Api.Client.Configuration.MergeConfigurations(
-                GlobalConfiguration.Instance,
-                new Client.Configuration { BasePath = basePath }
-            );
-            this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = welvaFen.Api.Client.Configuration.DefaultExceptionFactory;
-        }
-
         public VehiclesApi(Client.Configuration configuration)
         {
             if (configuration == null) throw new ArgumentNullException("configuration");
@@ -55,16 +41,6 @@ namespace welvaFen.Api.Api
                 configuration
             );
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = welvaFen.Api.Client.Configuration.DefaultExceptionFactory;
-        }
-
-        public VehiclesApi(IAsynchronousClient asyncClient, IReadableConfiguration configuration)
-        {
-            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
-            if (configuration == null) throw new ArgumentNullException("configuration");
-
-            this.AsynchronousClient = asyncClient;
-            this.Configuration = configuration;
             this.ExceptionFactory = welvaFen.Api.Client.Configuration.DefaultExceptionFactory;
         }
 
@@ -119,7 +95,7 @@ namespace welvaFen.Api.Api
                 throw new ApiException(400, "Missing required parameter 'uploadVehiclePhotoRequest' when calling VehiclesApi->UploadVehiclePhoto");
 
             var localVarRequestOptions = NewRequestOptions("VehiclesApi.UploadVehiclePhoto", operationIndex, uploadVehiclePhotoRequest);
-            localVarRequestOptions.PathParameters.Add("id", ClientUtils.ParameterToString(id));
+            localVarRequestOptions.PathParameters.Add("id", id);
 
             var localVarResponse = await this.AsynchronousClient.PostAsync<UploadVehiclePhotoResponse>("/vehicles/{id}/photo", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             ThrowOnError("UploadVehiclePhoto", localVarResponse);
@@ -132,7 +108,7 @@ namespace welvaFen.Api.Api
                 throw new ApiException(400, "Missing required parameter 'id' when calling VehiclesApi->DeleteVehiclePhoto");
 
             var localVarRequestOptions = NewRequestOptions("VehiclesApi.DeleteVehiclePhoto", operationIndex, null);
-            localVarRequestOptions.PathParameters.Add("id", ClientUtils.ParameterToString(id));
+            localVarRequestOptions.PathParameters.Add("id", id);
 
             var localVarResponse = await this.AsynchronousClient.DeleteAsync<object>("/vehicles/{id}/photo", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             ThrowOnError("DeleteVehiclePhoto", localVarResponse);
@@ -146,7 +122,7 @@ namespace welvaFen.Api.Api
                 throw new ApiException(400, "Missing required parameter 'redeemVoucherRequest' when calling VehiclesApi->RedeemVoucher");
 
             var localVarRequestOptions = NewRequestOptions("VehiclesApi.RedeemVoucher", operationIndex, redeemVoucherRequest);
-            localVarRequestOptions.PathParameters.Add("id", ClientUtils.ParameterToString(id));
+            localVarRequestOptions.PathParameters.Add("id", id);
 
             var localVarResponse = await this.AsynchronousClient.PostAsync<VehicleLicenseInfo>("/vehicles/{id}/licenses/redeem", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             ThrowOnError("RedeemVoucher", localVarResponse);

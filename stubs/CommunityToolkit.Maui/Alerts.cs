@@ -7,16 +7,11 @@ namespace CommunityToolkit.Maui.Core
 {
     public enum ToastDuration
     {
-        Short,
-        Long
+        Short
     }
 
     public interface IToast
     {
-        string Text { get; }
-
-        ToastDuration Duration { get; }
-
         Task Show(CancellationToken token = default);
     }
 }
@@ -27,12 +22,8 @@ namespace CommunityToolkit.Maui.Alerts
     {
         public string Text { get; init; } = string.Empty;
 
-        public ToastDuration Duration { get; init; }
-
-        public double TextSize { get; init; }
-
         public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14) =>
-            new Toast { Text = message, Duration = duration, TextSize = textSize };
+            new Toast { Text = message };
 
         public Task Show(CancellationToken token = default)
         {

@@ -15,8 +15,6 @@ namespace CommunityToolkit.Maui.Layouts
             BindableProperty.CreateAttached("StateKey", typeof(string), typeof(StateView), null);
 
         public static string? GetStateKey(BindableObject b) => (string?)b.GetValue(StateKeyProperty);
-
-        public static void SetStateKey(BindableObject b, string? value) => b.SetValue(StateKeyProperty, value);
     }
 
     public static class StateContainer
@@ -35,11 +33,7 @@ namespace CommunityToolkit.Maui.Layouts
 
         public static string? GetCurrentState(BindableObject b) => (string?)b.GetValue(CurrentStateProperty);
 
-        public static void SetCurrentState(BindableObject b, string? value) => b.SetValue(CurrentStateProperty, value);
-
         public static IList<View> GetStateViews(BindableObject b) => (IList<View>)b.GetValue(StateViewsProperty);
-
-        public static void SetStateViews(BindableObject b, IList<View> value) => b.SetValue(StateViewsProperty, value);
 
         static object CreateStateViews(BindableObject b)
         {

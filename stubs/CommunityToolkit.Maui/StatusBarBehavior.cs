@@ -6,7 +6,6 @@ namespace CommunityToolkit.Maui.Core
     {
         Default,
         LightContent,
-        DarkContent,
     }
 }
 

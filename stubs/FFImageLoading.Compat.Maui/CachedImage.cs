@@ -8,18 +8,12 @@ namespace FFImageLoading.Maui
 {
     public enum CacheType
     {
-        All,
-        Memory,
-        Disk,
-        None
+        Disk
     }
 
     public enum LoadingPriority
     {
-        Lowest = -10,
-        Low = -5,
         Normal = 0,
-        High = 5,
         Highest = 10
     }
 
@@ -198,6 +192,5 @@ namespace FFImageLoading.Work
     /// <summary>A change applied to a loaded image (e.g. a circle crop).</summary>
     public interface ITransformation
     {
-        string Key { get; }
     }
 }

@@ -6,21 +6,14 @@ namespace NativeMedia;
 
 public enum MediaFileType
 {
-    Image,
-    Video
+    Image
 }
 
 public class MediaPickRequest
 {
     public MediaPickRequest(int selectionLimit = 1, params MediaFileType[] types)
     {
-        SelectionLimit = selectionLimit;
-        Types = types;
     }
-
-    public int SelectionLimit { get; }
-
-    public MediaFileType[] Types { get; }
 
     public Rectangle PresentationSourceBounds { get; set; }
 

@@ -62,12 +62,7 @@ namespace OneSignalSDK.DotNet.Core.Debug
 {
     public enum LogLevel
     {
-        None,
-        Fatal,
-        Error,
         Warn,
-        Info,
-        Debug,
         Verbose
     }
 

@@ -26,8 +26,6 @@ namespace SkiaSharp.Views.Maui.Controls
         /// <summary>Pixel size of the surface last painted.</summary>
         public SKSize CanvasSize { get; private set; }
 
-        public event EventHandler<SKPaintSurfaceEventArgs>? PaintSurface;
-
         public void InvalidateSurface()
         {
             var density = DeviceDisplay.Current.MainDisplayInfo.Density;
@@ -41,7 +39,9 @@ namespace SkiaSharp.Views.Maui.Controls
             OnPaintSurface(new SKPaintSurfaceEventArgs(surface, info));
         }
 
-        protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e) => PaintSurface?.Invoke(this, e);
+        protected virtual void OnPaintSurface(SKPaintSurfaceEventArgs e)
+        {
+        }
 
         protected override void OnSizeAllocated(double width, double height)
         {

@@ -1,11 +1,9 @@
-using welvaFen.Core.Services.Localization;
-
 namespace welvaFen.Core.Localization;
 
-/// <summary>Typed access to string keys; callers also use nameof(AppStrings.X) as the key.</summary>
+/// <summary>String keys callers name as nameof(AppStrings.X); nothing reads the members.</summary>
 public static class AppStrings
 {
-    public static string ConnectCar => nameof(ConnectCar).Localize();
+    public static string ConnectCar { get; }
 
-    public static string SearchDatabase => nameof(SearchDatabase).Localize();
+    public static string SearchDatabase { get; }
 }

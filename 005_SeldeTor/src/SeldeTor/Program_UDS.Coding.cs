@@ -32,8 +32,10 @@ namespace SeldeTor
         }
 
         /// <summary>Lowest battery voltage (V) at which flashing may start.</summary>
+        /// <remarks>Not in the tree: a value chosen here.</remarks>
         public static double DefaultPreFlashVoltageThreshold = 12.5;
         /// <summary>Pause (ms) before each pre-flash read, so the module is ready again.</summary>
+        /// <remarks>Not in the tree: a value chosen here.</remarks>
         public static int DefaultPreFlashCheckDelay = 100;
 
         private const string NoSecurityAlgorithm = "Security access needs the module's seed/key algorithm, which is not available in this build.";

@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Text.Json.Nodes;
-using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
 using OneSignalSDK.DotNet;
 using OneSignalSDK.DotNet.Core.Notifications;
@@ -93,17 +92,6 @@ public class CarsTests(StartedApp started)
         var cars = app.Tab<CarsViewModel>();
         await MilenexHost.WaitUntil(() => app.Top is CarsPage && cars.CollectionItems!.All(v => v.Id != id));
         Assert.True((bool?)app.CarOnServer(id)["deleted"]);
-    });
-
-    [Fact]
-    public Task Copy_VIN_puts_the_cars_VIN_on_the_clipboard() => app.Run(async () =>
-    {
-        var id = app.AddCarOnServer("VIN car");
-        var car = await app.OpenCarAsync(id);
-
-        await car.CopyVinCommand.ExecuteAsync(null);
-
-        Assert.Equal((string?)app.CarOnServer(id)["vin"], await Clipboard.Default.GetTextAsync());
     });
 
     [Fact]

@@ -11,12 +11,11 @@ using Xunit;
 namespace welvaFen.Tests.CoreBase;
 
 [Collection(MilenexCollection.Name)]
-public class LocalizationTests(MilenexHost host)
+public class LocalizationTests
 {
     [Fact]
     public void Localize_reads_the_english_table_and_passes_other_text_through()
     {
-        Assert.NotNull(host);
         Assert.Equal("Fault codes", "FaultCodes".Localize());
         // already localized text, as some callers pass it, stays as it is
         Assert.Equal("Delete photo", "Delete photo".Localize());

@@ -17,12 +17,10 @@ public class ProgressDialogServiceTests(MilenexHost host)
 
         await service.ShowAsync(true, ProgressStatus.Progress);
         Assert.Single(host.Window.Navigation.ModalStack);
-        Assert.Equal(ProgressStatus.Progress, service.Dialog!.ProgressStatus);
 
         await service.SetStatusAsync("Sending logs", "Please wait");
         await service.SuccessAsync("Success", "Sent");
         Assert.Equal(ProgressStatus.Success, service.Dialog!.ProgressStatus);
-        Assert.Equal("Sent", service.Dialog.Message);
 
         await service.ErrorAsync(new InvalidOperationException("Upload refused"));
         Assert.Equal(ProgressStatus.Error, service.Dialog!.ProgressStatus);

@@ -28,8 +28,8 @@ namespace welvaFen.Tests.CoreServers;
 
 /// <summary>
 /// stubs/Servers on a free 127.0.0.1 port with every address pointed at it, and the part-2 Core
-/// services registered as 001's AppBuilderExtensions registers them. The screen's own services
-/// (dialogs, navigation, bottom sheets, settings) are recording doubles.
+/// services registered as 001's AppBuilderExtensions registers them. Of the screen's own services,
+/// dialogs are recorded and settings kept in memory; navigation and bottom sheets are absent.
 /// </summary>
 sealed class CoreHost : IAsyncDisposable
 {
@@ -42,9 +42,7 @@ sealed class CoreHost : IAsyncDisposable
     }
 
     public IServiceProvider Services { get; private set; }
-    public ServerState State => _server.Services.GetRequiredService<ServerState>();
     public RecordingDialogs Dialogs => (RecordingDialogs)Services.GetRequiredService<IMilenexDialogService>();
-    public RecordingNavigation Navigation => (RecordingNavigation)Services.GetRequiredService<IMilenexNavigationService>();
     public T Get<T>() where T : notnull => Services.GetRequiredService<T>();
 
     public static async Task<CoreHost> StartSignedInAsync()
@@ -91,7 +89,7 @@ sealed class CoreHost : IAsyncDisposable
         s.AddSingleton<IAppSettings, FakeSettings>();
         s.AddSingleton<IVersionTracking>(new FakeVersionTracking("1.0.0"));
         s.AddSingleton<IMilenexDialogService, RecordingDialogs>();
-        s.AddSingleton<IMilenexNavigationService, RecordingNavigation>();
+        s.AddSingleton<IMilenexNavigationService>(_ => null!);
         s.AddSingleton<IMilenexBottomSheetService>(_ => null!);
 
         s.AddTransient<IMapper<ApiModel.FlashOperation, FlashOperation>, FlashOperationMapper>();
@@ -135,7 +133,6 @@ sealed class CoreHost : IAsyncDisposable
 
 sealed class RecordingDialogs : IMilenexDialogService
 {
-    public string? InputAnswer { get; set; }
     public List<(string Title, string Message)> Alerts { get; } = [];
 
     public Task<bool> ShowAlertDialogAsync(string title, string message, string buttonText = "Ok", AlertDialogConfig config = null!)
@@ -144,31 +141,9 @@ sealed class RecordingDialogs : IMilenexDialogService
         return Task.FromResult(true);
     }
 
-    public Task<string> ShowInputDialogAsync(string title, string message, string confirmButtonText = "Ok", string declineButtonText = "Cancel", int maxLength = 10, string placeholder = "", string value = "", InputDialogConfig config = null!) =>
-        Task.FromResult(InputAnswer!);
-
+    public Task<string> ShowInputDialogAsync(string title, string message, string confirmButtonText = "Ok", string declineButtonText = "Cancel", int maxLength = 10, string placeholder = "", string value = "", InputDialogConfig config = null!) => throw new NotSupportedException();
     public Task<bool> ShowConfirmDialogAsync(string title, string message, string confirmButtonText, string declineButtonText, ConfirmDialogConfig config = null!) => throw new NotSupportedException();
     public Task<int> ShowChoiceDialogAsync(ChoiceDialogConfig config) => throw new NotSupportedException();
     public Task<int> ShowChoiceDialogAsync(string title, IList<string> items, string description = "", ChoiceDialogConfig config = null!) => throw new NotSupportedException();
     public Task<bool> ShowWarningDialogAsync(string title, string message, string confirmButtonText, WarningDialogConfig config = null!) => throw new NotSupportedException();
-}
-
-sealed class RecordingNavigation : IMilenexNavigationService
-{
-    public List<string> Opened { get; } = [];
-
-    public Task Navigate(string viewModel, bool modal)
-    {
-        Opened.Add(viewModel);
-        return Task.CompletedTask;
-    }
-
-    public INavigation Navigation => throw new NotSupportedException();
-    public Task Navigate<TViewModel>(bool modal = false) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
-    public Task Navigate<TViewModel>(object parameter, bool modal = false) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
-    public Task<TResult> Navigate<TViewModel, TResult>(bool modal = false) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
-    public Task<TResult> Navigate<TViewModel, TResult>(object parameter, bool modal = false) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
-    public Task Close() => throw new NotSupportedException();
-    public Task Close<TViewModel>(TViewModel viewModel) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
-    public Task Close<TViewModel, TResult>(TViewModel viewModel, TResult result) where TViewModel : MILENEX.Controls.Mvvm.MilenexViewModel => throw new NotSupportedException();
 }

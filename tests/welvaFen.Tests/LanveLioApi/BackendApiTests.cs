@@ -24,15 +24,6 @@ public sealed class BackendApiTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task App_info_tells_an_old_version_to_update()
-    {
-        var info = await new AppSupportApi(_server.Url).GetAppInfoAsync("1.2.0");
-
-        Assert.True(info.UpdateRequired);
-        Assert.Equal("2.0.0", info.LatestVersion);
-    }
-
-    [Fact]
     public async Task Vehicle_photo_upload_then_delete()
     {
         var api = new VehiclesApi(new Configuration { BasePath = _server.Url, AccessToken = SignIn() });

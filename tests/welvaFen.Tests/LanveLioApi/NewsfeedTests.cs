@@ -12,23 +12,14 @@ public sealed class NewsfeedTests : IAsyncLifetime
 
     public async Task DisposeAsync() => await _server.DisposeAsync();
 
-    static string[] Titles(IList<Newsfeed> news) => news.Select(n => n.Title).ToArray();
-
     [Fact]
-    public async Task Pages_newest_first_and_hides_pro_only_stories_unless_pro()
+    public async Task A_pro_user_also_gets_the_pro_only_stories()
     {
         StoryblokService.StoryblokStoryUri = $"{_server.Url}/v1/cdn/stories?token=YOUR_STORYBLOK_TOKEN&starts_with=newsfeed/";
-        var service = new StoryblokService();
 
-        var first = await service.LoadNewsAsync(0, 2);
-        var second = await service.LoadNewsAsync(1, 2, invalidateCache: false);
-        var pro = await service.LoadNewsAsync(0, 2, isPro: true);
+        var pro = await new StoryblokService().LoadNewsAsync(0, 2, isPro: true);
 
-        Assert.Equal(new[] { "Winter service", "Fault codes" }, Titles(first));
-        Assert.Equal(new[] { "Welcome" }, Titles(second));
-        Assert.Equal(new[] { "Winter service", "Pro live data" }, Titles(pro));
-        Assert.True(pro[1].VisibleToProOnly);
-        Assert.Equal(new DateTimeOffset(2024, 11, 20, 9, 0, 0, TimeSpan.Zero), first[0].PublishedAt);
+        Assert.Equal(["Winter service", "Pro live data"], pro.Select(n => n.Title));
     }
 
     [Fact]

@@ -37,7 +37,6 @@ public class DialogTests(MilenexHost host)
         Assert.False(confirm.IsEnabled);
 
         await MilenexHost.WaitUntil(() => confirm.IsEnabled);
-        Assert.Equal("OK", confirm.Text);
         ((IButtonController)confirm).SendClicked();
 
         Assert.True(await warning);

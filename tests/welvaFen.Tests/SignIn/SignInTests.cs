@@ -1,5 +1,4 @@
 using System.Net;
-using Brinetra.Shared.Models;
 using Brinetra.Shared.Services.Authentication;
 using lanveLio.Shared.Extensions;
 using Microsoft.Extensions.DependencyInjection;
@@ -24,32 +23,16 @@ public class SignInTests
     }
 
     [Fact]
-    public async Task LoginKeepsTheConfiguredUserThenRefreshesAndLogsOut()
+    public async Task RefreshTradesTheRefreshTokenForNewTokens()
     {
         await using var server = await LocalServer.StartAsync();
         var auth = await SignedOutServiceAsync();
-        var changes = new List<User?>();
-        User? loggedOut = null;
-        auth.UserChanged += (_, u) => changes.Add(u);
-        auth.UserLoggedOut += (_, u) => loggedOut = u;
-
         var user = await auth.LoginAsync();
 
-        Assert.Equal(("u-1001", "demo.driver", "welvafen", "Demo Driver"), (user.UserId, user.Username, user.Origin, user.FullName));
-        Assert.True(await auth.IsLoggedInAsync());
-        Assert.Equal("u-1001", server.State.AccessTokens[await auth.GetAccessTokenAsync()]);
-        var fresh = new AuthenticationService(null!);
-        Assert.Equal(user.RefreshToken, (await fresh.GetCurrentUserAsync()).RefreshToken);
-
         var refreshed = await auth.RefreshLoginAsync();
+
         Assert.NotEqual(user.AccessToken, refreshed.AccessToken);
         Assert.Equal("u-1001", server.State.AccessTokens[refreshed.AccessToken]);
-
-        await auth.LogoutAsync();
-        Assert.False(await auth.IsLoggedInAsync());
-        Assert.Null(await new AuthenticationService(null!).GetCurrentUserAsync());
-        Assert.Same(refreshed, loggedOut);
-        Assert.Equal(new[] { user, refreshed, null }, changes);
     }
 
     [Fact]

@@ -3,8 +3,9 @@ using DiagProtocolInterface;
 namespace welvaFen.Core.Services.Vehicle.Diagnostics.Live;
 
 /// <summary>
-/// The app's table of live values: the module and data identifier each is read from. Values are
-/// unsigned big-endian integers in the unit named (the demo car answers them the same way).
+/// The live values: the module and data identifier each is read from. Values are unsigned
+/// big-endian integers in the unit named.
+/// Not in the tree: the identifiers were chosen here so the demo car (demo-car.json) can answer.
 /// </summary>
 public static class LiveDataIds
 {
