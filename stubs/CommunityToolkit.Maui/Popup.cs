@@ -1,7 +1,9 @@
 // Stand-in for CommunityToolkit.Maui's Popup (v1 API: CommunityToolkit.Maui.Views.Popup,
 // CommunityToolkit.Maui.Core.PopupClosedEventArgs and PopupExtensions.ShowPopupAsync). The popup's
-// content is shown as a modal page; closing it (or the back button, when the popup may be dismissed
-// from outside) pops that page and completes the task ShowPopupAsync returned.
+// content is shown as a modal page over the page, which keeps appearing as under the phone's dialog;
+// closing it (or the back button, when the popup may be dismissed from outside) pops that page and
+// completes the task ShowPopupAsync returned.
+using System.Reflection;
 using CommunityToolkit.Maui.Core;
 using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 
@@ -40,6 +42,8 @@ namespace CommunityToolkit.Maui.Views
 
         public static readonly BindableProperty VerticalOptionsProperty =
             BindableProperty.Create(nameof(VerticalOptions), typeof(LayoutAlignment), typeof(Popup), LayoutAlignment.Center);
+
+        static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
         TaskCompletionSource<object?>? _shown;
         ContentPage? _page;
@@ -100,14 +104,23 @@ namespace CommunityToolkit.Maui.Views
             _page = host;
             Parent = parent;
             var shown = _shown;
+            // a dialog over the page, which keeps appearing as on the phone: MAUI's modal stack makes only
+            // an appeared page disappear (and appear again when the popup leaves), so the page under
+            // the popup counts as not appeared while it is pushed
+            var under = parent.Window.Navigation.ModalStack.LastOrDefault() ?? parent.Window.Page;
+            var appeared = HasAppeared.GetValue(under);
+            HasAppeared.SetValue(under, false);
             await parent.Navigation.PushModalAsync(host, false);
+            HasAppeared.SetValue(under, appeared);
             Opened?.Invoke(this, new PopupOpenedEventArgs());
             return await shown.Task;
         }
 
         async Task CloseCoreAsync(object? result, bool fromOutside)
         {
-            var shown = _shown ?? throw new InvalidOperationException("The popup is not shown.");
+            // a popup that has already closed has nothing more to close (e.g. a close from its Closed handler)
+            if (_shown is not { } shown)
+                return;
             var page = _page!;
             _shown = null;
             _page = null;

@@ -58,7 +58,7 @@ public sealed class PhoneApp
             if (pageShown != null)
                 application.PageAppearing += (_, page) => pageShown(page);
             var phoneApp = new PhoneApp(mauiApp, application);
-            phoneApp.Window = AppWindow.Open(application);
+            phoneApp.Window = AppWindow.Open(application, mauiApp.Services);
             IWindow window = phoneApp.Window;
             window.Created();
             window.Activated();

@@ -1,6 +1,8 @@
 // Stand-in for The49.Maui.BottomSheet (BottomSheet, its detents, DismissOrigin and UseBottomSheet).
-// The plain target has no native sheet, so a sheet is shown as a modal page on the window; dismissing
-// it (in code, or by the back button when it is cancelable) pops that page and raises Dismissed.
+// The plain target has no native sheet, so a sheet is shown as a modal page on the window, over the
+// page, which keeps appearing as under the phone's sheet; dismissing it (in code, or by the back
+// button when it is cancelable) pops that page and raises Dismissed.
+using System.Reflection;
 using Microsoft.Maui.Hosting;
 
 [assembly: XmlnsDefinition("https://schemas.the49.com/dotnet/2023/maui", "The49.Maui.BottomSheet")]
@@ -46,6 +48,8 @@ public class BottomSheet : ContentView
     public static readonly BindableProperty HasHandleProperty =
         BindableProperty.Create(nameof(HasHandle), typeof(bool), typeof(BottomSheet), false);
 
+    static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
+
     SheetPage? _page;
 
     public bool IsCancelable { get => (bool)GetValue(IsCancelableProperty); set => SetValue(IsCancelableProperty, value); }
@@ -75,7 +79,14 @@ public class BottomSheet : ContentView
         Grid.SetRow(this, 1);
         grid.Children.Add(this);
         _page.Content = grid;
+        // like the phone's sheet, it leaves the page under it appeared: MAUI's modal stack raises
+        // Disappearing (and later Appearing) only on a page that has appeared, so the sheet is pushed
+        // while the page under it counts as not appeared
+        var under = window!.Navigation.ModalStack.LastOrDefault() ?? parent;
+        var appeared = HasAppeared.GetValue(under);
+        HasAppeared.SetValue(under, false);
         await parent.Navigation.PushModalAsync(_page, animated);
+        HasAppeared.SetValue(under, appeared);
         Shown?.Invoke(this, EventArgs.Empty);
     }
 

@@ -30,10 +30,7 @@ public class SupportTests(StartedApp started)
     [Fact]
     public Task Choosing_a_series_in_the_form_tells_whether_it_is_supported() => app.Run(async () =>
     {
-        var opening = ((HomeViewModel)app.Home.BindingContext).OpenCheckSupportSheetAsync();
-        await app.Pick("SearchDatabase");
-        await opening;
-        var form = Assert.IsType<CheckSupportByFormViewModel>(Assert.IsType<CheckSupportByFormPage>(app.Top).BindingContext);
+        var form = await OpenFormAsync();
 
         var choosing = form.ItemSelectedCommand.ExecuteAsync(null);
         await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
@@ -44,4 +41,28 @@ public class SupportTests(StartedApp started)
         Assert.Equal(Series.F, form.SelectedSeries);
         Assert.Equal("FSeriesVehicleSupportedMessage".Localize(), form.ResultText);
     });
+
+    [Fact]
+    public Task Dismissing_the_series_choice_leaves_the_field_usable() => app.Run(async () =>
+    {
+        var form = await OpenFormAsync();
+        var choosing = form.ItemSelectedCommand.ExecuteAsync(null);
+        await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+
+        started.App.Window.Navigation.ModalStack[^1].SendBackButtonPressed();
+        await choosing.WaitAsync(TimeSpan.FromSeconds(5));
+
+        Assert.Equal(Series.Invalid, form.SelectedSeries);
+        Assert.True(form.ItemSelectedCommand.CanExecute(null));
+        _ = form.ItemSelectedCommand.ExecuteAsync(null);
+        await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+    });
+
+    async Task<CheckSupportByFormViewModel> OpenFormAsync()
+    {
+        var opening = ((HomeViewModel)app.Home.BindingContext).OpenCheckSupportSheetAsync();
+        await app.Pick("SearchDatabase");
+        await opening;
+        return Assert.IsType<CheckSupportByFormViewModel>(Assert.IsType<CheckSupportByFormPage>(app.Top).BindingContext);
+    }
 }

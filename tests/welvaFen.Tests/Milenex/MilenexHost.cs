@@ -38,9 +38,10 @@ public sealed class MilenexHost
         builder.Services.AddTransient<NavProbeViewModel>().AddTransient<NavProbePage>();
         builder.Services.AddTransient<TabsProbeViewModel>().AddTransient<TabsProbePage>();
         builder.Services.AddTransient<FirstTabProbeViewModel>().AddTransient<SecondTabProbeViewModel>();
-        MilenexServiceProvider.Initialize(builder.Build().Services);
+        var services = builder.Build().Services;
+        MilenexServiceProvider.Initialize(services);
         _application = OnMainThread(() => Task.FromResult<Application>(new ProbeApp())).GetAwaiter().GetResult();
-        Window = OnMainThread(() => Task.FromResult(AppWindow.Open(_application))).GetAwaiter().GetResult();
+        Window = OnMainThread(() => Task.FromResult(AppWindow.Open(_application, services))).GetAwaiter().GetResult();
     }
 
     public Window Window { get; }
