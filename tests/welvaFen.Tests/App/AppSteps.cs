@@ -49,8 +49,6 @@ sealed class AppSteps(StartedApp started)
                 DeclineAlerts();
                 await CloseModalsAsync();
             }
-            // with the pages that read them gone, the demo car answers its live samples from the first again
-            ((System.Collections.IDictionary)typeof(DemoCar).GetField("_sampleIndex", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(DemoCar.Instance)!).Clear();
         }
         return true;
     });

@@ -93,7 +93,9 @@ public sealed class CarChainTests : IDisposable
         await Assert.ThrowsAnyAsync<OperationCanceledException>(() =>
             strategy.Start(Series.G, ids, new ForwardingObserver(events), cts.Token));
 
-        Assert.Equal([800d, 3000d], rpms.Take(2));
+        // two successive samples of the demo car's engine speed, wherever other tests left its cycle
+        double[] samples = [800, 3000, 4500, 4000, 1800];
+        Assert.Contains((rpms[0], rpms[1]), samples.Zip(samples.Skip(1).Append(samples[0])));
     }
 
     [Fact]
