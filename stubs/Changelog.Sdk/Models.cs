@@ -13,8 +13,7 @@ public enum ChangeType
     Feature,
     Improvement,
     Bug,
-    Hotfix,
-    Other
+    Hotfix
 }
 
 public class Release

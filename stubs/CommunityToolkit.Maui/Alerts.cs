@@ -9,25 +9,19 @@ namespace CommunityToolkit.Maui.Core
     {
         Short
     }
-
-    public interface IToast
-    {
-        Task Show(CancellationToken token = default);
-    }
 }
 
 namespace CommunityToolkit.Maui.Alerts
 {
-    public class Toast : IToast
+    public class Toast
     {
         public string Text { get; init; } = string.Empty;
 
-        public static IToast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14) =>
+        public static Toast Make(string message, ToastDuration duration = ToastDuration.Short, double textSize = 14) =>
             new Toast { Text = message };
 
-        public Task Show(CancellationToken token = default)
+        public Task Show()
         {
-            token.ThrowIfCancellationRequested();
             Debug.WriteLine($"Toast: {Text}");
             return Task.CompletedTask;
         }

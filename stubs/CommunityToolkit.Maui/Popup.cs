@@ -12,10 +12,8 @@ using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 
 namespace CommunityToolkit.Maui.Core
 {
-    public class PopupClosedEventArgs(object? result, bool wasDismissedByTappingOutsideOfPopup) : EventArgs
+    public class PopupClosedEventArgs(bool wasDismissedByTappingOutsideOfPopup) : EventArgs
     {
-        public object? Result { get; } = result;
-
         public bool WasDismissedByTappingOutsideOfPopup { get; } = wasDismissedByTappingOutsideOfPopup;
     }
 }
@@ -25,68 +23,43 @@ namespace CommunityToolkit.Maui.Views
     [ContentProperty(nameof(Content))]
     public class Popup : Element
     {
-        public static readonly BindableProperty ContentProperty =
-            BindableProperty.Create(nameof(Content), typeof(View), typeof(Popup));
-
-        public static readonly BindableProperty ColorProperty =
-            BindableProperty.Create(nameof(Color), typeof(Color), typeof(Popup), Colors.LightGray);
-
-        public static readonly BindableProperty SizeProperty =
-            BindableProperty.Create(nameof(Size), typeof(Size), typeof(Popup), default(Size));
-
-        public static readonly BindableProperty CanBeDismissedByTappingOutsideOfPopupProperty =
-            BindableProperty.Create(nameof(CanBeDismissedByTappingOutsideOfPopup), typeof(bool), typeof(Popup), true);
-
-        public static readonly BindableProperty HorizontalOptionsProperty =
-            BindableProperty.Create(nameof(HorizontalOptions), typeof(LayoutAlignment), typeof(Popup), LayoutAlignment.Center);
-
-        public static readonly BindableProperty VerticalOptionsProperty =
-            BindableProperty.Create(nameof(VerticalOptions), typeof(LayoutAlignment), typeof(Popup), LayoutAlignment.Center);
-
         static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
-        TaskCompletionSource<object?>? _shown;
+        TaskCompletionSource? _shown;
         ContentPage? _page;
 
-        public View? Content { get => (View?)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
+        public View? Content { get; set; }
 
         /// <summary>Colour of the backdrop around the content.</summary>
-        public Color Color { get => (Color)GetValue(ColorProperty); set => SetValue(ColorProperty, value); }
+        public Color Color { get; set; } = Colors.LightGray;
 
-        public Size Size { get => (Size)GetValue(SizeProperty); set => SetValue(SizeProperty, value); }
+        public Size Size { get; set; }
 
-        public bool CanBeDismissedByTappingOutsideOfPopup
-        {
-            get => (bool)GetValue(CanBeDismissedByTappingOutsideOfPopupProperty);
-            set => SetValue(CanBeDismissedByTappingOutsideOfPopupProperty, value);
-        }
+        public bool CanBeDismissedByTappingOutsideOfPopup { get; set; } = true;
 
-        public LayoutAlignment HorizontalOptions { get => (LayoutAlignment)GetValue(HorizontalOptionsProperty); set => SetValue(HorizontalOptionsProperty, value); }
+        public LayoutAlignment HorizontalOptions { get; set; } = LayoutAlignment.Center;
 
-        public LayoutAlignment VerticalOptions { get => (LayoutAlignment)GetValue(VerticalOptionsProperty); set => SetValue(VerticalOptionsProperty, value); }
+        public LayoutAlignment VerticalOptions { get; set; } = LayoutAlignment.Center;
 
         public event EventHandler<PopupOpenedEventArgs>? Opened;
 
         public event EventHandler<PopupClosedEventArgs>? Closed;
 
         /// <summary>Closes the popup without waiting for its page to leave.</summary>
-        public void Close(object? result = null) => _ = CloseAsync(result);
+        public void Close() => _ = CloseAsync();
 
-        public async Task CloseAsync(object? result = null, CancellationToken token = default)
+        // the token keeps it apart from (not hidden by) the dialogs' own parameterless CloseAsync
+        public Task CloseAsync(CancellationToken token = default)
         {
             token.ThrowIfCancellationRequested();
-            await CloseCoreAsync(result, false);
+            return CloseCoreAsync(false);
         }
 
-        /// <summary>Dismisses the popup as a tap outside it would.</summary>
-        protected internal virtual Task OnDismissedByTappingOutsideOfPopup() =>
-            CloseCoreAsync(null, true);
-
-        internal async Task<object?> ShowAsync(Page parent)
+        internal async Task ShowAsync(Page parent)
         {
             if (_shown is not null)
                 throw new InvalidOperationException("The popup is already shown.");
-            _shown = new TaskCompletionSource<object?>(TaskCreationOptions.RunContinuationsAsynchronously);
+            _shown = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
             var content = Content;
             var host = new PopupPage(this)
             {
@@ -113,10 +86,10 @@ namespace CommunityToolkit.Maui.Views
             await parent.Navigation.PushModalAsync(host, false);
             HasAppeared.SetValue(under, appeared);
             Opened?.Invoke(this, new PopupOpenedEventArgs());
-            return await shown.Task;
+            await shown.Task;
         }
 
-        async Task CloseCoreAsync(object? result, bool fromOutside)
+        async Task CloseCoreAsync(bool fromOutside)
         {
             // a popup that has already closed has nothing more to close (e.g. a close from its Closed handler)
             if (_shown is not { } shown)
@@ -129,8 +102,8 @@ namespace CommunityToolkit.Maui.Views
             if (page.Content is Grid grid)
                 grid.Children.Clear();
             page.Content = null;
-            Closed?.Invoke(this, new PopupClosedEventArgs(result, fromOutside));
-            shown.TrySetResult(result);
+            Closed?.Invoke(this, new PopupClosedEventArgs(fromOutside));
+            shown.TrySetResult();
         }
 
         static LayoutOptions ToOptions(LayoutAlignment alignment) => alignment switch
@@ -145,8 +118,9 @@ namespace CommunityToolkit.Maui.Views
         {
             protected override bool OnBackButtonPressed()
             {
+                // the back button dismisses it as a tap outside it would
                 if (popup.CanBeDismissedByTappingOutsideOfPopup)
-                    _ = popup.OnDismissedByTappingOutsideOfPopup();
+                    _ = popup.CloseCoreAsync(true);
                 return true;
             }
         }
@@ -156,13 +130,12 @@ namespace CommunityToolkit.Maui.Views
 
     public static class PopupExtensions
     {
-        /// <summary>Shows the popup over the page and returns its result once it is closed.</summary>
-        public static Task<object?> ShowPopupAsync<TPopup>(this Page page, TPopup popup, CancellationToken token = default)
+        /// <summary>Shows the popup over the page and completes once it is closed.</summary>
+        public static Task ShowPopupAsync<TPopup>(this Page page, TPopup popup)
             where TPopup : Popup
         {
             ArgumentNullException.ThrowIfNull(page);
             ArgumentNullException.ThrowIfNull(popup);
-            token.ThrowIfCancellationRequested();
             return popup.ShowAsync(page);
         }
     }

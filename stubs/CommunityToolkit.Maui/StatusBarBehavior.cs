@@ -4,7 +4,6 @@ namespace CommunityToolkit.Maui.Core
 {
     public enum StatusBarStyle
     {
-        Default,
         LightContent,
     }
 }
@@ -15,14 +14,8 @@ namespace CommunityToolkit.Maui.Behaviors
 
     public class StatusBarBehavior : Behavior<Page>
     {
-        public static readonly BindableProperty StatusBarColorProperty =
-            BindableProperty.Create(nameof(StatusBarColor), typeof(Color), typeof(StatusBarBehavior), Colors.Transparent);
+        public Color StatusBarColor { get; set; } = Colors.Transparent;
 
-        public static readonly BindableProperty StatusBarStyleProperty =
-            BindableProperty.Create(nameof(StatusBarStyle), typeof(StatusBarStyle), typeof(StatusBarBehavior), StatusBarStyle.Default);
-
-        public Color StatusBarColor { get => (Color)GetValue(StatusBarColorProperty); set => SetValue(StatusBarColorProperty, value); }
-
-        public StatusBarStyle StatusBarStyle { get => (StatusBarStyle)GetValue(StatusBarStyleProperty); set => SetValue(StatusBarStyleProperty, value); }
+        public StatusBarStyle StatusBarStyle { get; set; }
     }
 }

@@ -13,7 +13,6 @@ namespace FFImageLoading.Maui
 
     public enum LoadingPriority
     {
-        Normal = 0,
         Highest = 10
     }
 
@@ -25,19 +24,7 @@ namespace FFImageLoading.Maui
 
     public static class CachedImageEvents
     {
-        public class SuccessEventArgs : EventArgs
-        {
-        }
-
-        public class ErrorEventArgs : EventArgs
-        {
-            public ErrorEventArgs(Exception exception)
-            {
-                Exception = exception;
-            }
-
-            public Exception Exception { get; }
-        }
+        public class ErrorEventArgs : EventArgs;
     }
 
     public class CachedImage : Image
@@ -51,29 +38,7 @@ namespace FFImageLoading.Maui
         public static readonly BindableProperty ErrorPlaceholderProperty =
             BindableProperty.Create(nameof(ErrorPlaceholder), typeof(ImageSource), typeof(CachedImage));
 
-        public static readonly BindableProperty CacheTypeProperty =
-            BindableProperty.Create(nameof(CacheType), typeof(CacheType?), typeof(CachedImage));
-
-        public static readonly BindableProperty CacheDurationProperty =
-            BindableProperty.Create(nameof(CacheDuration), typeof(TimeSpan?), typeof(CachedImage));
-
-        public static readonly BindableProperty LoadingPriorityProperty =
-            BindableProperty.Create(nameof(LoadingPriority), typeof(LoadingPriority), typeof(CachedImage), LoadingPriority.Normal);
-
-        public static readonly BindableProperty FadeAnimationForCachedImagesProperty =
-            BindableProperty.Create(nameof(FadeAnimationForCachedImages), typeof(bool?), typeof(CachedImage));
-
-        public static readonly BindableProperty DownsampleToViewSizeProperty =
-            BindableProperty.Create(nameof(DownsampleToViewSize), typeof(bool), typeof(CachedImage), false);
-
-        public static readonly BindableProperty CacheKeyFactoryProperty =
-            BindableProperty.Create(nameof(CacheKeyFactory), typeof(ICacheKeyFactory), typeof(CachedImage));
-
-        public static readonly BindableProperty TransformationsProperty =
-            BindableProperty.Create(nameof(Transformations), typeof(List<ITransformation>), typeof(CachedImage),
-                defaultValueCreator: _ => new List<ITransformation>());
-
-        public event EventHandler<CachedImageEvents.SuccessEventArgs>? Success;
+        public event EventHandler? Success;
 
         public event EventHandler<CachedImageEvents.ErrorEventArgs>? Error;
 
@@ -89,47 +54,19 @@ namespace FFImageLoading.Maui
             set => SetValue(ErrorPlaceholderProperty, value);
         }
 
-        public CacheType? CacheType
-        {
-            get => (CacheType?)GetValue(CacheTypeProperty);
-            set => SetValue(CacheTypeProperty, value);
-        }
+        public CacheType? CacheType { get; set; }
 
-        public TimeSpan? CacheDuration
-        {
-            get => (TimeSpan?)GetValue(CacheDurationProperty);
-            set => SetValue(CacheDurationProperty, value);
-        }
+        public TimeSpan? CacheDuration { get; set; }
 
-        public LoadingPriority LoadingPriority
-        {
-            get => (LoadingPriority)GetValue(LoadingPriorityProperty);
-            set => SetValue(LoadingPriorityProperty, value);
-        }
+        public LoadingPriority LoadingPriority { get; set; }
 
-        public bool? FadeAnimationForCachedImages
-        {
-            get => (bool?)GetValue(FadeAnimationForCachedImagesProperty);
-            set => SetValue(FadeAnimationForCachedImagesProperty, value);
-        }
+        public bool? FadeAnimationForCachedImages { get; set; }
 
-        public bool DownsampleToViewSize
-        {
-            get => (bool)GetValue(DownsampleToViewSizeProperty);
-            set => SetValue(DownsampleToViewSizeProperty, value);
-        }
+        public bool DownsampleToViewSize { get; set; }
 
-        public ICacheKeyFactory CacheKeyFactory
-        {
-            get => (ICacheKeyFactory)GetValue(CacheKeyFactoryProperty);
-            set => SetValue(CacheKeyFactoryProperty, value);
-        }
+        public ICacheKeyFactory? CacheKeyFactory { get; set; }
 
-        public List<ITransformation> Transformations
-        {
-            get => (List<ITransformation>)GetValue(TransformationsProperty);
-            set => SetValue(TransformationsProperty, value);
-        }
+        public List<ITransformation> Transformations { get; set; } = [];
 
         /// <summary>Loads the current source again.</summary>
         public void ReloadImage() => _ = LoadAsync(Source);
@@ -174,9 +111,9 @@ namespace FFImageLoading.Maui
             if (version != Volatile.Read(ref _loadVersion))
                 return;
             if (failure == null)
-                Success?.Invoke(this, new CachedImageEvents.SuccessEventArgs());
+                Success?.Invoke(this, EventArgs.Empty);
             else
-                Error?.Invoke(this, new CachedImageEvents.ErrorEventArgs(failure));
+                Error?.Invoke(this, new CachedImageEvents.ErrorEventArgs());
         }
     }
 

@@ -12,9 +12,6 @@ namespace MauiHost;
 
 public static class MauiHostServices
 {
-    /// <summary>The folder that plays the phone's app storage.</summary>
-    public static string DataDirectory { get; private set; } = "";
-
     /// <summary>The phone's main thread; Application and pages are made and used on it.</summary>
     public static MainThreadDispatcher MainThread { get; private set; } = null!;
 
@@ -24,13 +21,14 @@ public static class MauiHostServices
     /// <summary>Receives what the phone does outside the app (browser, share sheet, vibration).</summary>
     public static Action<string> Report { get; set; } = _ => { };
 
+    /// <summary>Installs the phone; <paramref name="dataDirectory"/> is the folder that plays its app storage.</summary>
     public static void Install(string? dataDirectory = null)
     {
-        DataDirectory = dataDirectory ?? Path.Combine(Path.GetTempPath(), "welvafen-phone");
-        Directory.CreateDirectory(DataDirectory);
-        SetHook(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(DataDirectory));
-        SetHook(typeof(Preferences), "SetDefault", new PhonePreferences(Path.Combine(DataDirectory, "preferences.json")));
-        SetHook(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(Path.Combine(DataDirectory, "securestorage.json")));
+        dataDirectory ??= Path.Combine(Path.GetTempPath(), "welvafen-phone");
+        Directory.CreateDirectory(dataDirectory);
+        SetHook(typeof(FileSystem), "SetCurrent", new PhoneFileSystem(dataDirectory));
+        SetHook(typeof(Preferences), "SetDefault", new PhonePreferences(Path.Combine(dataDirectory, "preferences.json")));
+        SetHook(typeof(SecureStorage), "SetDefault", new PhoneSecureStorage(Path.Combine(dataDirectory, "securestorage.json")));
         SetHook(typeof(DeviceInfo), "SetCurrent", new PhoneDeviceInfo());
         SetHook(typeof(DeviceDisplay), "SetCurrent", new PhoneDisplay());
         SetHook(typeof(AppInfo), "SetCurrent", new PhoneAppInfo());

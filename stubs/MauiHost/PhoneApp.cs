@@ -9,14 +9,9 @@ namespace MauiHost;
 
 public sealed class PhoneApp
 {
-    PhoneApp(MauiApp mauiApp, Application application)
-    {
-        MauiApp = mauiApp;
-        Application = application;
-    }
+    PhoneApp(MauiApp mauiApp) => MauiApp = mauiApp;
 
     public MauiApp MauiApp { get; }
-    public Application Application { get; }
     public Window Window { get; private set; } = null!;
 
     /// <summary>The page the user sees: the top of the window's stack, through tabs.</summary>
@@ -57,7 +52,7 @@ public sealed class PhoneApp
             var application = (Application)mauiApp.Services.GetRequiredService<IApplication>();
             if (pageShown != null)
                 application.PageAppearing += (_, page) => pageShown(page);
-            var phoneApp = new PhoneApp(mauiApp, application);
+            var phoneApp = new PhoneApp(mauiApp);
             phoneApp.Window = AppWindow.Open(application, mauiApp.Services);
             IWindow window = phoneApp.Window;
             window.Created();

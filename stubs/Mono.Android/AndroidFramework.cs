@@ -57,9 +57,6 @@ namespace Android.App
 
 	public enum Result
 	{
-		Canceled = 0,
-		Ok = -1,
-		FirstUser = 1,
 	}
 
 	[Flags]
@@ -86,7 +83,6 @@ namespace Android.App
 	public class Activity : Android.Content.ContextWrapper
 	{
 		public Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) => throw NotAndroid.Error;
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
 		public virtual Android.Content.Intent? Intent { get => throw NotAndroid.Error; set => throw NotAndroid.Error; }
 		public virtual Android.Views.Window? Window => throw NotAndroid.Error;
 		public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get => throw NotAndroid.Error; set => throw NotAndroid.Error; }
@@ -217,8 +213,6 @@ namespace Android.Content.PM
 
 	public enum Permission
 	{
-		Denied = -1,
-		Granted = 0,
 	}
 
 	public enum ScreenOrientation
@@ -368,9 +362,6 @@ namespace Android.Hardware
 {
 	public enum SensorDelay
 	{
-		Fastest = 0,
-		Game = 1,
-		Ui = 2,
 		Normal = 3,
 	}
 }
@@ -392,11 +383,7 @@ namespace Android.Hardware.Usb
 
 	public enum UsbAddressing
 	{
-		Out = 0,
-		XferControl = 0,
-		XferIsochronous = 1,
 		XferBulk = 2,
-		XferInterrupt = 3,
 		In = 128,
 	}
 
@@ -553,24 +540,18 @@ namespace Android.Views
 	public enum FeedbackConstants
 	{
 		LongPress = 0,
-		VirtualKey = 1,
-		KeyboardTap = 3,
 		ContextClick = 6,
-		Confirm = 16,
-		Reject = 17,
 	}
 
 	public enum MotionEventActions
 	{
 		Down = 0,
-		Up = 1,
 		Move = 2,
 	}
 
 	[Flags]
 	public enum StatusBarVisibility
 	{
-		Visible = 0,
 	}
 
 	public enum SurfaceOrientation
@@ -717,7 +698,6 @@ namespace Android.Views
 	public class TextureView : View
 	{
 		public TextureView (Android.Content.Context? context) : base (context) => throw NotAndroid.Error;
-		protected TextureView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) => throw NotAndroid.Error;
 		public Java.Lang.Object? SurfaceTextureListener { get => throw NotAndroid.Error; set => throw NotAndroid.Error; }
 	}
 

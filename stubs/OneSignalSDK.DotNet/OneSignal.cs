@@ -28,7 +28,7 @@ namespace OneSignalSDK.DotNet
 
         private sealed class DebugManager : IDebugManager
         {
-            public LogLevel LogLevel { get; set; } = LogLevel.Warn;
+            public LogLevel LogLevel { get; set; }
         }
 
         /// <summary>
@@ -62,7 +62,6 @@ namespace OneSignalSDK.DotNet.Core.Debug
 {
     public enum LogLevel
     {
-        Warn,
         Verbose
     }
 

@@ -12,28 +12,16 @@ namespace PanCardView
             BindableProperty.Create(nameof(ItemsSource), typeof(IList), typeof(CardsView),
                 propertyChanged: (b, _, n) => ((CardsView)b).ItemsCount = (n as IList)?.Count ?? 0);
 
-        public static readonly BindableProperty ItemsCountProperty =
-            BindableProperty.Create(nameof(ItemsCount), typeof(int), typeof(CardsView), 0);
-
-        public static readonly BindableProperty ItemTemplateProperty =
-            BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(CardsView));
-
-        public static readonly BindableProperty IsAutoInteractionRunningProperty =
-            BindableProperty.Create(nameof(IsAutoInteractionRunning), typeof(bool), typeof(CardsView), false);
-
-        public static readonly BindableProperty SlideShowDurationProperty =
-            BindableProperty.Create(nameof(SlideShowDuration), typeof(int), typeof(CardsView), 0);
-
         public IList? ItemsSource { get => (IList?)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
 
-        public int ItemsCount { get => (int)GetValue(ItemsCountProperty); set => SetValue(ItemsCountProperty, value); }
+        public int ItemsCount { get; private set; }
 
-        public DataTemplate? ItemTemplate { get => (DataTemplate?)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
+        public DataTemplate? ItemTemplate { get; set; }
 
-        public bool IsAutoInteractionRunning { get => (bool)GetValue(IsAutoInteractionRunningProperty); set => SetValue(IsAutoInteractionRunningProperty, value); }
+        public bool IsAutoInteractionRunning { get; set; }
 
         /// <summary>Milliseconds each card stays while the slide show runs.</summary>
-        public int SlideShowDuration { get => (int)GetValue(SlideShowDurationProperty); set => SetValue(SlideShowDurationProperty, value); }
+        public int SlideShowDuration { get; set; }
     }
 
     public class CarouselView : CardsView;
@@ -49,24 +37,12 @@ namespace PanCardView.Controls
 {
     public class IndicatorsControl : StackLayout
     {
-        public static readonly BindableProperty ItemsSourceProperty =
-            BindableProperty.Create(nameof(ItemsSource), typeof(IList), typeof(IndicatorsControl));
+        public IList? ItemsSource { get; set; }
 
-        public static readonly BindableProperty ItemsCountProperty =
-            BindableProperty.Create(nameof(ItemsCount), typeof(int), typeof(IndicatorsControl), 0);
+        public int ItemsCount { get; set; }
 
-        public static readonly BindableProperty SelectedIndicatorStyleProperty =
-            BindableProperty.Create(nameof(SelectedIndicatorStyle), typeof(Style), typeof(IndicatorsControl));
+        public Style? SelectedIndicatorStyle { get; set; }
 
-        public static readonly BindableProperty UnselectedIndicatorStyleProperty =
-            BindableProperty.Create(nameof(UnselectedIndicatorStyle), typeof(Style), typeof(IndicatorsControl));
-
-        public IList? ItemsSource { get => (IList?)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
-
-        public int ItemsCount { get => (int)GetValue(ItemsCountProperty); set => SetValue(ItemsCountProperty, value); }
-
-        public Style? SelectedIndicatorStyle { get => (Style?)GetValue(SelectedIndicatorStyleProperty); set => SetValue(SelectedIndicatorStyleProperty, value); }
-
-        public Style? UnselectedIndicatorStyle { get => (Style?)GetValue(UnselectedIndicatorStyleProperty); set => SetValue(UnselectedIndicatorStyleProperty, value); }
+        public Style? UnselectedIndicatorStyle { get; set; }
     }
 }

@@ -21,15 +21,13 @@ namespace Microsoft.Maui.Hosting
     public static class SentryMauiAppBuilderExtensions
     {
         /// <summary>
-        /// Starts the Sentry SDK with the configured options and keeps them in DI. An empty Dsn
-        /// leaves the SDK disabled, as the real package does.
+        /// Starts the Sentry SDK with the configured options. An empty Dsn leaves the SDK disabled, as
+        /// the real package does.
         /// </summary>
         public static MauiAppBuilder UseSentry(this MauiAppBuilder builder, Action<SentryMauiOptions> configureOptions)
         {
             var options = new SentryMauiOptions();
             configureOptions?.Invoke(options);
-            builder.Services.AddSingleton(options);
-            builder.Services.AddSingleton<SentryOptions>(options);
             SentrySdk.Init(options);
             return builder;
         }

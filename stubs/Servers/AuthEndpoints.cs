@@ -64,7 +64,6 @@ public static class AuthEndpoints
             {
                 ["access_token"] = accessToken,
                 ["refresh_token"] = refreshToken,
-                ["token_type"] = "Bearer",
                 ["expires_in"] = AccessTokenSeconds,
                 ["user_id"] = userId,
                 ["username"] = user["username"]?.DeepClone(),

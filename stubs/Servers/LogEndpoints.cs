@@ -52,7 +52,6 @@ public static class LogEndpoints
                 var upload = s3Key == null ? null : FindUpload(root, s3Key);
                 if (upload?["size"] == null || string.IsNullOrEmpty((string?)logSet!["Username"]))
                     return Results.BadRequest();
-                logSet["Size"] = upload["size"]!.DeepClone();
                 ServerState.ArrayOf(Logs(root), "logSets").Add(logSet);
                 return ServerState.Json(logSet, StatusCodes.Status201Created);
             });

@@ -15,7 +15,7 @@ public static class StoryblokEndpoints
     /// </summary>
     public static void MapStoryblok(this WebApplication app, ServerState state)
     {
-        app.MapGet("/v1/cdn/stories", (HttpRequest request, HttpResponse response) =>
+        app.MapGet("/v1/cdn/stories", (HttpRequest request) =>
         {
             var q = request.Query;
             if (string.IsNullOrEmpty(q["token"]) || q["token"] != state.With(root => (string?)root["storyblokToken"]))
@@ -52,10 +52,7 @@ public static class StoryblokEndpoints
                     : result.OrderBy(keyOf, StringComparer.Ordinal);
             }
 
-            var all = result.ToList();
-            response.Headers["Total"] = all.Count.ToString();
-            response.Headers["Per-Page"] = perPage.ToString();
-            var body = new JsonObject { ["stories"] = new JsonArray(all.Skip((page - 1) * perPage).Take(perPage).ToArray<JsonNode?>()) };
+            var body = new JsonObject { ["stories"] = new JsonArray(result.Skip((page - 1) * perPage).Take(perPage).ToArray<JsonNode?>()) };
             return ServerState.Json(body);
         });
     }

@@ -12,10 +12,7 @@ public abstract class SKLottieImageSource : Element;
 
 public class SKFileLottieImageSource : SKLottieImageSource
 {
-    public static readonly BindableProperty FileProperty =
-        BindableProperty.Create(nameof(File), typeof(string), typeof(SKFileLottieImageSource));
-
-    public string? File { get => (string?)GetValue(FileProperty); set => SetValue(FileProperty, value); }
+    public string? File { get; set; }
 }
 
 public sealed class SKLottieImageSourceConverter : TypeConverter

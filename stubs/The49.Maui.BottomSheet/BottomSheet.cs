@@ -1,7 +1,7 @@
 // Stand-in for The49.Maui.BottomSheet (BottomSheet, its detents, DismissOrigin and UseBottomSheet).
 // The plain target has no native sheet, so a sheet is shown as a modal page on the window, over the
 // page, which keeps appearing as under the phone's sheet; dismissing it (in code, or by the back
-// button when it is cancelable) pops that page and raises Dismissed.
+// button) pops that page and raises Dismissed.
 using System.Reflection;
 using Microsoft.Maui.Hosting;
 
@@ -15,10 +15,7 @@ public enum DismissOrigin
     Gesture,
 }
 
-public abstract class Detent : BindableObject
-{
-    public bool IsEnabled { get; set; } = true;
-}
+public abstract class Detent : BindableObject;
 
 public class RatioDetent : Detent
 {
@@ -39,41 +36,25 @@ public class FixedContentDetent : Detent
 
 public class BottomSheet : ContentView
 {
-    public static readonly BindableProperty IsCancelableProperty =
-        BindableProperty.Create(nameof(IsCancelable), typeof(bool), typeof(BottomSheet), true);
-
-    public static readonly BindableProperty HasBackdropProperty =
-        BindableProperty.Create(nameof(HasBackdrop), typeof(bool), typeof(BottomSheet), false);
-
-    public static readonly BindableProperty HasHandleProperty =
-        BindableProperty.Create(nameof(HasHandle), typeof(bool), typeof(BottomSheet), false);
-
     static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
     SheetPage? _page;
 
-    public bool IsCancelable { get => (bool)GetValue(IsCancelableProperty); set => SetValue(IsCancelableProperty, value); }
+    public bool HasBackdrop { get; set; }
 
-    public bool HasBackdrop { get => (bool)GetValue(HasBackdropProperty); set => SetValue(HasBackdropProperty, value); }
-
-    public bool HasHandle { get => (bool)GetValue(HasHandleProperty); set => SetValue(HasHandleProperty, value); }
+    public bool HasHandle { get; set; }
 
     public IList<Detent> Detents { get; } = new List<Detent>();
 
-    public event EventHandler? Showing;
-
-    public event EventHandler? Shown;
-
     public event EventHandler<DismissOrigin>? Dismissed;
 
-    /// <summary>Shows the sheet on the window (the application's first one when none is given).</summary>
-    public async Task ShowAsync(Window? window = null, bool animated = true)
+    /// <summary>Shows the sheet on the application's first window.</summary>
+    public async Task ShowAsync()
     {
         if (_page is not null)
             return;
-        window ??= Application.Current?.Windows.FirstOrDefault();
+        var window = Application.Current?.Windows.FirstOrDefault();
         var parent = window?.Page ?? throw new InvalidOperationException("No window to show the sheet on.");
-        Showing?.Invoke(this, EventArgs.Empty);
         _page = new SheetPage(this) { BackgroundColor = HasBackdrop ? Color.FromRgba(0, 0, 0, 0.4) : Colors.Transparent };
         var grid = new Grid { RowDefinitions = { new RowDefinition(GridLength.Star), new RowDefinition(GridLength.Auto) } };
         Grid.SetRow(this, 1);
@@ -85,9 +66,8 @@ public class BottomSheet : ContentView
         var under = window!.Navigation.ModalStack.LastOrDefault() ?? parent;
         var appeared = HasAppeared.GetValue(under);
         HasAppeared.SetValue(under, false);
-        await parent.Navigation.PushModalAsync(_page, animated);
+        await parent.Navigation.PushModalAsync(_page, true);
         HasAppeared.SetValue(under, appeared);
-        Shown?.Invoke(this, EventArgs.Empty);
     }
 
     public Task DismissAsync(bool animated = true) => DismissCoreAsync(DismissOrigin.Invoked, animated);
@@ -109,8 +89,7 @@ public class BottomSheet : ContentView
     {
         protected override bool OnBackButtonPressed()
         {
-            if (sheet.IsCancelable)
-                _ = sheet.DismissCoreAsync(DismissOrigin.Gesture, true);
+            _ = sheet.DismissCoreAsync(DismissOrigin.Gesture, true);
             return true;
         }
     }
