@@ -132,6 +132,9 @@ public partial class NewsfeedViewModel : ViewModel
         try
         {
             await LoadNewsFeedAsync(_currentStoryblokPage + 1);
+            // A pull made while this page loaded was ignored by Refresh; it runs now.
+            if (IsRefreshing)
+                await Refresh();
         }
         catch (NoInternetException)
         {

@@ -1,10 +1,14 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Storage;
 using Microsoft.Maui.Controls.Internals;
 using MILENEX.Controls.Services.Navigation;
 using MILENEX.Controls.Views.Dialogs.Controls;
 using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core;
 using welvaFen.Core.Services.App;
+using welvaFen.Core.Services.Localization;
+using welvaFen.Services.App;
+using Newtonsoft.Json;
 using welvaFen.Pages;
 using welvaFen.Tests.Milenex;
 using welvaFen.Tests.Start;
@@ -72,5 +76,23 @@ public class AboutTests(StartedApp started)
         await MilenexHost.WaitUntil(() => shown.Count == 6, 15000);
 
         Assert.Equal([ProgressStatus.Endless, ProgressStatus.Success, ProgressStatus.Error, ProgressStatus.Endless, ProgressStatus.Success, ProgressStatus.Error], shown);
+    });
+
+    [Fact]
+    public Task The_rating_sheet_stays_on_back_and_Later_asks_again_a_day_on() => app.Run(async () =>
+    {
+        var stored = Path.Combine(FileSystem.AppDataDirectory, "ratingInfo.json");
+        File.Delete(stored);
+        var asking = app.Get<IRatingService>().RequestRatingAsync();
+        await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+
+        started.App.Window.Navigation.ModalStack[^1].SendBackButtonPressed();
+        await app.Press("Later".Localize());
+        await asking.WaitAsync(TimeSpan.FromSeconds(5));
+
+        var info = JsonConvert.DeserializeObject<RatingInfo>(File.ReadAllText(stored))!;
+        Assert.False(info.AlreadyRated);
+        Assert.True(info.RatingDelay > DateTime.UtcNow.AddHours(23));
+        File.Delete(stored);
     });
 }

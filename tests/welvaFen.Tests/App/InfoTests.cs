@@ -83,4 +83,19 @@ public class InfoTests(StartedApp started)
         await MilenexHost.WaitUntil(() => notes.CurrentLayoutState == LayoutStateKeys.Success);
         Assert.Equal(["2.0.0"], notes.Releases.Select(r => r.Release.Version));
     });
+
+    [Fact]
+    public Task A_pull_while_the_next_page_loads_ends_its_spinner() => app.Run(async () =>
+    {
+        var news = app.ShowTab<NewsfeedViewModel>();
+        await MilenexHost.WaitUntil(() => news.CurrentLayoutState == LayoutStateKeys.Success);
+        await news.RefreshCommand.ExecuteAsync(null);
+        var pull = MilenexHost.Find<RefreshView>(app.Home.CurrentPage);
+
+        var paging = news.RemainingItemsThresholdReachedCommand.ExecuteAsync(null);
+        pull.IsRefreshing = true;
+        await paging;
+
+        Assert.False(pull.IsRefreshing);
+    });
 }
