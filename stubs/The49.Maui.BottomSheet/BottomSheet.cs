@@ -1,7 +1,7 @@
 // Stand-in for The49.Maui.BottomSheet (BottomSheet, its detents, DismissOrigin and UseBottomSheet).
 // The plain target has no native sheet, so a sheet is shown as a modal page on the window, over the
 // page, which keeps appearing as under the phone's sheet; dismissing it (in code, or by the back
-// button) pops that page and raises Dismissed.
+// button when it is cancelable) pops that page and raises Dismissed.
 using System.Reflection;
 using Microsoft.Maui.Hosting;
 
@@ -39,6 +39,8 @@ public class BottomSheet : ContentView
     static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
     SheetPage? _page;
+
+    public bool IsCancelable { get; set; } = true;
 
     public bool HasBackdrop { get; set; }
 
@@ -89,7 +91,8 @@ public class BottomSheet : ContentView
     {
         protected override bool OnBackButtonPressed()
         {
-            _ = sheet.DismissCoreAsync(DismissOrigin.Gesture, true);
+            if (sheet.IsCancelable)
+                _ = sheet.DismissCoreAsync(DismissOrigin.Gesture, true);
             return true;
         }
     }
