@@ -11,13 +11,7 @@ public sealed class HiddenTableUnavailableException : InvalidOperationException
     public HiddenTableUnavailableException(string table, object key)
         : base(string.Format("The hidden table '{0}' is not available in this build: entry {1} cannot be looked up.", table, key))
     {
-        Table = table;
-        Key = key;
     }
-
-    public string Table { get; }
-
-    public object Key { get; }
 
     /// <summary>The value under the key, or this exception: the table is null in this tree.</summary>
     internal static TValue Lookup<TKey, TValue>(IReadOnlyDictionary<TKey, TValue> table, string tableName, TKey key, object shownKey = null)

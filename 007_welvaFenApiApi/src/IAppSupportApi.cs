@@ -8,9 +8,6 @@ namespace welvaFen.Api.Api
     /// </summary>
     public interface IAppSupportApiSync : IApiAccessor
     {
-        AppInfo GetAppInfo(string appVersion, int operationIndex = 0);
-
-        ApiResponse<AppInfo> GetAppInfoWithHttpInfo(string appVersion, int operationIndex = 0);
     }
 
     /// <summary>
@@ -19,8 +16,6 @@ namespace welvaFen.Api.Api
     public interface IAppSupportApiAsync : IApiAccessor
     {
         Task<AppInfo> GetAppInfoAsync(string appVersion, int operationIndex = 0, CancellationToken cancellationToken = default);
-
-        Task<ApiResponse<AppInfo>> GetAppInfoWithHttpInfoAsync(string appVersion, int operationIndex = 0, CancellationToken cancellationToken = default);
     }
 
     /// <summary>

@@ -7,22 +7,22 @@ namespace welvaFen.Api.Api
     /// The signed-in user's vehicles. Every operation sends "Authorization: Bearer" with
     /// Configuration.AccessToken.
     /// </summary>
-    public interface IVehiclesApi : IApiAccessor
+    public interface IVehiclesApi
     {
         /// <summary>GET /vehicles: the signed-in user's vehicles.</summary>
-        Task<List<Vehicle>> GetVehiclesAsync(int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<List<Vehicle>> GetVehiclesAsync(CancellationToken cancellationToken = default);
 
         /// <summary>POST /vehicles/sync: stores the vehicle (new when it has no id) and returns the stored one.</summary>
-        Task<Vehicle> SyncVehicleAsync(Vehicle vehicle, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<Vehicle> SyncVehicleAsync(Vehicle vehicle, CancellationToken cancellationToken = default);
 
         /// <summary>POST /vehicles/{id}/photo</summary>
-        Task<UploadVehiclePhotoResponse> UploadVehiclePhotoAsync(string id, UploadVehiclePhotoRequest uploadVehiclePhotoRequest, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<UploadVehiclePhotoResponse> UploadVehiclePhotoAsync(string id, UploadVehiclePhotoRequest uploadVehiclePhotoRequest, CancellationToken cancellationToken = default);
 
         /// <summary>DELETE /vehicles/{id}/photo</summary>
-        Task DeleteVehiclePhotoAsync(string id, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task DeleteVehiclePhotoAsync(string id);
 
         /// <summary>POST /vehicles/{id}/licenses/redeem: returns the vehicle's licences after redeeming.</summary>
-        Task<VehicleLicenseInfo> RedeemVoucherAsync(string id, RedeemVoucherRequest redeemVoucherRequest, int operationIndex = 0, CancellationToken cancellationToken = default);
+        Task<VehicleLicenseInfo> RedeemVoucherAsync(string id, RedeemVoucherRequest redeemVoucherRequest);
     }
 
     /// <summary>
@@ -30,8 +30,6 @@ namespace welvaFen.Api.Api
     /// </summary>
     public class VehiclesApi : IVehiclesApi
     {
-        private ExceptionFactory _exceptionFactory = (name, response) => null;
-
         public VehiclesApi(Client.Configuration configuration)
         {
             if (configuration == null) throw new ArgumentNullException("configuration");
@@ -41,60 +39,41 @@ namespace welvaFen.Api.Api
                 configuration
             );
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = welvaFen.Api.Client.Configuration.DefaultExceptionFactory;
         }
 
         public IAsynchronousClient AsynchronousClient { get; set; }
 
         public IReadableConfiguration Configuration { get; set; }
 
-        public string GetBasePath()
+        public async Task<List<Vehicle>> GetVehiclesAsync(CancellationToken cancellationToken = default)
         {
-            return this.Configuration.BasePath;
-        }
-
-        public Client.ExceptionFactory ExceptionFactory
-        {
-            get
-            {
-                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
-                {
-                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
-                }
-                return _exceptionFactory;
-            }
-            set { _exceptionFactory = value; }
-        }
-
-        public async Task<List<Vehicle>> GetVehiclesAsync(int operationIndex = 0, CancellationToken cancellationToken = default)
-        {
-            var localVarRequestOptions = NewRequestOptions("VehiclesApi.GetVehicles", operationIndex, null);
+            var localVarRequestOptions = NewRequestOptions(null);
 
             var localVarResponse = await this.AsynchronousClient.GetAsync<List<Vehicle>>("/vehicles", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             ThrowOnError("GetVehicles", localVarResponse);
             return localVarResponse.Data;
         }
 
-        public async Task<Vehicle> SyncVehicleAsync(Vehicle vehicle, int operationIndex = 0, CancellationToken cancellationToken = default)
+        public async Task<Vehicle> SyncVehicleAsync(Vehicle vehicle, CancellationToken cancellationToken = default)
         {
             if (vehicle == null)
                 throw new ApiException(400, "Missing required parameter 'vehicle' when calling VehiclesApi->SyncVehicle");
 
-            var localVarRequestOptions = NewRequestOptions("VehiclesApi.SyncVehicle", operationIndex, vehicle);
+            var localVarRequestOptions = NewRequestOptions(vehicle);
 
             var localVarResponse = await this.AsynchronousClient.PostAsync<Vehicle>("/vehicles/sync", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             ThrowOnError("SyncVehicle", localVarResponse);
             return localVarResponse.Data;
         }
 
-        public async Task<UploadVehiclePhotoResponse> UploadVehiclePhotoAsync(string id, UploadVehiclePhotoRequest uploadVehiclePhotoRequest, int operationIndex = 0, CancellationToken cancellationToken = default)
+        public async Task<UploadVehiclePhotoResponse> UploadVehiclePhotoAsync(string id, UploadVehiclePhotoRequest uploadVehiclePhotoRequest, CancellationToken cancellationToken = default)
         {
             if (id == null)
                 throw new ApiException(400, "Missing required parameter 'id' when calling VehiclesApi->UploadVehiclePhoto");
             if (uploadVehiclePhotoRequest == null)
                 throw new ApiException(400, "Missing required parameter 'uploadVehiclePhotoRequest' when calling VehiclesApi->UploadVehiclePhoto");
 
-            var localVarRequestOptions = NewRequestOptions("VehiclesApi.UploadVehiclePhoto", operationIndex, uploadVehiclePhotoRequest);
+            var localVarRequestOptions = NewRequestOptions(uploadVehiclePhotoRequest);
             localVarRequestOptions.PathParameters.Add("id", id);
 
             var localVarResponse = await this.AsynchronousClient.PostAsync<UploadVehiclePhotoResponse>("/vehicles/{id}/photo", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -102,37 +81,37 @@ namespace welvaFen.Api.Api
             return localVarResponse.Data;
         }
 
-        public async Task DeleteVehiclePhotoAsync(string id, int operationIndex = 0, CancellationToken cancellationToken = default)
+        public async Task DeleteVehiclePhotoAsync(string id)
         {
             if (id == null)
                 throw new ApiException(400, "Missing required parameter 'id' when calling VehiclesApi->DeleteVehiclePhoto");
 
-            var localVarRequestOptions = NewRequestOptions("VehiclesApi.DeleteVehiclePhoto", operationIndex, null);
+            var localVarRequestOptions = NewRequestOptions(null);
             localVarRequestOptions.PathParameters.Add("id", id);
 
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<object>("/vehicles/{id}/photo", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<object>("/vehicles/{id}/photo", localVarRequestOptions, this.Configuration).ConfigureAwait(false);
             ThrowOnError("DeleteVehiclePhoto", localVarResponse);
         }
 
-        public async Task<VehicleLicenseInfo> RedeemVoucherAsync(string id, RedeemVoucherRequest redeemVoucherRequest, int operationIndex = 0, CancellationToken cancellationToken = default)
+        public async Task<VehicleLicenseInfo> RedeemVoucherAsync(string id, RedeemVoucherRequest redeemVoucherRequest)
         {
             if (id == null)
                 throw new ApiException(400, "Missing required parameter 'id' when calling VehiclesApi->RedeemVoucher");
             if (redeemVoucherRequest == null)
                 throw new ApiException(400, "Missing required parameter 'redeemVoucherRequest' when calling VehiclesApi->RedeemVoucher");
 
-            var localVarRequestOptions = NewRequestOptions("VehiclesApi.RedeemVoucher", operationIndex, redeemVoucherRequest);
+            var localVarRequestOptions = NewRequestOptions(redeemVoucherRequest);
             localVarRequestOptions.PathParameters.Add("id", id);
 
-            var localVarResponse = await this.AsynchronousClient.PostAsync<VehicleLicenseInfo>("/vehicles/{id}/licenses/redeem", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<VehicleLicenseInfo>("/vehicles/{id}/licenses/redeem", localVarRequestOptions, this.Configuration).ConfigureAwait(false);
             ThrowOnError("RedeemVoucher", localVarResponse);
             return localVarResponse.Data;
         }
 
         /// <summary>
-        /// JSON in and out, the operation name and the bearer token (when one is configured).
+        /// JSON in and out and the bearer token (when one is configured).
         /// </summary>
-        private RequestOptions NewRequestOptions(string operation, int operationIndex, object body)
+        private RequestOptions NewRequestOptions(object body)
         {
             var localVarRequestOptions = new RequestOptions();
 
@@ -149,18 +128,13 @@ namespace welvaFen.Api.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            localVarRequestOptions.Operation = operation;
-            localVarRequestOptions.OperationIndex = operationIndex;
             return localVarRequestOptions;
         }
 
-        private void ThrowOnError(string operation, IApiResponse response)
+        private static void ThrowOnError(string operation, IApiResponse response)
         {
-            if (ExceptionFactory != null)
-            {
-                Exception _exception = ExceptionFactory(operation, response);
-                if (_exception != null) throw _exception;
-            }
+            Exception _exception = welvaFen.Api.Client.Configuration.DefaultExceptionFactory(operation, response);
+            if (_exception != null) throw _exception;
         }
     }
 }

@@ -1,5 +1,4 @@
 using MILENEX.Controls.Services;
-using Microsoft.Extensions.DependencyInjection;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.App;
 

@@ -1,6 +1,5 @@
 using CommunityToolkit.Maui.Alerts;
 using CommunityToolkit.Maui.Core;
-using Microsoft.Extensions.DependencyInjection;
 using MILENEX.Controls.Services;
 using MILENEX.Controls.Views.Dialogs;
 using welvaFen.Core.Models;

@@ -3,12 +3,6 @@ using welvaFen.Core.Models;
 namespace welvaFen.Core.Mapping;
 
 /// <summary>
-/// Maps the backend's flash result by member name; a name the app does not know throws.
+/// Maps the backend's flash result by member name.
 /// </summary>
-public sealed class FlashOperationResultMapper : IMapper<Api.Model.FlashOperationResult, FlashOperationResult>
-{
-    public FlashOperationResult MapToModel(Api.Model.FlashOperationResult source) =>
-        Enum.TryParse<FlashOperationResult>(source.ToString(), out var result)
-            ? result
-            : throw new ArgumentOutOfRangeException(nameof(source), source, null);
-}
+public sealed class FlashOperationResultMapper : EnumNameMapper<Api.Model.FlashOperationResult, FlashOperationResult>;

@@ -3,8 +3,7 @@ namespace welvaFen.Core.Models;
 public enum FlashOperationResult
 {
     Success,
-    Failed,
-    Cancelled
+    Failed
 }
 
 public enum FlashOperationType
@@ -28,12 +27,6 @@ public class FlashOperation
     public FlashOperationType Type { get; set; }
 
     public FlashOperationSettings? FlashSettings { get; set; }
-
-    public FlashOperationAppInfo? AppInfo { get; set; }
-
-    public FlashOperationDeviceInfo? DeviceInfo { get; set; }
-
-    public FlashOperationVehicleInfo? VehicleInfo { get; set; }
 }
 
 public class FlashOperationSettings

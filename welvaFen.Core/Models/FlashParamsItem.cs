@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Microsoft.Maui.Graphics;
 using welvaFen.Core.Services.Vehicle.Flash;
 
 namespace welvaFen.Core.Models;
@@ -12,14 +11,13 @@ public class FlashParamsItem : ObservableObject
 {
     private bool _isSelected;
 
-    public FlashParamsItem(FlashParams flashParams, string title, string description, string icon, string image, bool isEnabled = true)
+    public FlashParamsItem(FlashParams flashParams, string title, string description, string icon, string image)
     {
         FlashParams = flashParams;
         Title = title;
         Description = description;
         Icon = icon;
         Image = image;
-        IsEnabled = isEnabled;
     }
 
     public FlashParams FlashParams { get; }
@@ -27,7 +25,7 @@ public class FlashParamsItem : ObservableObject
     public string Description { get; }
     public string Icon { get; }
     public string Image { get; }
-    public bool IsEnabled { get; }
+    public bool IsEnabled { get; } = true;
 
     public bool IsSelected
     {

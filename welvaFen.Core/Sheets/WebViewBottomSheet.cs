@@ -7,12 +7,9 @@ public class WebViewBottomSheet : BottomSheet
 {
     public WebViewBottomSheet(string url)
     {
-        Url = url;
         HasHandle = true;
         HasBackdrop = true;
         Detents.Add(new RatioDetent { Ratio = 0.95f });
         Content = new WebView { Source = new UrlWebViewSource { Url = url } };
     }
-
-    public string Url { get; }
 }

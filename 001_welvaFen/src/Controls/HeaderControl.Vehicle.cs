@@ -1,7 +1,6 @@
 using System.Windows.Input;
 using MILENEX.Controls;
 using welvaFen.Converters;
-using welvaFen.Core.Models;
 using welvaFen.Helpers;
 
 namespace welvaFen.Controls;

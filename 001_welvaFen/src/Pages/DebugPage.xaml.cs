@@ -1,4 +1,3 @@
-using MILENEX.Controls.Pages.Orientation;
 using welvaFen.ViewModels;
 
 namespace welvaFen.Pages;

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using Microsoft.Extensions.DependencyInjection;
 using Brinetra.Shared.Services.Cache;
 using welvaFen.Core.Services.Assets;
 using welvaFen.Core.Services.Push;

@@ -1,5 +1,3 @@
-using System.IO;
-
 namespace SeldeTor
 {
     /// <summary>
@@ -14,19 +12,11 @@ namespace SeldeTor
 
         string Combine(string path1, string path2);
 
-        object GetLastWriteTime(string path);
-
-        StreamWriter CreateText(string path);
-
         string GetFileName(string path);
 
         byte[] ReadAllBytes(string path);
 
         void WriteAllBytes(string path, byte[] bytes);
-
-        string[] GetFiles(string path, string searchPattern);
-
-        void Delete(string path);
 
         string[] ReadAllLines(string path);
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DiagProtocolInterface;
 using static DiagProtocolInterface.UDS_BMW;
 
 namespace SeldeTor

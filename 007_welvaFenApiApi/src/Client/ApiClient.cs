@@ -1,4 +1,3 @@
-using System.Net;
 using System.Net.Http.Headers;
 using System.Text;
 using System.Text.Json;
@@ -22,8 +21,6 @@ namespace welvaFen.Api.Client
 
         Task<ApiResponse<T>> PostAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
 
-        Task<ApiResponse<T>> PutAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
-
         Task<ApiResponse<T>> DeleteAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
     }
 
@@ -35,10 +32,6 @@ namespace welvaFen.Api.Client
     {
         private static readonly HttpClient HttpClient = new();
         private readonly string _baseUrl;
-
-        public ApiClient() : this(GlobalConfiguration.Instance.BasePath)
-        {
-        }
 
         public ApiClient(string basePath)
         {
@@ -55,9 +48,6 @@ namespace welvaFen.Api.Client
 
         public Task<ApiResponse<T>> PostAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) =>
             ExecAsync<T>(HttpMethod.Post, path, options, configuration, cancellationToken);
-
-        public Task<ApiResponse<T>> PutAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) =>
-            ExecAsync<T>(HttpMethod.Put, path, options, configuration, cancellationToken);
 
         public Task<ApiResponse<T>> DeleteAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) =>
             ExecAsync<T>(HttpMethod.Delete, path, options, configuration, cancellationToken);
@@ -93,23 +83,19 @@ namespace welvaFen.Api.Client
             }
             catch (HttpRequestException e)
             {
-                return new ApiResponse<T>(0, new Multimap<string, string>(), default, null) { ErrorText = e.Message };
+                return new ApiResponse<T>(0, default, null) { ErrorText = e.Message };
             }
 
             using (response)
             {
                 var raw = await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
-                var headers = new Multimap<string, string>();
-                foreach (var header in response.Headers.Concat(response.Content.Headers))
-                    foreach (var value in header.Value)
-                        headers.Add(header.Key, value);
 
                 // Only a successful JSON body is read into T; an error body stays in RawContent.
                 T data = default;
                 if (response.IsSuccessStatusCode && !string.IsNullOrWhiteSpace(raw) && typeof(T) != typeof(object))
                     data = JsonSerializer.Deserialize<T>(raw, ClientUtils.JsonOptions);
 
-                return new ApiResponse<T>(response.StatusCode, headers, data, raw) { ErrorText = response.ReasonPhrase };
+                return new ApiResponse<T>(response.StatusCode, data, raw) { ErrorText = response.ReasonPhrase };
             }
         }
 

@@ -18,20 +18,9 @@ namespace welvaFen.Api.Client
         /// </summary>
         public int ErrorCode { get; set; }
 
-        /// <summary>
-        /// The error content (body or transport error text).
-        /// </summary>
-        public object ErrorContent { get; private set; }
-
         public ApiException(int errorCode, string message) : base(message)
         {
             this.ErrorCode = errorCode;
-        }
-
-        public ApiException(int errorCode, string message, object errorContent) : base(message)
-        {
-            this.ErrorCode = errorCode;
-            this.ErrorContent = errorContent;
         }
     }
 
@@ -40,10 +29,5 @@ namespace welvaFen.Api.Client
     /// </summary>
     public interface IApiAccessor
     {
-        IReadableConfiguration Configuration { get; set; }
-
-        string GetBasePath();
-
-        ExceptionFactory ExceptionFactory { get; set; }
     }
 }

@@ -9,16 +9,11 @@ namespace welvaFen.Api.Client
     {
         HttpStatusCode StatusCode { get; }
 
-        /// <summary>The deserialized body, or null.</summary>
-        object Content { get; }
-
         /// <summary>The body as received.</summary>
         string RawContent { get; }
 
         /// <summary>The transport error when no response arrived.</summary>
         string ErrorText { get; }
-
-        Multimap<string, string> Headers { get; }
     }
 
     /// <summary>
@@ -28,20 +23,15 @@ namespace welvaFen.Api.Client
     {
         public HttpStatusCode StatusCode { get; }
 
-        public Multimap<string, string> Headers { get; }
-
         public T Data { get; }
 
         public string RawContent { get; }
 
         public string ErrorText { get; set; }
 
-        public object Content => Data;
-
-        public ApiResponse(HttpStatusCode statusCode, Multimap<string, string> headers, T data, string rawContent)
+        public ApiResponse(HttpStatusCode statusCode, T data, string rawContent)
         {
             StatusCode = statusCode;
-            Headers = headers;
             Data = data;
             RawContent = rawContent;
         }

@@ -28,9 +28,9 @@ namespace welvaFen.Api.Client
         {
             var status = (int)response.StatusCode;
             if (status >= 400)
-                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.RawContent), response.RawContent);
+                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.RawContent));
             if (status == 0)
-                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.ErrorText), response.ErrorText);
+                return new ApiException(status, string.Format("Error calling {0}: {1}", methodName, response.ErrorText));
             return null;
         };
 

@@ -1,3 +1,4 @@
+using MILENEX.Controls.Views.Dialogs.Controls;
 using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core.Services.Dialog;
 using welvaFen.Tests.Milenex;
@@ -19,19 +20,19 @@ public class ProgressDialogServiceTests(MilenexHost host)
         Assert.Single(host.Window.Navigation.ModalStack);
 
         await service.SetStatusAsync("Sending logs", "Please wait");
+        var icon = MilenexHost.Find<MilenexProgressIconControl>(host.TopModal);
         await service.SuccessAsync("Success", "Sent");
-        Assert.Equal(ProgressStatus.Success, service.Dialog!.ProgressStatus);
+        Assert.Equal(ProgressStatus.Success, icon.ProgressStatus);
 
         await service.ErrorAsync(new InvalidOperationException("Upload refused"));
-        Assert.Equal(ProgressStatus.Error, service.Dialog!.ProgressStatus);
-        Assert.Equal("Upload refused", service.Dialog.Message);
+        Assert.Equal(ProgressStatus.Error, icon.ProgressStatus);
+        MilenexHost.Find<Label>(host.TopModal, l => l.Text == "Upload refused");
 
         var close = MilenexHost.Find<Label>(host.TopModal, l => l.Text == "\uf156");
         MilenexHost.Tap(close, (TapGestureRecognizer)close.GestureRecognizers[0]);
         await MilenexHost.WaitUntil(() => closed == 1);
 
         Assert.Empty(host.Window.Navigation.ModalStack);
-        Assert.Null(service.Dialog);
         await service.CloseAsync();
         Assert.Equal(1, closed);
     });

@@ -3,7 +3,7 @@ namespace welvaFen.Core.Exceptions.Api;
 /// <summary>Thrown when the backend refuses the signed-in user (HTTP 401).</summary>
 public class UnauthorizedException : Exception
 {
-    public UnauthorizedException(string message, Exception? innerException = null) : base(message, innerException)
+    public UnauthorizedException(string message) : base(message)
     {
     }
 }

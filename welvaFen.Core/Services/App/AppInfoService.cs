@@ -1,5 +1,4 @@
 using Brinetra.Shared.Services.Cache;
-using Microsoft.Maui.ApplicationModel;
 using welvaFen.Core.Services.Api;
 
 namespace welvaFen.Core.Services.App;

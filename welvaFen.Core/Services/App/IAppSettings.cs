@@ -6,9 +6,6 @@ namespace welvaFen.Core.Services.App;
 public interface IAppSettings
 {
     bool FastUnlock { get; set; }
-    bool ForceZGWVin { get; set; }
-    bool TutorialAlreadySeen { get; set; }
-    bool ChangelogSeen { get; set; }
     bool SkipTimeCriteriaCheck { get; set; }
     bool DeveloperModeEnabled { get; set; }
     bool PromptFlash { get; set; }
@@ -17,6 +14,5 @@ public interface IAppSettings
     bool DisablePreFlashSafetyChecks { get; set; }
     UnitSystem UnitSystem { get; set; }
     AppLanguage Language { get; set; }
-    bool GSeriesMCarsSupported { get; set; }
     bool UserLoggedInForOneSignal { get; set; }
 }

@@ -4,7 +4,6 @@ using Brinetra.Shared.Services.Connectivity;
 using MILENEX.Controls.Services.BottomSheet;
 using MILENEX.Controls.Services.Navigation;
 using MILENEX.Controls.Views.Dialogs;
-using welvaFen.Core.Models;
 using welvaFen.Core.Services.Assets;
 using welvaFen.Core.Services.Dialog;
 using welvaFen.Core.Services.Push;

@@ -1,5 +1,4 @@
 using NLog;
-using Sentry;
 
 namespace welvaFen.Core.Services.App;
 

@@ -1,5 +1,3 @@
-using Sentry;
-
 namespace welvaFen.Core.Services.App;
 
 /// <inheritdoc cref="ISentryEventService"/>

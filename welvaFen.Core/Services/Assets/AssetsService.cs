@@ -1,5 +1,3 @@
-using Microsoft.Maui.Storage;
-
 namespace welvaFen.Core.Services.Assets;
 
 /// <inheritdoc />

@@ -13,9 +13,6 @@ public sealed class ProgressDialogService : IProgressDialogService
 
     public event EventHandler? Closed;
 
-    /// <summary>The dialog currently shown, or null.</summary>
-    internal MilenexProgressDialog? Dialog => _dialog;
-
     public Task ShowAsync() => ShowAsync(false, ProgressStatus.Endless);
 
     /// <summary>A dialog already shown is reused: it takes the new status and closeability.</summary>

@@ -1,5 +1,3 @@
-using Microsoft.Extensions.DependencyInjection;
-
 namespace welvaFen.Core.Services.Push;
 
 /// <summary>

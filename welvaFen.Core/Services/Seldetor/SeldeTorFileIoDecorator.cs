@@ -39,15 +39,7 @@ public class SeldeTorFileIoDecorator : IFileIO
 
     public string Combine(string path1, string path2) => _inner.Combine(path1, path2);
 
-    public object GetLastWriteTime(string path) => _inner.GetLastWriteTime(path);
-
-    public StreamWriter CreateText(string path) => _inner.CreateText(path);
-
     public string GetFileName(string path) => _inner.GetFileName(path);
 
     public void WriteAllBytes(string path, byte[] bytes) => _inner.WriteAllBytes(path, bytes);
-
-    public string[] GetFiles(string path, string searchPattern) => _inner.GetFiles(path, searchPattern);
-
-    public void Delete(string path) => _inner.Delete(path);
 }

@@ -1,7 +1,6 @@
 using System.Net;
 using System.Text.Json;
 using Brinetra.Shared.Models;
-using Microsoft.Maui.Storage;
 
 namespace Brinetra.Shared.Services.Authentication;
 

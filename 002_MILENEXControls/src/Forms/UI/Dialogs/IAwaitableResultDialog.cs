@@ -5,8 +5,4 @@ namespace MILENEX.Controls.Forms.UI.Dialogs;
 /// </summary>
 public interface IAwaitableResultDialog<T>
 {
-    /// <summary>
-    /// Completed with the dialog's result when the dialog closes.
-    /// </summary>
-    TaskCompletionSource<T> TaskCompletionSource { get; set; }
 }

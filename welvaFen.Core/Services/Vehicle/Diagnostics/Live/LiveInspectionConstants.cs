@@ -1,5 +1,3 @@
-using Microsoft.Maui.Graphics;
-
 namespace welvaFen.Core.Services.Vehicle.Diagnostics.Live;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Microsoft.Maui.Graphics;
 using welvaFen.Core.Services.Vehicle.Diagnostics.Live.Event;
 
 namespace welvaFen.Core.Services.Vehicle.Diagnostics.Live;

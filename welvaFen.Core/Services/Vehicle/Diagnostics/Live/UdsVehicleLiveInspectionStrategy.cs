@@ -1,5 +1,4 @@
 using DiagProtocolInterface;
-using Microsoft.Maui.Graphics;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Localization;
 using welvaFen.Core.Services.Seldetor.Uds;
@@ -20,19 +19,17 @@ public class UdsVehicleLiveInspectionStrategy : IVehicleLiveInspectionStrategy
 
     public IEnumerable<LiveInspectionItem> CreateLiveInspectionItems(LiveInspectionItemsParams itemsParams)
     {
-        static IEnumerable<double> One(byte[] bytes) => [LiveDataIds.Decode(bytes)];
-        static string Whole(double value) => value.ToString("F0");
         // Oil above 120 °C blinks red.
         static Color Hot(double[] values) => values.Any(x => x > 120) ? Colors.Red : Colors.Transparent;
 
         var items = new List<LiveInspectionItem>
         {
-            new("LiveInspectionEngineRpm".Localize(), LiveDataIds.Dme, LiveDataIds.DmeEngineRpm, LiveInspectionUnit.Rpm, One, Whole),
-            new("LiveInspectionEngineTorque".Localize(), LiveDataIds.Dme, LiveDataIds.DmeEngineTorque, LiveInspectionUnit.Nm, One, Whole),
-            new("LiveInspectionEngineOilTemperature".Localize(), LiveDataIds.Dme, LiveDataIds.DmeOilTemperature, LiveInspectionUnit.DegreeCelsius, One, Whole, Hot),
-            new("LiveInspectionGearboxOilTemperature".Localize(), LiveDataIds.Egs, LiveDataIds.EgsOilTemperature, LiveInspectionUnit.DegreeCelsius, One, Whole, Hot),
-            new("LiveInspectionTransferCaseTorque".Localize(), LiveDataIds.Lmv, LiveDataIds.LmvTorque, LiveInspectionUnit.Nm, One, Whole),
-            new("LiveInspectionTransferCaseClutchStress".Localize(), LiveDataIds.Lmv, LiveDataIds.LmvClutchStress, LiveInspectionUnit.Percent, One, Whole)
+            new("LiveInspectionEngineRpm".Localize(), LiveDataIds.Dme, LiveDataIds.DmeEngineRpm, LiveInspectionUnit.Rpm),
+            new("LiveInspectionEngineTorque".Localize(), LiveDataIds.Dme, LiveDataIds.DmeEngineTorque, LiveInspectionUnit.Nm),
+            new("LiveInspectionEngineOilTemperature".Localize(), LiveDataIds.Dme, LiveDataIds.DmeOilTemperature, LiveInspectionUnit.DegreeCelsius, Hot),
+            new("LiveInspectionGearboxOilTemperature".Localize(), LiveDataIds.Egs, LiveDataIds.EgsOilTemperature, LiveInspectionUnit.DegreeCelsius, Hot),
+            new("LiveInspectionTransferCaseTorque".Localize(), LiveDataIds.Lmv, LiveDataIds.LmvTorque, LiveInspectionUnit.Nm),
+            new("LiveInspectionTransferCaseClutchStress".Localize(), LiveDataIds.Lmv, LiveDataIds.LmvClutchStress, LiveInspectionUnit.Percent)
         };
 
         if (!itemsParams.IsSceneView) return items;
@@ -50,7 +47,7 @@ public class UdsVehicleLiveInspectionStrategy : IVehicleLiveInspectionStrategy
                 (LiveDataIds.Dsc, LiveDataIds.DscWheelSpinRearLeft, LiveInspectionUnit.Percent),
                 (LiveDataIds.Dsc, LiveDataIds.DscWheelSpinRearRight, LiveInspectionUnit.Percent)
             }
-            .Select(x => new LiveInspectionItem(string.Empty, x.Module, x.Id, x.Unit, One, Whole)));
+            .Select(x => new LiveInspectionItem(string.Empty, x.Module, x.Id, x.Unit)));
         return items;
     }
 
