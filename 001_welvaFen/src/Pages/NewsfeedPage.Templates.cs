@@ -9,7 +9,7 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 	/// <summary>
 	/// The news card of the phone list: the item template of NewsfeedPage.xaml (a tapped Frame).
 	/// </summary>
-	private sealed class NewsfeedPhoneTemplateLoader
+	private class NewsfeedPhoneTemplateLoader
 	{
 		public object[] parentValues;
 		public NewsfeedPage root;
@@ -21,11 +21,5 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 	/// The news card of the tablet grid: the same card, which sizes itself per idiom (half the
 	/// row's width, 520 high).
 	/// </summary>
-	private sealed class NewsfeedTabletTemplateLoader
-	{
-		public object[] parentValues;
-		public NewsfeedPage root;
-
-		public object LoadDataTemplate() => root.CollectionView.ItemTemplate.CreateContent();
-	}
+	private sealed class NewsfeedTabletTemplateLoader : NewsfeedPhoneTemplateLoader;
 }

@@ -42,7 +42,10 @@ public class PhoneDialogTests(StartedApp started)
 
         MilenexHost.Tap(expander.Header, (TapGestureRecognizer)expander.Header.GestureRecognizers.Single());
 
-        await MilenexHost.WaitUntil(() => expander.State == MilenexExpanderState.Expanded);
+        // the content holder shows the content once its grow animation has run to the end
+        var holder = (VisualElement)expander.Content.Parent;
+        await MilenexHost.WaitUntil(() => holder.IsVisible && !holder.AnimationIsRunning("ExpandAnimationName"));
+        Assert.False(holder.IsSet(VisualElement.HeightRequestProperty));
         Assert.True(expander.IsExpanded);
     });
 }

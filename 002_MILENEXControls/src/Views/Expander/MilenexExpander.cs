@@ -2,8 +2,7 @@ namespace MILENEX.Controls.Views.Expander;
 
 /// <summary>
 /// A header that shows or hides its content when tapped. The content grows out of (or shrinks into)
-/// the header over ExpandAnimationLength / CollapseAnimationLength milliseconds; State tells which
-/// phase it is in.
+/// the header over ExpandAnimationLength / CollapseAnimationLength milliseconds.
 /// </summary>
 [ContentProperty(nameof(Content))]
 public class MilenexExpander : BaseTemplatedView<Grid>
@@ -19,7 +18,6 @@ public class MilenexExpander : BaseTemplatedView<Grid>
         propertyChanged: (bindable, _, _) => ((MilenexExpander)bindable).UpdateContent(true));
     public static readonly BindableProperty DirectionProperty = BindableProperty.Create(nameof(Direction), typeof(MilenexExpandDirection), typeof(MilenexExpander), MilenexExpandDirection.Down,
         propertyChanged: (bindable, _, _) => ((MilenexExpander)bindable).ArrangeChildren());
-    public static readonly BindableProperty StateProperty = BindableProperty.Create(nameof(State), typeof(MilenexExpanderState), typeof(MilenexExpander), MilenexExpanderState.Collapsed, BindingMode.OneWayToSource);
     public static readonly BindableProperty ExpandAnimationLengthProperty = BindableProperty.Create(nameof(ExpandAnimationLength), typeof(uint), typeof(MilenexExpander), DefaultAnimationLength);
     public static readonly BindableProperty CollapseAnimationLengthProperty = BindableProperty.Create(nameof(CollapseAnimationLength), typeof(uint), typeof(MilenexExpander), DefaultAnimationLength);
     public static readonly BindableProperty ExpandAnimationEasingProperty = BindableProperty.Create(nameof(ExpandAnimationEasing), typeof(Easing), typeof(MilenexExpander));
@@ -41,7 +39,6 @@ public class MilenexExpander : BaseTemplatedView<Grid>
     public View Content { get => (View)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
     public bool IsExpanded { get => (bool)GetValue(IsExpandedProperty); set => SetValue(IsExpandedProperty, value); }
     public MilenexExpandDirection Direction { get => (MilenexExpandDirection)GetValue(DirectionProperty); set => SetValue(DirectionProperty, value); }
-    public MilenexExpanderState State { get => (MilenexExpanderState)GetValue(StateProperty); private set => SetValue(StateProperty, value); }
     public uint ExpandAnimationLength { get => (uint)GetValue(ExpandAnimationLengthProperty); set => SetValue(ExpandAnimationLengthProperty, value); }
     public uint CollapseAnimationLength { get => (uint)GetValue(CollapseAnimationLengthProperty); set => SetValue(CollapseAnimationLengthProperty, value); }
     public Easing ExpandAnimationEasing { get => (Easing)GetValue(ExpandAnimationEasingProperty); set => SetValue(ExpandAnimationEasingProperty, value); }
@@ -114,11 +111,9 @@ public class MilenexExpander : BaseTemplatedView<Grid>
         {
             _contentHolder.IsVisible = isExpanded;
             _contentHolder.ClearValue(sizeProperty);
-            State = isExpanded ? MilenexExpanderState.Expanded : MilenexExpanderState.Collapsed;
             return;
         }
 
-        State = isExpanded ? MilenexExpanderState.Expanding : MilenexExpanderState.Collapsing;
         // hidden content animates from nothing, whatever size it last had
         var wasVisible = _contentHolder.IsVisible;
         _contentHolder.IsVisible = true;
@@ -137,7 +132,6 @@ public class MilenexExpander : BaseTemplatedView<Grid>
                         return;
                     _contentHolder.IsVisible = isExpanded;
                     _contentHolder.ClearValue(sizeProperty);
-                    State = isExpanded ? MilenexExpanderState.Expanded : MilenexExpanderState.Collapsed;
                 });
     }
 }

@@ -14,25 +14,24 @@ public class LiveInspectionDataItem : ObservableObject
     private double _value;
     private UnitSystem _unitSystem;
 
-    public LiveInspectionDataItem(string title, LiveInspectionUnit unit, double min, double max, double imperialMax, int decimalPlaces,
+    public LiveInspectionDataItem(string title, LiveInspectionUnit unit, double max, double imperialMax,
         UnitSystem unitSystem, Func<LiveDataEvent, double> select)
     {
         Title = title;
         Unit = unit;
-        Min = min;
         Max = max;
         ImperialMax = imperialMax;
-        DecimalPlaces = decimalPlaces;
         _unitSystem = unitSystem;
         _select = select;
     }
 
     public string Title { get; }
     public LiveInspectionUnit Unit { get; }
-    public double Min { get; }
+    /// <summary>Every value of the list starts at 0 and is shown whole.</summary>
+    public double Min => 0;
     public double Max { get; }
     public double ImperialMax { get; }
-    public int DecimalPlaces { get; }
+    public int DecimalPlaces => 0;
 
     public double Value
     {

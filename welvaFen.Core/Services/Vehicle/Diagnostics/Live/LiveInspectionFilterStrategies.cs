@@ -14,9 +14,9 @@ public class LiveInspectionLmvFilterStrategy : ILiveInspectionFilterStrategy
 {
     public IEnumerable<LiveInspectionDataItem> CreateItems(UnitSystem unitSystem) =>
     [
-        new("LiveInspectionTransferCaseTorque".Localize(), LiveInspectionUnit.Nm, 0, 600, 450, 0, unitSystem, e => e.Lmv.Torque),
-        new("LiveInspectionTransferCaseClutchStress".Localize(), LiveInspectionUnit.Percent, 0, 100, 100, 0, unitSystem, e => e.Lmv.ClutchStressActual),
-        new("LiveInspectionFrontTorqueRatio".Localize(), LiveInspectionUnit.Percent, 0, 100, 100, 0, unitSystem, e => e.Vehicle.TorqueFrontRatio)
+        new("LiveInspectionTransferCaseTorque".Localize(), LiveInspectionUnit.Nm, 600, 450, unitSystem, e => e.Lmv.Torque),
+        new("LiveInspectionTransferCaseClutchStress".Localize(), LiveInspectionUnit.Percent, 100, 100, unitSystem, e => e.Lmv.ClutchStressActual),
+        new("LiveInspectionFrontTorqueRatio".Localize(), LiveInspectionUnit.Percent, 100, 100, unitSystem, e => e.Vehicle.TorqueFrontRatio)
     ];
 }
 
@@ -25,9 +25,9 @@ public class LiveInspectionDmeFilterStrategy : ILiveInspectionFilterStrategy
 {
     public IEnumerable<LiveInspectionDataItem> CreateItems(UnitSystem unitSystem) =>
     [
-        new("LiveInspectionEngineRpm".Localize(), LiveInspectionUnit.Rpm, 0, 8000, 8000, 0, unitSystem, e => e.Vehicle.EngineRpm),
-        new("LiveInspectionEngineTorque".Localize(), LiveInspectionUnit.Nm, 0, 900, 670, 0, unitSystem, e => e.Vehicle.EngineTorque),
-        new("LiveInspectionEngineOilTemperature".Localize(), LiveInspectionUnit.DegreeCelsius, 0, 150, 300, 0, unitSystem, e => e.Dme.OilTemperature)
+        new("LiveInspectionEngineRpm".Localize(), LiveInspectionUnit.Rpm, 8000, 8000, unitSystem, e => e.Vehicle.EngineRpm),
+        new("LiveInspectionEngineTorque".Localize(), LiveInspectionUnit.Nm, 900, 670, unitSystem, e => e.Vehicle.EngineTorque),
+        new("LiveInspectionEngineOilTemperature".Localize(), LiveInspectionUnit.DegreeCelsius, 150, 300, unitSystem, e => e.Dme.OilTemperature)
     ];
 }
 
@@ -36,8 +36,8 @@ public class LiveInspectionEgsFilterStrategy : ILiveInspectionFilterStrategy
 {
     public IEnumerable<LiveInspectionDataItem> CreateItems(UnitSystem unitSystem) =>
     [
-        new("LiveInspectionGearboxOilTemperature".Localize(), LiveInspectionUnit.DegreeCelsius, 0, 150, 300, 0, unitSystem, e => e.Egs.OilTemperature),
-        new("LiveInspectionVehicleSpeed".Localize(), LiveInspectionUnit.Kmh, 0, 300, 190, 0, unitSystem, e => e.Vehicle.VehicleSpeed)
+        new("LiveInspectionGearboxOilTemperature".Localize(), LiveInspectionUnit.DegreeCelsius, 150, 300, unitSystem, e => e.Egs.OilTemperature),
+        new("LiveInspectionVehicleSpeed".Localize(), LiveInspectionUnit.Kmh, 300, 190, unitSystem, e => e.Vehicle.VehicleSpeed)
     ];
 }
 
