@@ -1,7 +1,7 @@
 using Brinetra.Shared.Services.Connectivity;
 using MILENEX.Controls.Views.Dialogs.Confirm;
-using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Core.Helpers;
+using welvaFen.Core.Services.Dialog;
 using welvaFen.Core.Services.Localization;
 
 namespace welvaFen.Core.Extensions;
@@ -20,7 +20,13 @@ public static class ConnectivityServiceExtensions
     {
         while (true)
         {
-            var progress = showProgressBar ? await ShowProgressAsync() : null;
+            var progress = showProgressBar ? new ProgressDialogService() : null;
+            if (progress is not null)
+            {
+                await progress.ShowAsync();
+                await progress.SetTitleAsync("CheckingConnection".Localize());
+            }
+
             bool connected;
             try
             {
@@ -29,7 +35,7 @@ public static class ConnectivityServiceExtensions
             finally
             {
                 if (progress is not null)
-                    await UiThread.RunAsync(() => progress.CloseAsync());
+                    await progress.CloseAsync();
             }
 
             cancellationToken.ThrowIfCancellationRequested();
@@ -45,15 +51,4 @@ public static class ConnectivityServiceExtensions
                 return false;
         }
     }
-
-    /// <summary>Shows an endless progress dialog and returns once it is on screen.</summary>
-    private static Task<MilenexProgressDialog> ShowProgressAsync() => UiThread.RunAsync(async () =>
-    {
-        var dialog = new MilenexProgressDialog { Title = "CheckingConnection".Localize() };
-        dialog.ShowEndless();
-        var showing = await UiThread.ShowPopupUntilOpenedAsync(dialog);
-        if (showing.IsFaulted)
-            await showing;
-        return dialog;
-    });
 }
