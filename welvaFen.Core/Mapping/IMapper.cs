@@ -9,12 +9,13 @@ public interface IMapper<TApi, TModel>
 }
 
 /// <summary>
-/// Maps an enum value to the app's member of the same name; a name the app does not know throws.
+/// Maps an enum value to the app's member of the same name; a value without a name the app knows
+/// throws.
 /// </summary>
 public abstract class EnumNameMapper<TApi, TModel> : IMapper<TApi, TModel> where TApi : struct, Enum where TModel : struct, Enum
 {
     public TModel MapToModel(TApi source) =>
-        Enum.TryParse<TModel>(source.ToString(), out var result)
+        Enum.TryParse<TModel>(source.ToString(), out var result) && Enum.IsDefined(result)
             ? result
             : throw new ArgumentOutOfRangeException(nameof(source), source, null);
 }
