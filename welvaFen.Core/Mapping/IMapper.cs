@@ -7,3 +7,15 @@ public interface IMapper<TApi, TModel>
 {
     TModel MapToModel(TApi source);
 }
+
+/// <summary>
+/// Maps an enum value to the app's member of the same name; a value without a name the app knows
+/// throws.
+/// </summary>
+public abstract class EnumNameMapper<TApi, TModel> : IMapper<TApi, TModel> where TApi : struct, Enum where TModel : struct, Enum
+{
+    public TModel MapToModel(TApi source) =>
+        Enum.TryParse<TModel>(source.ToString(), out var result) && Enum.IsDefined(result)
+            ? result
+            : throw new ArgumentOutOfRangeException(nameof(source), source, null);
+}
