@@ -44,9 +44,8 @@ public class VehicleDtcStrategyChain : IVehicleDtcStrategy
 
     private async Task<T?> RunAsync<T>(Models.Vehicle? vehicle, Func<IVehicleDtcStrategy, Task<T>> run, IProgressDialogService progressDialogService)
     {
-        var series = vehicle?.Series is Series.Unknown or Series.Invalid ? null : vehicle?.Series;
         Exception? lastError = null;
-        foreach (var strategy in _factory.CreateStrategies(series))
+        foreach (var strategy in _factory.CreateStrategies(vehicle?.Series))
         {
             try
             {
