@@ -19,3 +19,12 @@ public abstract class EnumNameMapper<TApi, TModel> : IMapper<TApi, TModel> where
             ? result
             : throw new ArgumentOutOfRangeException(nameof(source), source, null);
 }
+
+/// <summary>
+/// Maps a backend object to a new app model. Registered only: neither type carries members yet, so
+/// the mapping copies nothing.
+/// </summary>
+public abstract class EmptyMapper<TApi, TModel> : IMapper<TApi, TModel> where TApi : class where TModel : class, new()
+{
+    public TModel MapToModel(TApi source) => source == null ? null : new TModel();
+}
