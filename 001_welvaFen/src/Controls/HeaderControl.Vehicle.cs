@@ -55,14 +55,10 @@ public partial class HeaderControl
         var header = (HeaderControl)bindable;
         header.DetailTitle = (string)new HeaderSubTitleConverter().Convert(newValue, typeof(string), null, null);
         header.DetailTitleVisible = newValue is Vehicle;
-        // An explicit Image wins over the vehicle photo.
+        // An explicit Image wins over the vehicle photo. For a vehicle the converter always gives an
+        // image source (a photo URL as a URI source).
         if (header.Image == null && newValue is Vehicle)
-            header.HeaderImageSource = new VehicleUserPhotoConverter().Convert(newValue, typeof(ImageSource), VehicleImageSourceType.Url, null) switch
-            {
-                ImageSource source => source,
-                string file => ImageSource.FromFile(file),
-                _ => null
-            };
+            header.HeaderImageSource = (ImageSource)new VehicleUserPhotoConverter().Convert(newValue, typeof(ImageSource), VehicleImageSourceType.Url, null);
     }
 
     private static void OnImageChanged(BindableObject bindable, object oldValue, object newValue)
