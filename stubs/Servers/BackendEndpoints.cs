@@ -25,9 +25,7 @@ public static class BackendEndpoints
             var userId = state.UserOf(request);
             if (userId == null)
                 return Results.Unauthorized();
-            var list = state.With(root => new JsonArray(Vehicles(root)
-                .Where(x => (string?)x["userId"] == userId && (bool?)x["deleted"] != true)
-                .Select(Public).ToArray<JsonNode?>()));
+            var list = state.With(root => new JsonArray(VehiclesOf(root, userId).Select(Public).ToArray<JsonNode?>()));
             return ServerState.Json(list);
         });
 
@@ -47,7 +45,7 @@ public static class BackendEndpoints
                 var id = (string?)sent["id"];
                 var stored = id != null
                     ? Find(root, userId, id)
-                    : Vehicles(root).FirstOrDefault(x => (string?)x["userId"] == userId && (string?)x["vin"] == (string?)sent["vin"] && (bool?)x["deleted"] != true);
+                    : VehiclesOf(root, userId).FirstOrDefault(x => (string?)x["vin"] == (string?)sent["vin"]);
                 if (id != null && stored == null)
                     return Results.NotFound();
                 if (stored == null)
@@ -138,10 +136,13 @@ public static class BackendEndpoints
         });
     }
 
-    static IEnumerable<JsonObject> Vehicles(JsonObject root) => ServerState.ArrayOf(root, "vehicles").OfType<JsonObject>();
+    /// <summary>The user's vehicles that are not deleted.</summary>
+    static IEnumerable<JsonObject> VehiclesOf(JsonObject root, string userId) =>
+        ServerState.ArrayOf(root, "vehicles").OfType<JsonObject>()
+            .Where(x => (string?)x["userId"] == userId && (bool?)x["deleted"] != true);
 
     static JsonObject? Find(JsonObject root, string userId, string id) =>
-        Vehicles(root).FirstOrDefault(x => (string?)x["id"] == id && (string?)x["userId"] == userId && (bool?)x["deleted"] != true);
+        VehiclesOf(root, userId).FirstOrDefault(x => (string?)x["id"] == id);
 
     static JsonObject Photos(JsonObject root) => root["photos"] as JsonObject ?? (JsonObject)(root["photos"] = new JsonObject());
 
