@@ -3,8 +3,8 @@
 // content is shown as a modal page over the page, which keeps appearing as under the phone's dialog;
 // closing it (or the back button, when the popup may be dismissed from outside) pops that page and
 // completes the task ShowPopupAsync returned.
-using System.Reflection;
 using CommunityToolkit.Maui.Core;
+using StandIns;
 using LayoutAlignment = Microsoft.Maui.Primitives.LayoutAlignment;
 
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/dotnet/2022/maui/toolkit", "CommunityToolkit.Maui.Views")]
@@ -23,8 +23,6 @@ namespace CommunityToolkit.Maui.Views
     [ContentProperty(nameof(Content))]
     public class Popup : Element
     {
-        static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
-
         TaskCompletionSource? _shown;
         ContentPage? _page;
 
@@ -77,14 +75,7 @@ namespace CommunityToolkit.Maui.Views
             _page = host;
             Parent = parent;
             var shown = _shown;
-            // a dialog over the page, which keeps appearing as on the phone: MAUI's modal stack makes only
-            // an appeared page disappear (and appear again when the popup leaves), so the page under
-            // the popup counts as not appeared while it is pushed
-            var under = parent.Window.Navigation.ModalStack.LastOrDefault() ?? parent.Window.Page;
-            var appeared = HasAppeared.GetValue(under);
-            HasAppeared.SetValue(under, false);
-            await parent.Navigation.PushModalAsync(host, false);
-            HasAppeared.SetValue(under, appeared);
+            await ModalOverPage.PushAsync(parent, host, false);
             Opened?.Invoke(this, new PopupOpenedEventArgs());
             await shown.Task;
         }

@@ -2,8 +2,8 @@
 // The plain target has no native sheet, so a sheet is shown as a modal page on the window, over the
 // page, which keeps appearing as under the phone's sheet; dismissing it (in code, or by the back
 // button when it is cancelable) pops that page and raises Dismissed.
-using System.Reflection;
 using Microsoft.Maui.Hosting;
+using StandIns;
 
 [assembly: XmlnsDefinition("https://schemas.the49.com/dotnet/2023/maui", "The49.Maui.BottomSheet")]
 
@@ -36,8 +36,6 @@ public class FixedContentDetent : Detent
 
 public class BottomSheet : ContentView
 {
-    static readonly FieldInfo HasAppeared = typeof(Page).GetField("_hasAppeared", BindingFlags.Instance | BindingFlags.NonPublic)!;
-
     SheetPage? _page;
 
     public bool IsCancelable { get; set; } = true;
@@ -62,14 +60,7 @@ public class BottomSheet : ContentView
         Grid.SetRow(this, 1);
         grid.Children.Add(this);
         _page.Content = grid;
-        // like the phone's sheet, it leaves the page under it appeared: MAUI's modal stack raises
-        // Disappearing (and later Appearing) only on a page that has appeared, so the sheet is pushed
-        // while the page under it counts as not appeared
-        var under = window!.Navigation.ModalStack.LastOrDefault() ?? parent;
-        var appeared = HasAppeared.GetValue(under);
-        HasAppeared.SetValue(under, false);
-        await parent.Navigation.PushModalAsync(_page, true);
-        HasAppeared.SetValue(under, appeared);
+        await ModalOverPage.PushAsync(parent, _page, true);
     }
 
     public Task DismissAsync(bool animated = true) => DismissCoreAsync(DismissOrigin.Invoked, animated);
