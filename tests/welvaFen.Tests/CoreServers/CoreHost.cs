@@ -1,41 +1,26 @@
-using Brinetra.Shared;
 using Brinetra.Shared.Services.Authentication;
 using Brinetra.Shared.Services.Cache;
-using Brinetra.Shared.Services.Connectivity;
 using lanveLio.Shared.Extensions;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Hosting;
-using MILENEX.Controls.Services.BottomSheet;
-using MILENEX.Controls.Services.Navigation;
 using MILENEX.Controls.Views.Dialogs;
 using MILENEX.Controls.Views.Dialogs.Configs;
-using Servers;
 using welvaFen.Core;
-using welvaFen.Core.Mapping;
-using welvaFen.Core.Models;
-using welvaFen.Core.Services.Api;
-using welvaFen.Core.Services.App;
-using welvaFen.Core.Services.Exceptions;
-using welvaFen.Core.Services.Push;
-using welvaFen.Core.Services.Vehicle;
-using welvaFen.Core.Services.Vehicle.License;
 using welvaFen.Tests.Support;
-using ApiModel = welvaFen.Api.Model;
 
 namespace welvaFen.Tests.CoreServers;
 
 /// <summary>
-/// stubs/Servers on a free 127.0.0.1 port with every address pointed at it, and the part-2 Core
-/// services registered as 001's AppBuilderExtensions registers them. Of the screen's own services,
-/// dialogs are recorded and settings kept in memory; navigation and bottom sheets are absent.
+/// stubs/Servers on a free 127.0.0.1 port with every address pointed at it, and the Core services
+/// registered by 001's own AppBuilderExtensions. Of the phone's services, dialogs are recorded and
+/// the app's version is fixed.
 /// </summary>
 sealed class CoreHost : IAsyncDisposable
 {
-    readonly WebApplication _server;
+    readonly LocalServer _server;
 
-    CoreHost(WebApplication server, IServiceProvider services)
+    CoreHost(LocalServer server, IServiceProvider services)
     {
         _server = server;
         Services = services;
@@ -48,19 +33,8 @@ sealed class CoreHost : IAsyncDisposable
     public static async Task<CoreHost> StartSignedInAsync()
     {
         Phone.Ensure();
-        var server = await StubServer.StartAsync(0);
-        var url = server.Urls.First();
-        AppConstants.UseServer(url);
-        BrinetraContext.Initialize(new BrinetraSharedOptions
-        {
-            ApplicationPrefix = "welvafen",
-            ClientId = AppConstants.ClientId,
-            ClientSecret = AppConstants.ClientSecret,
-            AuthBaseUrl = AppConstants.BaseUrl,
-            RedirectUrl = AppConstants.RedirectUrl,
-            ConnectivityProbeUrl = AppConstants.ConnectivityProbeUrl,
-            LogUploadBaseUrl = AppConstants.LogUploadBaseUrl,
-        });
+        var server = await LocalServer.StartAsync();
+        AppConstants.UseServer(server.Url);
         var host = new CoreHost(server, await BuildAsync());
         var auth = host.Get<IAuthenticationService>();
         await auth.LogoutAsync();
@@ -76,44 +50,13 @@ sealed class CoreHost : IAsyncDisposable
 
     static async Task<IServiceProvider> BuildAsync()
     {
-        var builder = MauiApp.CreateBuilder();
-        builder.UseLanveLioShared();
-        var s = builder.Services;
-        var cache = CacheServiceFactory.NewInstance();
-        await cache.InitializeAsync();
-        s.AddSingleton(cache);
-        s.AddSingleton<IAuthenticationService, AuthenticationService>();
-        s.AddSingleton<IConnectivityService, CachingConnectivityService>();
-        s.AddSingleton<ILoggingService, LoggingService>();
-        s.AddSingleton<IObjectManager<Vehicle>, VehicleObjectManager>();
-        s.AddSingleton<IAppSettings, FakeSettings>();
-        s.AddSingleton<IVersionTracking>(new FakeVersionTracking("1.0.0"));
-        s.AddSingleton<IMilenexDialogService, RecordingDialogs>();
-        s.AddSingleton<IMilenexNavigationService>(_ => null!);
-        s.AddSingleton<IMilenexBottomSheetService>(_ => null!);
-
-        s.AddTransient<IMapper<ApiModel.FlashOperation, FlashOperation>, FlashOperationMapper>();
-        s.AddTransient<IMapper<ApiModel.FlashOperationResult, FlashOperationResult>, FlashOperationResultMapper>();
-        s.AddTransient<IMapper<ApiModel.FlashOperationType, FlashOperationType>, FlashOperationTypeMapper>();
-        s.AddTransient<IMapper<ApiModel.FlashOperationSettings, FlashOperationSettings>, FlashSettingsMapper>();
-        s.AddTransient<IMapper<ApiModel.VehicleInfo, VehicleInfo>, VehicleInfoMapper>();
-        s.AddTransient<IMapper<ApiModel.VehicleLicenseInfo, VehicleLicenseInfo>, VehicleLicenseInfoMapper>();
-        s.AddTransient<IMapper<ApiModel.VehicleLicense, VehicleLicense>, VehicleLicenseMapper>();
-        s.AddTransient<IMapper<ApiModel.Vehicle, Vehicle>, VehicleMapper>();
-        s.AddTransient<IMapper<ApiModel.VehiclePhoto, VehicleImage>, VehicleImageMapper>();
-
-        s.AddTransient<IApiFactory, ApiFactory>();
-        s.AddTransient<IExceptionTranslator, DefaultExceptionTranslator>();
-        s.AddTransient<IVehicleService, VehicleService>();
-        s.AddTransient<IVehicleLicenseService, VehicleLicenseService>();
-        s.AddTransient<IAppInfoService, AppInfoService>();
-        s.AddTransient<IPushNotificationService, PushNotificationService>();
-        s.AddTransient<PushNotificationCommandStrategyFactory>();
-        s.AddKeyedTransient<IPushNotificationCommandStrategy, VehiclePushNotificationCommandStrategy>(nameof(VehiclePushNotificationCommandStrategy));
-        s.AddKeyedTransient<IPushNotificationCommandStrategy, FlashMenuPushNotificationCommandStrategy>(nameof(FlashMenuPushNotificationCommandStrategy));
-        s.AddKeyedTransient<IPushNotificationCommandStrategy, BottomSheetPushNotificationCommandStrategy>(nameof(BottomSheetPushNotificationCommandStrategy));
-        s.AddKeyedTransient<IPushNotificationCommandStrategy, DialogPushNotificationCommandStrategy>(nameof(DialogPushNotificationCommandStrategy));
-        return builder.Build().Services;
+        var builder = MauiApp.CreateBuilder().UseLanveLioShared().Register("RegisterMappers").Register("RegisterServices");
+        builder.Services.AddSingleton<IVersionTracking>(new FakeVersionTracking("1.0.0"));
+        builder.Services.AddSingleton<IMilenexDialogService, RecordingDialogs>();
+        var services = builder.Build().Services;
+        // as the app's start does before anything reads the cache
+        await services.GetRequiredService<ICacheService>().InitializeAsync();
+        return services;
     }
 
     public async ValueTask DisposeAsync()

@@ -1,8 +1,8 @@
-using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Hosting;
 using welvaFen.Pages;
+using welvaFen.Tests.Support;
 using welvaFen.ViewModels;
 
 namespace welvaFen.Tests.Start;
@@ -36,10 +36,7 @@ public class StartTests(StartedApp started)
     public async Task Each_registered_page_constructs_with_its_view_model()
     {
         // the pages RegisterPages lists, as the app's container makes them
-        var builder = MauiApp.CreateBuilder();
-        typeof(MauiProgram).Assembly.GetType("welvaFen.Extensions.AppBuilderExtensions")!
-            .GetMethod("RegisterPages", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!
-            .Invoke(null, [builder]);
+        var builder = MauiApp.CreateBuilder().Register("RegisterPages");
         var pageTypes = builder.Services.Select(s => s.ServiceType).Where(t => t.IsAssignableTo(typeof(Page))).ToList();
         Assert.NotEmpty(pageTypes);
 

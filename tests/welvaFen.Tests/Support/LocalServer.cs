@@ -33,5 +33,8 @@ sealed class LocalServer : IAsyncDisposable
         return server;
     }
 
+    /// <summary>Stops listening; later requests find nothing there (offline).</summary>
+    public Task StopAsync() => _app.StopAsync();
+
     public async ValueTask DisposeAsync() => await _app.DisposeAsync();
 }
