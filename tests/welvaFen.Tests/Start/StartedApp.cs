@@ -1,6 +1,4 @@
 using MauiHost;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 using Servers;
@@ -23,18 +21,18 @@ public sealed class StartCollection : ICollectionFixture<StartedApp>
 /// </summary>
 public sealed class StartedApp : IAsyncLifetime
 {
-    WebApplication _server = null!;
+    LocalServer _server = null!;
     Application? _previous;
 
     public PhoneApp App { get; private set; } = null!;
 
     /// <summary>What stubs/Servers holds (users, vehicles, log sets).</summary>
-    public ServerState Server => _server.Services.GetRequiredService<ServerState>();
+    public ServerState Server => _server.State;
 
     public async Task InitializeAsync()
     {
-        _server = await StubServer.StartAsync(0);
-        AppConstants.UseServer(_server.Urls.First());
+        _server = await LocalServer.StartAsync();
+        AppConstants.UseServer(_server.Url);
         Phone.Ensure();
         MauiHostServices.AppAssembly = typeof(welvaFen.App).Assembly;
 
