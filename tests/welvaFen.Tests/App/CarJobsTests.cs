@@ -1,8 +1,5 @@
-using System.Text.Json.Nodes;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
-using Servers;
-using welvaFen.Controls;
 using welvaFen.Core;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Localization;
@@ -121,20 +118,6 @@ public class CarJobsTests(StartedApp started)
 
         Assert.False(car.LicenseBusy);
         Assert.False(Assert.Single(car.Licenses).Purchased);
-    });
-
-    [Fact]
-    public Task Pulling_the_car_page_after_a_rename_elsewhere_shows_the_new_name() => app.Run(async () =>
-    {
-        var id = app.AddCarOnServer("Old name");
-        var car = await app.OpenCarAsync(id);
-        var header = MilenexHost.Find<HeaderControl>(Assert.IsType<CarPage>(app.Top));
-        app.Server.With(root => ServerState.ArrayOf(root, "vehicles").OfType<JsonObject>().Single(v => (string?)v["id"] == id)["name"] = "New name");
-
-        await car.RefreshCommand.ExecuteAsync(null);
-
-        Assert.Equal("New name", header.Title);
-        Assert.Same(car.Vehicle, header.Vehicle);
     });
 
     async Task<FaultCodesResultViewModel> ReadFaultCodesFromMoreAsync()

@@ -4,6 +4,7 @@ using Microsoft.Maui.Controls.Internals;
 using OneSignalSDK.DotNet;
 using OneSignalSDK.DotNet.Core.Notifications;
 using Servers;
+using welvaFen.Controls;
 using welvaFen.Core;
 using welvaFen.Core.Services.Localization;
 using welvaFen.Core.Services.Push;
@@ -54,9 +55,13 @@ public class CarsTests(StartedApp started)
         Assert.Equal("Weekend car", car.Vehicle.Name);
         Assert.Equal([("Flash licence", false)], car.Licenses.Select(l => (l.LicenseTitle, l.Purchased)));
 
+        var header = MilenexHost.Find<HeaderControl>(Assert.IsType<CarPage>(app.Top));
         app.Server.With(root => ((JsonArray)root["vehicles"]!).OfType<JsonObject>().Single(v => (string?)v["id"] == id)["name"] = "Renamed car");
         await car.RefreshCommand.ExecuteAsync(null);
         Assert.Equal("Renamed car", car.Vehicle.Name);
+        // the page's header shows the synced car
+        Assert.Equal("Renamed car", header.Title);
+        Assert.Same(car.Vehicle, header.Vehicle);
     });
 
     [Fact]
