@@ -146,7 +146,7 @@ sealed class AppSteps(StartedApp started)
     /// </summary>
     public async Task<T> Asked<T>() where T : class
     {
-        var pending = (List<Action>)typeof(Page).GetField("_pendingActions", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(started.App.Window.Page!)!;
+        var pending = PendingRequests;
         T? asked = null;
         await MilenexHost.WaitUntil(() => pending.Count > 0 && (asked = Captured<T>(pending[^1])) != null);
         pending.RemoveAt(pending.Count - 1);
@@ -175,7 +175,7 @@ sealed class AppSteps(StartedApp started)
     /// <summary>Says no to alerts left open (e.g. the release notes offer on the first start).</summary>
     void DeclineAlerts()
     {
-        var pending = (List<Action>)typeof(Page).GetField("_pendingActions", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(started.App.Window.Page!)!;
+        var pending = PendingRequests;
         foreach (var request in pending.ToList())
             if (Captured<AlertArguments>(request) is { } alert)
             {
@@ -183,6 +183,9 @@ sealed class AppSteps(StartedApp started)
                 alert.SetResult(false);
             }
     }
+
+    /// <summary>The alerts and prompts the main page keeps pending.</summary>
+    List<Action> PendingRequests => (List<Action>)typeof(Page).GetField("_pendingActions", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(started.App.Window.Page!)!;
 
     static T? Captured<T>(Action request) where T : class => request.Target?.GetType()
         .GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
