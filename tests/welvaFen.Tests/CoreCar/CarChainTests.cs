@@ -1,5 +1,6 @@
 using CableInterface;
 using DiagProtocolInterface;
+using Microsoft.Extensions.DependencyInjection;
 using SeldeTor.Utils;
 using welvaFen.Core;
 using welvaFen.Core.Exceptions;
@@ -22,17 +23,15 @@ namespace welvaFen.Tests.CoreCar;
 
 /// <summary>
 /// The car jobs as the app joins them: its services over DemoModeAwareUds/Kwp into SeldeTor. One
-/// class, because demo mode is a process-wide switch; beside the started app, which has set SeldeTor up.
+/// class, because demo mode is a process-wide switch; beside the started app, which has set SeldeTor up
+/// and whose services it takes.
 /// </summary>
 [Collection(StartCollection.Name)]
-public sealed class CarChainTests : IDisposable
+public sealed class CarChainTests(StartedApp started) : IDisposable
 {
     private readonly RecordingProgressDialog _progress = new();
     private readonly IUds _uds = new DemoModeAwareUds();
     private readonly IKwp _kwp = new DemoModeAwareKwp();
-
-    // Texts are looked up through the phone's preferences (the language).
-    public CarChainTests() => welvaFen.Tests.Support.Phone.Ensure();
 
     public void Dispose()
     {
@@ -41,9 +40,11 @@ public sealed class CarChainTests : IDisposable
         InpaK_DCan.CustomAdapters.Remove("USB://0");
     }
 
-    private VehicleConnectionService ConnectionService() => new(_progress, new AdapterService(_uds),
-        new VehicleConnectionStrategyResolver([new ESeriesConnectionStrategy(_kwp), new FSeriesConnectionStrategy(_uds), new GSeriesConnectionStrategy(_uds)]),
-        new NullLogging());
+    private T Get<T>() where T : notnull => started.App.MauiApp.Services.GetRequiredService<T>();
+
+    // the app's own wiring, with the progress dialog recorded
+    private VehicleConnectionService ConnectionService() =>
+        new(_progress, Get<IAdapterService>(), Get<IVehicleConnectionStrategyResolver>(), Get<ILoggingService>());
 
     [Fact]
     public async Task DemoMode_GSeriesFastConnect_ReadsTheTransferCaseVariant()
@@ -63,7 +64,7 @@ public sealed class CarChainTests : IDisposable
     public async Task DemoMode_FaultCodesOfAnESeries_FailOverKwpIntoTheDialogError()
     {
         AppConstants.DemoMode = true;
-        var chain = new VehicleDtcStrategyChain(new VehicleDtcStrategyFactory(_uds, _kwp, new VehicleTranslationService()), new NullLogging());
+        var chain = new VehicleDtcStrategyChain(Get<IVehicleDtcStrategyFactory>(), Get<ILoggingService>());
 
         // The demo car is a G series: over KWP (E series) it does not answer.
         var read = await chain.ReadDtcAsync(_progress, new Vehicle { Series = Series.E });

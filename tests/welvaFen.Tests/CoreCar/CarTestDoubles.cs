@@ -1,5 +1,4 @@
 using MILENEX.Controls.Views.Dialogs.Progress;
-using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Dialog;
 
 namespace welvaFen.Tests.CoreCar;
@@ -28,13 +27,4 @@ internal sealed class RecordingProgressDialog : IProgressDialogService
     public Task ErrorAsync(string title, string message) { ErrorText = title; return Task.CompletedTask; }
     public Task EndlessAsync() => Task.CompletedTask;
     public Task CloseAsync() { WasClosed = true; return Task.CompletedTask; }
-}
-
-internal sealed class NullLogging : ILoggingService
-{
-    public void Initialize(LogOptions options) { }
-    public void Error(object sender, Exception exception) { }
-    public void Error(object sender, string message) { }
-    public void Error(Exception exception) { }
-    public void Info(object sender, string message) { }
 }
