@@ -1,7 +1,7 @@
 // Stand-in for the phone: installs this folder's implementations of the MAUI Essentials services
 // (file system, preferences, secure storage, device info, display, package info, main thread,
-// browser, launcher, clipboard, share, vibration and haptics) through MAUI's own internal hooks,
-// which plain net10.0 leaves without an implementation. MAUI has no such hook for permissions.
+// browser, launcher, clipboard, share, vibration and haptics) and the named font sizes through MAUI's
+// own hooks, which plain net10.0 leaves without an implementation. MAUI has no such hook for permissions.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
@@ -39,6 +39,7 @@ public static class MauiHostServices
         var vibrator = new PhoneVibrator();
         SetHook(typeof(Vibration), "SetDefault", vibrator);
         SetHook(typeof(HapticFeedback), "SetDefault", vibrator);
+        Microsoft.Maui.Controls.DependencyService.RegisterSingleton<Microsoft.Maui.Controls.Internals.IFontNamedSizeService>(new PhoneFontSizes());
         MainThread ??= new MainThreadDispatcher();
         Microsoft.Maui.Dispatching.DispatcherProvider.SetCurrent(MainThread);
         // MainThread.IsMainThread / BeginInvokeOnMainThread ask this hook on the plain target

@@ -56,6 +56,4 @@ public partial class LiveInspectionItem : ObservableObject
         get => _valueColor;
         set => SetProperty(ref _valueColor, value);
     }
-
-    public override string ToString() => $"{Title}: {Value}";
 }

@@ -1,5 +1,6 @@
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
+using MILENEX.Controls.Services.Navigation;
 using welvaFen.Core;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Localization;
@@ -99,6 +100,23 @@ public class CarJobsTests(StartedApp started)
         await diagnostics;
 
         Assert.IsType<CarPage>(app.Top);
+    });
+
+    [Fact]
+    public Task A_live_list_row_follows_its_value_in_demo_mode() => app.Run(async () =>
+    {
+        AppConstants.DemoMode = true;
+        // the diagnostics open the live list only past the licence check, which the server always
+        // refuses: here the app's navigation opens it for an F car as the diagnostics then do
+        await app.Get<IMilenexNavigationService>().Navigate<LiveInspectionViewModel>(Series.F);
+        var live = Assert.IsType<LiveInspectionViewModel>(Assert.IsType<LiveInspectionPage>(app.Top).BindingContext);
+        await MilenexHost.WaitUntil(() => live.LiveInspectionItems?[0].Value.Length > 0);
+        var item = live.LiveInspectionItems[0];
+        var row = (Label)MilenexHost.Find<CollectionView>(app.Top!).ItemTemplate.CreateContent();
+        row.BindingContext = item;
+        var first = item.Value;
+
+        await MilenexHost.WaitUntil(() => item.Value != first && row.Text == $"{item.Title}: {item.Value}");
     });
 
     [Fact]
