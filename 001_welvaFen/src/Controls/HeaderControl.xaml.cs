@@ -132,13 +132,9 @@ public partial class HeaderControl
     {
         var animationEnd = 0d;
 
-        // The scroll distance is the ScrollX left over from before the reset, so an unscrolled
-        // title (ScrollX 0) gives both animations a range of 0 and nothing moves.
-        animationEnd = ScrollView!.ScrollX;
-        
         // Not awaited; the jump back to the start is only requested, and the code goes on without
         // waiting for it to finish.
-        ScrollView.ScrollToAsync(0, 0, false);
+        ScrollView!.ScrollToAsync(0, 0, false);
 
         // Polls every 10 ms until layout gives the ScrollView a width. If the view is never laid
         // out, this loop never ends.
@@ -146,6 +142,9 @@ public partial class HeaderControl
         {
             await Task.Delay(10);
         }
+
+        // The scroll distance is the part of the content that does not fit in the view.
+        animationEnd = ScrollView.ContentSize.Width - ScrollView.Width;
 
         // Pauses at the start position before the scroll begins. Together with the two later
         // delays, each pass waits about 2.5 s before committing.
@@ -163,7 +162,7 @@ public partial class HeaderControl
 
         _scrollAnimation = new Animation();
         await Task.Delay(1000);
-        _scrollAnimation.Add(0, 1, animation);
+        _scrollAnimation.Add(0, 0.5, animation);
         await Task.Delay(1000);
 
         // Mirrors the first animation. At progress 0.25 with animationEnd 200 it scrolls to 150.
@@ -175,12 +174,14 @@ public partial class HeaderControl
             }
         });
 
-        _scrollAnimation.Add(0, 1, animation2);
+        _scrollAnimation.Add(0.5, 1, animation2);
         _isAnimating = true;
         // Ticks every 10 ms over 8000 ms with linear easing. The animation is owned by ScrollView
-        // under AnimationName, which is what lets StopAnimation abort it by that name. Commit
-        // returns at once and does not wait for the 8 s to pass.
-        _scrollAnimation.Commit(ScrollView, AnimationName, 10, 8000, Easing.Linear, (_, _) => { });
+        // under AnimationName, which is what lets StopAnimation abort it by that name. The pass
+        // waits until the animation finishes or is aborted.
+        var finished = new TaskCompletionSource<bool>();
+        _scrollAnimation.Commit(ScrollView, AnimationName, 10, 8000, Easing.Linear, (_, _) => finished.TrySetResult(true));
+        await finished.Task;
     }
 
     public void StopAnimation()
