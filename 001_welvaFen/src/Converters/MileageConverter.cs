@@ -35,8 +35,8 @@ internal class MileageConverter : IValueConverter
 
         if (isMiles)
         {
-            // Divides by 1.6167 and truncates toward zero, e.g. 10000 km becomes 6185 mi.
-            kmMileage = (int)(kmMileage / 1.6167);
+            // Divides by 1.609344 and truncates toward zero, e.g. 10000 km becomes 6213 mi.
+            kmMileage = (int)(kmMileage / 1.609344);
         }
 
         var unit = isMiles ? "mi" : "km";
