@@ -37,9 +37,8 @@ namespace welvaFen.Converters
                 return Utils.VehicleDefaultImagePlus;
             }
 
-            // A photo without a square thumbnail always gets the default image, even when the
-            // Thumbnail or Url case is requested.
-            if (vehicle.Photo?.ThumbnailSquare is null)
+            // A vehicle without a photo always gets the default image.
+            if (vehicle.Photo is null)
             {
                 return ImageSource.FromFile(Utils.VehicleDefaultImagePlus);
             }
