@@ -9,7 +9,7 @@ public class LiveInspectionSceneDataTemplateSelector : DataTemplateSelector
 {
     public DataTemplate AllDataTemplate { get; set; }
     /// <summary>
-    /// TireDataTemplate is never returned by OnSelectTemplate.
+    /// TireDataTemplate is returned by OnSelectTemplate for the Tire filter.
     /// </summary>
     public DataTemplate TireDataTemplate { get; set; }
     public DataTemplate LmvDataTemplate { get; set; }
@@ -21,13 +21,14 @@ public class LiveInspectionSceneDataTemplateSelector : DataTemplateSelector
         // A non-filter item returns null, so no template is chosen for it.
         if (item is not LiveInspectionFilterType filterType) return null;
 
-        // Tire and any other unlisted filter throw here, so every new filter needs a case.
+        // Any unlisted filter throws here, so every new filter needs a case.
         return filterType switch
         {
             LiveInspectionFilterType.All => AllDataTemplate,
             LiveInspectionFilterType.Dme => DmeDataTemplate,
             LiveInspectionFilterType.Egs => EgsDataTemplate,
             LiveInspectionFilterType.Lmv => LmvDataTemplate,
+            LiveInspectionFilterType.Tire => TireDataTemplate,
             _ => throw new ArgumentOutOfRangeException()
         };
     }
