@@ -32,6 +32,13 @@ public partial class CarsPage: MilenexOrientationPage<CarsViewModel>
     {
         base.OnAppearing();
 
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+            DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+            SetPageProperties(DeviceDisplay.MainDisplayInfo.Orientation);
+        }
+
         try
         {
             // On iOS tablets the gradient is rebuilt each time the page appears, on top of the one
@@ -48,6 +55,16 @@ public partial class CarsPage: MilenexOrientationPage<CarsViewModel>
         
     }
     
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+        }
+    }
+
     private void DeviceDisplayOnMainDisplayInfoChanged(object sender, DisplayInfoChangedEventArgs e)
     {
         SetPageProperties(e.DisplayInfo.Orientation);

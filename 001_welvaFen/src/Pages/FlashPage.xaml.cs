@@ -17,8 +17,30 @@ public partial class FlashPage: MilenexOrientationPage<FlashViewModel>
             // Captured once so portrait can restore the XAML margin; on phones it stays default.
             _defaultHeaderMargin = HeaderView.Margin;
             SetTabletHeaderHeight(DeviceDisplay.MainDisplayInfo.Orientation);
-            // Only tablets subscribe, and the page never unsubscribes.
+            // Only tablets subscribe; OnDisappearing unsubscribes again.
             DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+        }
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+            DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+            SetTabletHeaderHeight(DeviceDisplay.MainDisplayInfo.Orientation);
+        }
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
         }
     }
 

@@ -34,6 +34,28 @@ public partial class HelpPage : MilenexOrientationPage<HelpViewModel>
         }
     }
 
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+            DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+            SetTabletHeaderHeight(DeviceDisplay.MainDisplayInfo.Orientation);
+        }
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+
+        if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+        {
+            DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+        }
+    }
+
     private void DeviceDisplayOnMainDisplayInfoChanged(object sender,
         DisplayInfoChangedEventArgs e) =>
         SetTabletHeaderHeight(e.DisplayInfo.Orientation);

@@ -31,6 +31,23 @@ namespace welvaFen.Pages
         {
             base.OnAppearing();
             _defaultHeaderMargin = HeaderView.Margin;
+
+            if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+            {
+                DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+                DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+                DeviceDisplayOnMainDisplayInfoChanged(this, new DisplayInfoChangedEventArgs(DeviceDisplay.MainDisplayInfo));
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+
+            if (DeviceInfo.Idiom == DeviceIdiom.Tablet)
+            {
+                DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+            }
         }
 
         private void DeviceDisplayOnMainDisplayInfoChanged(object sender, DisplayInfoChangedEventArgs e)

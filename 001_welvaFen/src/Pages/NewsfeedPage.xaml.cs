@@ -18,8 +18,7 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 
 		if (DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Tablet)
 		{
-			// Subscribed only on iPad and never removed here, so the handler lives as long as the
-			// page stays referenced.
+			// Subscribed only on iPad; OnDisappearing removes it and OnAppearing adds it again.
 			DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
 		}
 	}
@@ -34,12 +33,24 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 			// stays.
 			if (DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Tablet)
 			{
+				DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+				DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
 				var gradientBrush = this.CreatePageGradient();
 				Background = gradientBrush;
 			}
 		}
 		catch (Exception)
 		{
+		}
+	}
+
+	protected override void OnDisappearing()
+	{
+		base.OnDisappearing();
+
+		if (DeviceInfo.Platform == DevicePlatform.iOS && DeviceInfo.Idiom == DeviceIdiom.Tablet)
+		{
+			DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
 		}
 	}
 
