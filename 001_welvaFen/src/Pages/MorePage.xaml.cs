@@ -13,6 +13,11 @@ namespace welvaFen.Pages
         /// </summary>
         private Thickness _defaultHeaderMargin;
 
+        /// <summary>
+        /// Header content margin as laid out, restored whenever the tablet header returns to portrait.
+        /// </summary>
+        private Thickness _defaultHeaderContentMargin;
+
         public MorePage()
         {
             InitializeComponent();
@@ -22,6 +27,7 @@ namespace welvaFen.Pages
                 // Captured before the first resize, because a landscape start would otherwise have
                 // no portrait margin to restore.
                 _defaultHeaderMargin = HeaderView.Margin;
+                _defaultHeaderContentMargin = HeaderContent.Margin;
                 SetTabletHeaderHeight(DeviceDisplay.MainDisplayInfo.Orientation);
                 DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
             }
@@ -81,6 +87,7 @@ namespace welvaFen.Pages
                 // Portrait height is 180 on Android and 160 elsewhere.
                 HeaderView.HeightRequest = DeviceInfo.Platform == DevicePlatform.Android ? 180 : 160;
                 HeaderView.Margin = _defaultHeaderMargin;
+                HeaderContent.Margin = _defaultHeaderContentMargin;
                 return;
             }
 
