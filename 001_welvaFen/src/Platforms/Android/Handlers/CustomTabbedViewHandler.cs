@@ -108,6 +108,9 @@ public class CustomTabbedViewHandler : TabbedViewHandler
     private void OnSetSupportCheckTab(ITabbedViewHandler handler, ITabbedView tabbedView)
     {
         // Rebuilds the callback so it picks up the view model that is current at this point.
-        SetupCustomCallback();
+        if (_viewPager2 != null)
+        {
+            SetupCustomCallback();
+        }
     }
 }
