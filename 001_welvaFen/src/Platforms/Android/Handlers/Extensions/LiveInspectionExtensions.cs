@@ -25,7 +25,7 @@ internal static class LiveInspectionExtensions
     {
         var rootTransform = transformManager.GetInstance(entity);
 
-        if (!transformManager.HasComponent(rootTransform)) return;
+        if (!transformManager.HasComponent(entity)) return;
         
         var quaternion = System.Numerics.Quaternion.CreateFromAxisAngle(unit, (float)rotation);
         var quaternionMatrix = Matrix4x4.CreateFromQuaternion(quaternion);
