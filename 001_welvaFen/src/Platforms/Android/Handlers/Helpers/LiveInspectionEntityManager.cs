@@ -115,7 +115,7 @@ internal class LiveInspectionEntityManager
         var transformManager = _engine.TransformManager;
 
         // Alternative approach - "Hide" the entity by moving it far away from the scene
-        if (transformManager.HasComponent(transformManager.GetInstance(entity)))
+        if (transformManager.HasComponent(entity))
         {
             _logger.Info($"Hiding entity {entityName} (ID: {entity}) by moving it out of the scene.");
 
@@ -149,7 +149,7 @@ internal class LiveInspectionEntityManager
         var transformManager = _engine.TransformManager;
 
         // Reversal by resetting the transformation to the origin
-        if (transformManager.HasComponent(transformManager.GetInstance(entity)))
+        if (transformManager.HasComponent(entity))
         {
             _logger.Info($"Showing entity {entityName} (ID: {entity}) by moving it back to the origin.");
 
