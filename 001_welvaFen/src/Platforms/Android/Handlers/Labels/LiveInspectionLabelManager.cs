@@ -659,7 +659,7 @@ internal sealed class LiveInspectionLabelManager
     public void Dispose()
     {
         // Same idiom check as creation, so the listener is only touched where it was created.
-        if (DeviceInfo.Idiom == DeviceIdiom.Phone)
+        if (DeviceInfo.Idiom == DeviceIdiom.Phone && _liveInspectionLabelOrientationListener != null)
         {
              _liveInspectionLabelOrientationListener.Stop();
             _liveInspectionLabelOrientationListener.OrientationChangedEvent -= LiveInspectionLabelOrientationListenerOnOrientationChangedEvent;
