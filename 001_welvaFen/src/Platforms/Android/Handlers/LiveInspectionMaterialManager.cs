@@ -134,6 +134,9 @@ internal class LiveInspectionMaterialManager : IDisposable
         var filamentMaterial = LoadMaterialAsync(filamentMaterialPath);
         if (filamentMaterial is null)
             throw new InvalidOperationException($"Could not create material from: {filamentMaterialPath}");
+        
+        // Apply custom parameters (no texture for text materials)
+        setParameters(filamentMaterial, null!);
                 
         // Apply to entity
         ApplyMaterialToEntity(entity, filamentMaterial);
