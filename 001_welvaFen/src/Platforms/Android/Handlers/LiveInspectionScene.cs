@@ -412,6 +412,8 @@ internal sealed class LiveInspectionScene : IDisposable
             // The model is destroyed last, after every manager that references its entities has
             // been disposed.
             ModelViewer!.DestroyModel();
+            _resourceLoader?.Destroy();
+            _resourceLoader = null;
         }
         catch (Exception e)
         {
