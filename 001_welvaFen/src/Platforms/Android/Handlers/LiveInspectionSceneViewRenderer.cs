@@ -103,12 +103,12 @@ public class LiveInspectionSceneViewRenderer : ViewRenderer
 
     private void NodeSelected(LiveInspectionFilterType nodeType)
     {
-        _liveInspectionViewModel.FilterSelected?.Invoke(nodeType);
+        _liveInspectionViewModel?.FilterSelected?.Invoke(nodeType);
     }
 
     private void OnLabelSelected(string label)
     {
-        _liveInspectionViewModel.LabelNodeSelected?.Invoke(label);
+        _liveInspectionViewModel?.LabelNodeSelected?.Invoke(label);
     }
 
     /// <summary>
