@@ -318,9 +318,8 @@ internal abstract class BaseLiveInspectionPath : ILiveInspectionPath
             // 0.5 gives a colour halfway from green to yellow, not full yellow.
             InterpolateColors(LiveInspectionConstants.GreenBase, LiveInspectionConstants.YellowBase, value, out float red, out float green, out float blue);
 
-            // Only forward entities are recoloured here. Reverse entities keep their earlier
-            // colour.
-            foreach (var entity in Entities)
+            // Forward and reverse entities are both recoloured here.
+            foreach (var entity in Entities.Concat(ReverseEntities))
             {
                 SetEntityColor(entity, red, green, blue);
             }
@@ -329,7 +328,7 @@ internal abstract class BaseLiveInspectionPath : ILiveInspectionPath
         {
             InterpolateColors(LiveInspectionConstants.YellowBase, LiveInspectionConstants.RedBase, value, out float red, out float green, out float blue);
 
-            foreach (var entity in Entities)
+            foreach (var entity in Entities.Concat(ReverseEntities))
             {
                 SetEntityColor(entity, red, green, blue);
             }
