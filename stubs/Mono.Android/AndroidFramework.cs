@@ -515,6 +515,7 @@ namespace Android.Text
 		public virtual int LineCount => throw NotAndroid.Error;
 		public abstract int GetEllipsisCount (int line);
 		public int GetLineEnd (int line) => throw NotAndroid.Error;
+		public int GetLineStart (int line) => throw NotAndroid.Error;
 	}
 
 	[Register ("android/text/SpannableString", DoNotGenerateAcw = true)]

@@ -55,18 +55,19 @@ public class ReadMoreLabelRenderer : LabelRenderer
 			if (Control.Layout == null)
 			    return;
 
-			// This looks at line index 1, the second line. The rebuilt text keeps line 0 whole and
-			// fits the remainder into that second line.
-			if (Control.Layout.GetEllipsisCount(1) <= 0)
+			// This looks at the last laid-out line. The rebuilt text keeps the lines before it whole
+			// and fits the remainder into that last line.
+			int lastLine = Control.Layout.LineCount - 1;
+			if (Control.Layout.GetEllipsisCount(lastLine) <= 0)
 				return;
 
-			int lineEnd = Control.Layout.GetLineEnd(0);
+			int lineEnd = Control.Layout.GetLineStart(lastLine);
 			
 			if (Control.Text == null)
 				return;
 
-			// lineEnd is the character offset where line 0 ends, so these two slices split the
-			// text exactly at the first line break.
+			// lineEnd is the character offset where the last line starts, so these two slices split
+			// the text exactly at that line break.
 			var firstVisibleText = Control.Text[..lineEnd];
 			var remainingText = Control.Text[lineEnd..];
 			var truncatedTextIndex = GetTruncationIndex(remainingText, availableWidth, Control.Paint);
