@@ -79,7 +79,7 @@ internal class LiveInspectionGestureMaterialManager : IDisposable
                 MaterialInstance.FloatElement.Float4,
                 [value[0], value[1], value[2], 0.3f],
                 0,
-                4);
+                1);
         }
     }
 
@@ -101,7 +101,7 @@ internal class LiveInspectionGestureMaterialManager : IDisposable
             MaterialInstance.FloatElement.Float4,
             [color[0], color[1], color[2], 1f],
             0,
-            4);
+            1);
 
         var renderableManager = _engine.RenderableManager;
         var renderable = renderableManager.GetInstance(entity);

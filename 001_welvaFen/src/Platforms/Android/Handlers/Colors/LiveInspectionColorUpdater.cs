@@ -175,7 +175,7 @@ internal abstract class LiveInspectionColorUpdaterBase(
         foreach (var kvp in _materialsInstances)
         {
             // Alpha is always written as 1, so the colour is opaque whatever the ranges hold.
-            kvp.Value.SetParameter("baseColor", Com.Google.Android.Filament.MaterialInstance.FloatElement.Float4, new[] { _currentColorArray[0], _currentColorArray[1], _currentColorArray[2], 1.0f }, 0, 4);
+            kvp.Value.SetParameter("baseColor", Com.Google.Android.Filament.MaterialInstance.FloatElement.Float4, new[] { _currentColorArray[0], _currentColorArray[1], _currentColorArray[2], 1.0f }, 0, 1);
         }
 
         return _currentColorArray;

@@ -32,8 +32,8 @@ internal sealed class LiveInspectionTireHighlightController
         materialInstance.SetParameter("metallic", 0.9f);
         materialInstance.SetParameter("alpha", 1f);
 
-        // Three floats are passed from offset 0 into a Float4 parameter.
-        _materialInstance.SetParameter("highlightColor", MaterialInstance.FloatElement.Float4, _highlightColor, 0, 3);
+        // Three floats are passed from offset 0 as one Float3 element.
+        _materialInstance.SetParameter("highlightColor", MaterialInstance.FloatElement.Float3, _highlightColor, 0, 1);
 
         _currentOpacity = 0f;
     }
