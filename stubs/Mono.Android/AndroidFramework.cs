@@ -168,6 +168,7 @@ namespace Android.Content
 		public virtual Intent SetFlags (ActivityFlags flags) => throw NotAndroid.Error;
 		public virtual Intent SetAction (string? action) => throw NotAndroid.Error;
 		public virtual Intent SetData (Android.Net.Uri? data) => throw NotAndroid.Error;
+		public virtual Intent SetPackage (string? packageName) => throw NotAndroid.Error;
 		public virtual bool GetBooleanExtra (string? name, bool defaultValue) => throw NotAndroid.Error;
 		public virtual Java.Lang.Object? GetParcelableExtra (string? name) => throw NotAndroid.Error;
 	}

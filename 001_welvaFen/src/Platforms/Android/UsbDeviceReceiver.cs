@@ -200,6 +200,7 @@ internal static class UsbManagerExtensions
                 : 0;
 
             var intent = new Intent(ActionUsbPermission);
+            intent.SetPackage(context.PackageName);
             var permissionIntent = PendingIntent.GetBroadcast(context, 0, intent, flags);
 
             manager.RequestPermission(device, permissionIntent);
