@@ -89,7 +89,8 @@ public partial class LiveInspectionSettingsSheet : MilenexAwaitableSheet<LiveIns
             _liveInspectionSettings.ColorsEnabled = ColorCheckBox.IsChecked;
             // TrySetResult runs only if every line above succeeds, so it must stay last in the try
             // block.
-            _liveInspectionSettings.MaxTorque = Convert.ToInt32(MaxTorqueEntry.Text);
+            if (int.TryParse(MaxTorqueEntry.Text, out var maxTorque))
+                _liveInspectionSettings.MaxTorque = maxTorque;
             // TrySetResult rather than SetResult, so a completed result is not set a second time.
             Result.TrySetResult(_liveInspectionSettings);
         }
