@@ -116,9 +116,6 @@ namespace welvaFen.ViewModels
         {
             _serviceResolver.SentryEventService.Increment("about_page_facebook_opened");
 
-            // Both arguments are the web URL, so this call opens the web page before the
-            // platform-specific launch below runs.
-            await OpenSocialAsync(FacebookWebUrl, FacebookWebUrl);
             try
             {
                 // On Android the app scheme is tried; if it throws, the web page opens in the
