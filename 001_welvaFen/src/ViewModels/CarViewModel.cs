@@ -198,9 +198,9 @@ public partial class CarViewModel : ViewModel
                         return;
                 }
                 
-                // The old photo's cached thumbnail is dropped before the new one replaces it; this
-                // assumes a current photo exists.
-                Vehicle.Photo.DeleteCachedThumbnail();
+                // The old photo's cached thumbnail, if there is one, is dropped before the new one
+                // replaces it.
+                Vehicle.Photo?.DeleteCachedThumbnail();
                 Vehicle.Photo = imageResult.VehiclePhoto;
                 
                 OnPropertyChanged(nameof(Vehicle));
