@@ -152,7 +152,7 @@ public partial class LiveInspectionSceneViewModel : ViewModel, IVehicleLiveInspe
         await base.ViewAppearing();
 
         // The view can appear more than once, but handlers, the background stream and the timer
-        // must be set up only once.
+        // must be set up only once until the view disappears again.
         if (!_isInitialized)
         {
             _isInitialized = true;
@@ -342,6 +342,7 @@ public partial class LiveInspectionSceneViewModel : ViewModel, IVehicleLiveInspe
         // The timer is stopped so it no longer raises the loading flag after the page has gone.
         _connectionTimer.Stop();
         _connectionTimer.Elapsed -= CheckLastEventReceived;
+        _isInitialized = false;
     }
 
     private async Task StopProcess()
