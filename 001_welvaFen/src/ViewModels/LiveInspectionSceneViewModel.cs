@@ -180,9 +180,13 @@ public partial class LiveInspectionSceneViewModel : ViewModel, IVehicleLiveInspe
                     // awaited.
                     await _vehicleLiveInspectionStrategy.Start(_series, _ids, this, _cts.Token);
                 }
-                catch (Exception)
+                catch (OperationCanceledException)
                 {
                     // ignore
+                }
+                catch (Exception e)
+                {
+                    _serviceResolver.LoggingService.Error(this, e);
                 }
             }, _cts.Token);
             InitializeConnectionTimer();

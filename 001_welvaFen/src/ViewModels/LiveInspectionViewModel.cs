@@ -68,7 +68,8 @@ public partial class LiveInspectionViewModel : ViewModel, IVehicleLiveInspection
 
     /// <summary>
     /// If the factory returns no strategy for the series, the screen closes itself. Any failure
-    /// while starting is swallowed, so the screen stays open with whatever was set up.
+    /// while starting, other than the cancel when the screen is left, is logged, and the screen
+    /// stays open with whatever was set up.
     /// </summary>
     private async Task StartProcessAsync()
     {
@@ -129,9 +130,13 @@ public partial class LiveInspectionViewModel : ViewModel, IVehicleLiveInspection
                 _cts.Token
             );
         }
+        catch (OperationCanceledException)
+        {
+            // The screen was left, which cancels the running inspection.
+        }
         catch (Exception ex)
         {
-            // ignored
+            _serviceResolver.LoggingService.Error(this, ex);
         }
     }
     
