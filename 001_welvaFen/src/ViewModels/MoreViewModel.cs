@@ -249,10 +249,16 @@ public partial class MoreViewModel : ViewModel, IAuthenticationObserver
             // Auth + push: optimistisk logout (tåler nettverksfeil)
             try
             {
-                // If LogoutAsync throws, the push logout is skipped, but local state is still
+                // If LogoutAsync throws, the push logout still runs, and local state is still
                 // cleared below.
-                await _serviceResolver.AuthenticationService.LogoutAsync();
-                _serviceResolver.PushNotificationService.Logout();
+                try
+                {
+                    await _serviceResolver.AuthenticationService.LogoutAsync();
+                }
+                finally
+                {
+                    _serviceResolver.PushNotificationService.Logout();
+                }
             }
             catch (Exception ex)
             {
