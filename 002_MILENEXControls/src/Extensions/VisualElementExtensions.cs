@@ -100,6 +100,7 @@ public static class VisualElementExtensions
             throw new ArgumentNullException(paramName: nameof(element));
         }
 
+        element.BackgroundColor ??= Colors.Transparent;
         var animationCompletionSource = new TaskCompletionSource<bool>();
         var animation = new Animation();
 
