@@ -401,8 +401,8 @@ internal sealed class MilenexOrientationPageBuilder<T> : MilenexPageBuilder wher
         // the title bar draws on top in row 0.
         Grid.SetRowSpan(_milenexOrientationPage.Header, 2);
 
-        titleLayout.Children.Add(_milenexOrientationPage.Header);
-        titleLayout.Children.Add(_milenexOrientationPage.TitleBar);
+        SafelyAddToParent(_milenexOrientationPage.Header, titleLayout, 0);
+        SafelyAddToParent(_milenexOrientationPage.TitleBar, titleLayout, 0);
 
         return titleLayout;
     }
@@ -481,10 +481,10 @@ internal sealed class MilenexOrientationPageBuilder<T> : MilenexPageBuilder wher
     }
 
     /// <summary>
-    /// A view can have only one parent, so it is detached from its previous Layout first. A
-    /// negative row or column leaves that attached value unchanged. Any exception, including one
-    /// from a null view, is logged and swallowed, so the view may be missing from the layout
-    /// without an error surfacing.
+    /// A view can have only one parent, so it is detached from its previous Layout or ContentView
+    /// first. A negative row or column leaves that attached value unchanged. Any exception,
+    /// including one from a null view, is logged and swallowed, so the view may be missing from
+    /// the layout without an error surfacing.
     /// </summary>
     private static void SafelyAddToParent(VisualElement view, Layout parent, int row = -1, int column = -1)
     {
@@ -495,6 +495,10 @@ internal sealed class MilenexOrientationPageBuilder<T> : MilenexPageBuilder wher
                 if (view.Parent is Layout previousParent && previousParent.Children.Contains(view))
                 {
                     previousParent.Children.Remove(view);
+                }
+                else if (view.Parent is ContentView previousContentView && previousContentView.Content == view)
+                {
+                    previousContentView.Content = null;
                 }
             }
 
