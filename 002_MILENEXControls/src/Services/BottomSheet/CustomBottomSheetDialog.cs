@@ -42,8 +42,8 @@ public class CustomBottomSheetDialog : BottomSheetDialog, GestureDetector.IOnGes
 
 	/// <summary>
 	/// Raises OnSheetDidAttemptToDismiss only when the fling starts in the bottom 20% of
-	/// SheetHeight. With SheetHeight 500 that band is RawY 400 to 500. RawY is in raw pixels while
-	/// SheetHeight is compared unscaled.
+	/// SheetHeight. With SheetHeight 500 that band is 400 to 500 units below the sheet's top. RawY
+	/// is converted to density-independent units measured from the top of the sheet.
 	/// </summary>
 	public bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
 	{
@@ -53,10 +53,13 @@ public class CustomBottomSheetDialog : BottomSheetDialog, GestureDetector.IOnGes
 		{
 			var dismissAreaHeight = SheetHeight * 0.2;
 			var boundary = SheetHeight - dismissAreaHeight;
+			var density = DeviceDisplay.MainDisplayInfo.Density;
+			var screenHeight = DeviceDisplay.MainDisplayInfo.Height / density;
+			var touchedHeight = e1.RawY / density - (screenHeight - SheetHeight);
 
 			if (
-				e1.RawY >= boundary &&
-				e1.RawY <= SheetHeight)
+				touchedHeight >= boundary &&
+				touchedHeight <= SheetHeight)
 			{
 				OnSheetDidAttemptToDismiss?.Invoke(this, EventArgs.Empty);
 			}
