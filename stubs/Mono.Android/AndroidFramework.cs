@@ -99,6 +99,7 @@ namespace Android.App
 	public class Dialog : Java.Lang.Object, Android.Content.IDialogInterface
 	{
 		public Dialog (Android.Content.Context context) => throw NotAndroid.Error;
+		public virtual bool IsShowing => throw NotAndroid.Error;
 		public virtual void Dismiss () => throw NotAndroid.Error;
 		public virtual void Show () => throw NotAndroid.Error;
 		public virtual bool DispatchTouchEvent (Android.Views.MotionEvent ev) => throw NotAndroid.Error;

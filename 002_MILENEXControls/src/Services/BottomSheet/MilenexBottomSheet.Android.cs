@@ -94,7 +94,7 @@ internal sealed class MilenexBottomSheetAndroid : IMilenexBottomSheetPlatformSer
             // A height change rebuilds the native view, then swaps it into the existing dialog
             // instead of reopening the dialog.
             var nativeView = ConvertToNativeView();
-            _bottomSheetDialog.SheetHeight = nativeView.Height;
+            _bottomSheetDialog.SheetHeight = _bottomSheet.SheetHeight;
             _bottomSheetDialog.SetContentView(nativeView);
             _bottomSheetDialog.Behavior.PeekHeight =(int)(_bottomSheet.SheetHeight * DeviceDisplay.MainDisplayInfo.Density);
         }
@@ -158,7 +158,12 @@ internal sealed class MilenexBottomSheetAndroid : IMilenexBottomSheetPlatformSer
     {
         try
         {
+            var wasShowing = _bottomSheetDialog?.IsShowing == true;
             _bottomSheetDialog?.Dismiss();
+            if (wasShowing)
+            {
+                BottomSheetCancelListenerOnOnDismissed(this, EventArgs.Empty);
+            }
         }
         catch (Java.Lang.IllegalArgumentException e)
         {
