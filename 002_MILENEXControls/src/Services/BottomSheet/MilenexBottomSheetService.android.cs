@@ -19,7 +19,7 @@ public sealed class MilenexBottomSheetService : IMilenexBottomSheetService
 
     /// <summary>
     /// The returned task is the sheet's own Result, so it completes only when the sheet sets its
-    /// TaskCompletionSource, not when the show finishes. Show failures are only logged here.
+    /// TaskCompletionSource, not when the show finishes. Show failures are logged and also fault it.
     /// </summary>
     public Task<T> ShowAsync<T>(MilenexAwaitableSheet<T> sheet)
     {
@@ -29,7 +29,15 @@ public sealed class MilenexBottomSheetService : IMilenexBottomSheetService
             
             InvokeThreadSafe(async () =>
             {
-                await sheet.ShowAsync();
+                try
+                {
+                    await sheet.ShowAsync();
+                }
+                catch (Exception e)
+                {
+                    sheet.Result.TrySetException(e);
+                    throw;
+                }
             });
 
             return sheet.Result.Task;
