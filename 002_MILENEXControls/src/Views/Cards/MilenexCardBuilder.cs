@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Linq;
 using Microsoft.Maui.Controls;
 
 namespace MILENEX.Controls.Views.Cards;
@@ -85,9 +86,10 @@ internal sealed class MilenexCardBuilder : CardBuilder
             case nameof(_milenexCard.IconSize):
                 IconLabel.FontSize = _milenexCard.IconSize;
                 break;
-            // Each change adds the new content to row 1 without removing earlier content, so
-            // repeated assignments stack several views in the same row.
+            // Each change removes earlier content and adds the new content to row 1.
             case nameof(_milenexCard.CardContent):
+                foreach (var child in _rootGrid.Children.Where(c => c != _titleGrid).ToList())
+                    _rootGrid.Children.Remove(child);
                 Grid.SetRow(_milenexCard.CardContent, 1);
                 _rootGrid.Children.Add(_milenexCard.CardContent);
                 break;
