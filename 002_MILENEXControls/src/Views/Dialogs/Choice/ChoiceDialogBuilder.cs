@@ -86,7 +86,7 @@ internal sealed class ChoiceDialogBuilder: DialogBuilder
         _milenexChoiceDialog.HorizontalOptions = LayoutAlignment.Center;
         // The dialog content is fixed at 300 units wide.
         Container.WidthRequest = 300;
-        return Container;
+        return Border;
     }
 
     /// <summary>

@@ -72,7 +72,7 @@ internal sealed class ConfirmDialogBuilder : DialogBuilder
 
         Container.WidthRequest = 320;
         
-        return Container;
+        return Border;
     }
 
     private async void DeclineButtonOnClicked(object? sender, EventArgs e)

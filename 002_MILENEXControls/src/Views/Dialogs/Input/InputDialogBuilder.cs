@@ -95,7 +95,7 @@ internal sealed class InputDialogBuilder : DialogBuilder
         _milenexInputDialog.HorizontalOptions = LayoutAlignment.End;
         Container.WidthRequest = 320;
 
-        return Container;
+        return Border;
     }
 
     private async void EntryOnCompleted(object? sender, EventArgs e)
