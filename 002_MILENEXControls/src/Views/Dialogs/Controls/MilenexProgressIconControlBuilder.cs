@@ -271,7 +271,7 @@ internal sealed class MilenexProgressIconControlBuilder : ControlBuilder
                 $"{VersionTracking.CurrentVersion} ({VersionTracking.CurrentBuild})" +
                 $"\n{DeviceInfo.Model} ({DeviceInfo.Version})";
 
-            _icoLabel.BackgroundColor = Colors.Yellow;
+            _icoLabel.BackgroundColor = Colors.Transparent;
             
             absoluteGrid.WidthRequest = MilenexConstants.DialogWitdh;
             
