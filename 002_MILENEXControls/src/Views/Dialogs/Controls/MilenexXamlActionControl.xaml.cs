@@ -18,7 +18,7 @@ public partial class MilenexXamlActionControl
         typeof(string),
         typeof(MilenexXamlActionControl),
         null,
-        BindingMode.OneWayToSource
+        BindingMode.OneWay
     );
     
     public string? ActionText
@@ -32,7 +32,7 @@ public partial class MilenexXamlActionControl
         typeof(Action),
         typeof(MilenexXamlActionControl),
         null,
-        BindingMode.OneWayToSource
+        BindingMode.OneWay
     );
     
     public Action? Action
