@@ -173,6 +173,7 @@ internal sealed class InputDialogBuilder : DialogBuilder
     /// </summary>
     private void MilenexInputDialogOnClosed(object? sender, PopupClosedEventArgs e)
     {
+        DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
         _milenexInputDialog.TaskCompletionSource?.TrySetResult(string.Empty);
     }
 }
