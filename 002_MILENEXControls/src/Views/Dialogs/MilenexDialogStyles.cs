@@ -17,10 +17,10 @@ internal static class MilenexDialogStyles
                 return _seperatorStyle;
 
             _seperatorStyle = new Style(typeof(BoxView));
-            // This sets Height, which is a read-only layout result, rather than HeightRequest.
+            // This sets HeightRequest, since Height is a read-only layout result.
             _seperatorStyle.Setters.Add(new Setter
             {
-                Property = VisualElement.HeightProperty,
+                Property = VisualElement.HeightRequestProperty,
                 Value = .3
             });
             _seperatorStyle.Setters.Add(new Setter
