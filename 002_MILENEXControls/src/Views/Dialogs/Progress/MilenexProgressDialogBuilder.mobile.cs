@@ -262,16 +262,17 @@ internal sealed partial class MilenexProgressDialogBuilder : ControlBuilder
     void HandleProgressChange()
     {
         _progressBarContainer.IsVisible = true;
-        // The progress bar is attached lazily to the action slot, and it takes the slot back if an
-        // action or confirm control is showing there.
+        // The progress bar is attached lazily to the action slot, and it leaves the slot alone while
+        // an action or confirm control is showing there.
         if (_actionView.Content is null)
         {
             _actionView.Content = _progressBarContainer;
         }
 
-        // This compares runtime types, not instances, so any content of another type is replaced
-        // by the progress bar.
-        if(_actionView.Content?.GetType() != _progressBarContainer?.GetType())
+        // This compares runtime types, not instances, so any content of another type, other than an
+        // action or confirm control, is replaced by the progress bar.
+        if(_actionView.Content is not (MilenexProgressActionControl or MilenexProgressConfirmControl) &&
+           _actionView.Content?.GetType() != _progressBarContainer?.GetType())
         {
             _actionView.Content = _progressBarContainer;
         }
