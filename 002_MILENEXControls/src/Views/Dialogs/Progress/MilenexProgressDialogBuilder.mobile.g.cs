@@ -30,6 +30,8 @@ internal sealed partial class MilenexProgressDialogBuilder : ControlBuilder
             _rootGrid.WidthRequest = 450;
             _rootGrid.HorizontalOptions = LayoutOptions.Center;
             _rootGrid.VerticalOptions = LayoutOptions.Center;
+            _rootBorder.HorizontalOptions = LayoutOptions.Center;
+            _rootBorder.VerticalOptions = LayoutOptions.Center;
 
             RootGrid.WidthRequest = 450;
             RootGrid.HorizontalOptions = LayoutOptions.Center;
@@ -118,7 +120,7 @@ internal sealed partial class MilenexProgressDialogBuilder : ControlBuilder
 
         _rootGrid.Children.Add(RootGrid);
 
-        _container.Content = _rootGrid;
+        _container.Content = _rootBorder;
 
         return _container;
     }
