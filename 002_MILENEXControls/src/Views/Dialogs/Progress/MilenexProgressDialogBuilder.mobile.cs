@@ -248,9 +248,9 @@ internal sealed partial class MilenexProgressDialogBuilder : ControlBuilder
         // Assigning a custom view always shows the separator again, overriding an earlier
         // IsSeperatorVisible of false.
         _seperatorBoxView.IsVisible = true;
-        // The null-forgiving operator assumes a non-null CustomView whenever this property
-        // changes, and setting it to null would throw here.
-        _milenexProgressDialog.CustomView!.VerticalOptions = LayoutOptions.End;
+        // A null CustomView clears the custom content; a view is pinned to the bottom first.
+        if (_milenexProgressDialog.CustomView is not null)
+            _milenexProgressDialog.CustomView.VerticalOptions = LayoutOptions.End;
         _customView.Content = _milenexProgressDialog.CustomView;
     }
 

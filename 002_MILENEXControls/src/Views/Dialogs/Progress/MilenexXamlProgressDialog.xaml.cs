@@ -84,9 +84,12 @@ public partial class MilenexXamlProgressDialog
 
         // Assigning custom content always shows the separator, whatever IsSeperatorVisible holds.
         progressDialog._seperatorBoxView.IsVisible = true;
-        // The new value must be a non-null View, because VerticalOptions is set on it before it is
-        // placed. It is pinned to the bottom of row 3.
-        progressDialog.CustomView.VerticalOptions = LayoutOptions.End;
+        // A non-null View has VerticalOptions set on it before it is placed. It is pinned to the
+        // bottom of row 3.
+        if (progressDialog.CustomView is not null)
+        {
+            progressDialog.CustomView.VerticalOptions = LayoutOptions.End;
+        }
 
         progressDialog.CustomContentView.Content = progressDialog.CustomView;
     }
@@ -120,9 +123,13 @@ public partial class MilenexXamlProgressDialog
 
             progressDialog._progressBarContainer.Children.Add(progressDialog._percentageLabel);
             progressDialog._progressBarContainer.Children.Add(progressDialog._progressBar);
-            // This line makes the container the ActionView content again after a rebuild, even
-            // when another control held the slot before.
-            progressDialog.ActionView.Content = progressDialog._progressBarContainer;
+            // This line makes the container the ActionView content again after a rebuild, unless
+            // another control holds the slot.
+            if (progressDialog.ActionView.Content is null ||
+                progressDialog.ActionView.Content == progressDialog._progressBarContainer)
+            {
+                progressDialog.ActionView.Content = progressDialog._progressBarContainer;
+            }
         }
 
         var progress = progressDialog.Progress;
