@@ -33,6 +33,7 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 		};
 
 		private StackLayout _messageStackLayout;
+		private View _hintLayout;
 		protected Grid RootGrid { get; private set; }
 
 		protected ProgressDialog Dialog { get; set; }
@@ -45,8 +46,7 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 				case nameof(ProgressDialog.Message):
 					MessageLabel.Text = Dialog.Message;
 					break;
-				// Each Hints change builds a fresh hint layout and adds it without removing
-				// earlier ones.
+				// Each Hints change builds a fresh hint layout and replaces the earlier one.
 				case nameof(ProgressDialog.Hints):
 					if (DeviceInfo.Platform != DevicePlatform.UWP) {
 						CreateMobileHintLayout();
@@ -185,6 +185,10 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 
 			// Must follow CreateMessageScrollView, which reassigned _messageStackLayout.
 			_messageStackLayout.VerticalOptions = LayoutOptions.Start;
+			if (_hintLayout != null) {
+				RootGrid.Children.Remove(_hintLayout);
+			}
+			_hintLayout = grid;
 			RootGrid.Children.Add(grid);
 		}
 
@@ -235,12 +239,17 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 				hintGrid.Children.Add(textLabel);
 				stackLayout.Children.Add(hintGrid);
 			}
-			// Each call appends another Auto row, so repeated Hints changes keep growing the root
-			// grid.
-			RootGrid.RowDefinitions.Add(new RowDefinition { Height = Microsoft.Maui.GridLength.Auto });
+			// The Auto row for the hints is appended once; later calls reuse it.
+			if (RootGrid.RowDefinitions.Count < 3) {
+				RootGrid.RowDefinitions.Add(new RowDefinition { Height = Microsoft.Maui.GridLength.Auto });
+			}
 			Grid.SetRow(grid, 2);
 			hintFrame.Content = stackLayout;
 			grid.Children.Add(hintFrame);
+			if (_hintLayout != null) {
+				RootGrid.Children.Remove(_hintLayout);
+			}
+			_hintLayout = grid;
 			RootGrid.Children.Add(grid);
 		}
 
