@@ -61,8 +61,8 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 			_flashSummaryButton.Text = Dialog.Config.FlashSummaryButtonText;
 			_flashSummaryButton.VerticalOptions = LayoutOptions.End;
 			_flashSummaryButton.ImageSource = new FontImageSource { Glyph = "\uF2FD", FontFamily = MilenexFonts.IconFont, Color = MilenexConstants.MilenexMainColor };
-			// Stays hidden until SummaryAction changes, even when an action was set before Handle.
-			_flashSummaryButton.IsVisible = false;
+			// Visible when an action was set before Handle; otherwise hidden until SummaryAction changes.
+			_flashSummaryButton.IsVisible = Dialog.SummaryAction != null;
 			// Subscribed on each Handle call, so repeated calls would invoke the action more than
 			// once per click.
 			_flashSummaryButton.Clicked += FlashSummaryButtonOnClicked;
