@@ -33,6 +33,7 @@ namespace MILENEX.Controls.Views.Header
             // Guards against a second start while one is already running, for example if
             // ViewAppearing is called twice.
             if (_isAnimating) return;
+            var token = _animationCancellationToken?.Token ?? CancellationToken.None;
 
             // Runs at most one pass. Line 225 sets _isAnimating on every path, so a title that
             // fits ends the loop without animating, and a title that overflows ends it after one
@@ -87,10 +88,11 @@ namespace MILENEX.Controls.Views.Header
                             }
                         }
                         .Commit(this, AnimationName, 16, length, Easing.SpringIn,
-                            repeat: () => true);
+                            repeat: () => false);
 
                     // wait until the text has reached its end before scrolling back
                     await Task.Delay((int)length + 2000);
+                    if (token.IsCancellationRequested) return;
                     InvalidateMeasure();
 
                     new Animation
