@@ -34,9 +34,10 @@ public class ControlTests(MilenexHost host)
             var label = new MilenexMarkdownLabel("Read the terms [here](http://127.0.0.1/terms) first.");
 
             var spans = ((Label)label.Content).FormattedText.Spans;
-            Assert.Equal(2, spans.Count);
-            Assert.Equal("Read the terms first.", spans[0].Text.Replace("  ", " "));
+            Assert.Equal(3, spans.Count);
+            Assert.Equal("Read the terms ", spans[0].Text);
             Assert.Equal("here", spans[1].Text.Trim());
+            Assert.Equal(" first.", spans[2].Text);
             MilenexHost.Tap(label, (TapGestureRecognizer)spans[1].GestureRecognizers.Single());
             await MilenexHost.WaitUntil(() => reported.Count == 1);
         });

@@ -105,9 +105,10 @@ internal class MilenexMarkdownLinkLabelBuilder : LayoutBuilder
     private void ConstructLabel()
     {
         var links = new Regex(Pattern).Matches(_milenexMarkdownLabel.Text).Cast<Match>().Select(m => m.Value).ToList();
-        // Without any link the label is returned with no text at all, not even the plain text.
+        // Without any link the label shows the plain text as it is.
         if (!links.Any())
         {
+            _label.Text = _milenexMarkdownLabel.Text;
             return;
         }
 
@@ -116,12 +117,12 @@ internal class MilenexMarkdownLinkLabelBuilder : LayoutBuilder
         _label.HorizontalTextAlignment = TextAlignment.Center;
         var formattedString = new FormattedString();
         _label.FormattedText = formattedString;
-        var splitText = Regex.Replace(_milenexMarkdownLabel.Text, Pattern, "");
-        // Each gray piece i is paired with links[i]. Any piece without a matching link throws, and
-        // the catch below drops it.
-        var textArray = splitText.Split(new[] { "[Link]" }, StringSplitOptions.RemoveEmptyEntries);
+        var splitText = Regex.Replace(_milenexMarkdownLabel.Text, Pattern, "[Link]");
+        // Each gray piece i is the text before links[i]. The last piece, the text after the last
+        // link, has no link and is added on its own after the loop.
+        var textArray = splitText.Split(new[] { "[Link]" }, StringSplitOptions.None);
 
-        for (int i = 0; i < textArray.Length; i++)
+        for (int i = 0; i < textArray.Length - 1; i++)
         {
             try
             {
@@ -170,6 +171,7 @@ internal class MilenexMarkdownLinkLabelBuilder : LayoutBuilder
             }
 
         }
+        formattedString.Spans.Add(new Span { Text = textArray[^1], TextColor = Colors.Gray });
     }
 
     static string RemoveBetween(string sourceString, string startTag, string endTag)
