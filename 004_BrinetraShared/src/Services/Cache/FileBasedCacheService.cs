@@ -174,7 +174,7 @@ internal sealed class FileBasedCacheService : ICacheService
             {
                 foreach (var kv in items)
                 {
-                    Delete(userId, kv.Key);
+                    Delete(userId, type, kv.Key);
                     Save(userId, type, kv.Key, kv.Value);
                 }
             }
