@@ -17,6 +17,7 @@ namespace CableInterface
     private TcpClient connection;
     private bool connected;
     private Exception exception;
+    private bool abandoned;
     private static readonly Logger logger = LogManager.GetLogger("CableInterface.TcpClientWithTimeout");
     /// <summary>
     /// Replaceable hook that performs the blocking connect; Connector calls it with a fresh client
@@ -38,16 +39,23 @@ namespace CableInterface
     {
       this.connected = false;
       this.exception = (Exception) null;
-      // Wait returning false means the deadline passed; the worker task keeps running and is not
-      // cancelled.
-      if (Task.Run((Action) (() => this.Connector())).Wait(this.timeoutMilliseconds))
+      TcpClientWithTimeout attempt = new TcpClientWithTimeout(this.host, this.port, this.timeoutMilliseconds);
+      // Wait returning false means the deadline passed; the worker task keeps running and its
+      // client is closed below.
+      if (Task.Run((Action) (() => attempt.Connector())).Wait(this.timeoutMilliseconds))
       {
-        if (this.connected)
-          return this.connection;
+        if (attempt.connected)
+          return attempt.connection;
         // A finished attempt that neither connected nor threw also falls through to the timeout
         // exception.
-        if (this.exception != null)
-          throw this.exception;
+        if (attempt.exception != null)
+          throw attempt.exception;
+      }
+      lock (attempt)
+      {
+        attempt.abandoned = true;
+        if (attempt.connection != null)
+          attempt.connection.Close();
       }
       throw new TimeoutException("TcpClient connect timed out");
     }
@@ -68,6 +76,14 @@ namespace CableInterface
       {
         // Stored rather than thrown because the caller observes the task only through Wait.
         this.exception = ex;
+      }
+      finally
+      {
+        lock (this)
+        {
+          if (this.abandoned && this.connection != null)
+            this.connection.Close();
+        }
       }
     }
   }
