@@ -47,7 +47,7 @@ class CableTransport2 : DiagTransportInterface.DiagTransportInterfaceBase
         get
         {
             int iTransportMaxUploadPayloadSize = NumericConstants.d(25);
-            int iSerialMaxFrameSizeUpload = CableInterface.InterfaceMaxFrameSizeDownload;
+            int iSerialMaxFrameSizeUpload = CableInterface.InterfaceMaxFrameSizeUpload;
             if (iSerialMaxFrameSizeUpload < iTransportMaxUploadPayloadSize)
                 iTransportMaxUploadPayloadSize = iSerialMaxFrameSizeUpload;
             iTransportMaxUploadPayloadSize -= NumericConstants.d(18);
