@@ -549,9 +549,13 @@ namespace DiagProtocolInterface
                     {
                         Logger.Trace(String.Format("Command {0} return (-)", cmdDescr));
                         // A reply that is neither a negative code nor a matching positive response
-                        // makes the whole command be sent again. Nothing in this loop bounds how
-                        // often that happens.
-                        CommandResend = true;
+                        // makes the whole command be sent again. ResendAttempts, shared with the
+                        // transport resends, bounds how often that happens.
+                        CommandResend = ++ResendAttempts < cmdResendMaxRetries;
+                        if (!CommandResend)
+                        {
+                            rc = KWP2000_ErrorCodes.KWP2000_TRANSPORT_ERR_RSP_HEAD_IV;
+                        }
                     }
                     break;
                 }

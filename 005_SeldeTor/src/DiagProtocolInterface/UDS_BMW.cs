@@ -222,10 +222,14 @@ namespace DiagProtocolInterface
 					else
 					{
 						// A response that is neither an NRC nor a matching positive answer sends
-						// the same request again. This path does not increment resendCtr, so it is
-						// not capped by cmdResendMaxRetries.
+						// the same request again. resendCtr, shared with the transport resends,
+						// caps how often that happens.
 						Logger.Trace($"<<<< response check failed, Cmd.{logtxtCmd}");
-						continue;
+						if (++resendCtr < cmdResendMaxRetries)
+						{
+							continue;
+						}
+						error = UDS_ErrorCodes.UDS_TRANSPORT_ERR_RSP_HEAD_IV;
 					}
 				}
 				break;
