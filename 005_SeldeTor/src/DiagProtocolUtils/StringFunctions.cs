@@ -106,8 +106,7 @@ namespace DiagProtocolUtils
         }
 
         /// <summary>
-        /// Decodes with UTF-7, so a '+' byte starts an encoded sequence instead of passing through
-        /// as a plain character.
+        /// Decodes as Latin-1, so a '+' byte passes through as a plain character.
         /// </summary>
         public static string ConvertBytesToAsciiString(this byte[] data, int start, int length)
         {
@@ -124,7 +123,7 @@ namespace DiagProtocolUtils
             {
                 tmp[i - start] = data[i];
             }
-            System.Text.Encoding aEncoding = System.Text.Encoding.UTF7;
+            System.Text.Encoding aEncoding = System.Text.Encoding.Latin1;
             String SampleOutputString = aEncoding.GetString(tmp);
             return SampleOutputString;
         }
