@@ -251,7 +251,7 @@ namespace DiagTransportTranslationWrapIf
             if (disposing)
             {
                 // The wrapper owns the attached transport and disposes it with itself.
-                _DiagTransportInterface.Dispose();
+                _DiagTransportInterface?.Dispose();
             }
         }
 
