@@ -32,8 +32,12 @@ internal class RequestHandler : RequestHandlerBase
                                 worker.pm = session;
                                 worker.g = currpath;
                         }
+                        // If no session has been stored yet, the request is left to the base.
+                        if (worker.pm == null)
+                        {
+                                return base.HandleRequest(Value, worker);
+                        }
                         worker.j.Add(Value);
-                        // If no session has been stored yet, pm is still null at this point.
                         worker.pm.f(worker);
                         return true;
                 }
