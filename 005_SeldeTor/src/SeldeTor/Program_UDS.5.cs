@@ -494,6 +494,10 @@ namespace SeldeTor
                 {
                     return 1;
                 }
+                if ((byte)first.sweArt == 4 && (byte)second.sweArt == 8)
+                {
+                    return -1;
+                }
                 if (first.sweArt == second.sweArt)
                 {
                     return 0;
