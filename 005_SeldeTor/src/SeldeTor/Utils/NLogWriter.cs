@@ -31,11 +31,11 @@ namespace SeldeTor.Utils
         }
 
         /// <summary>
-        /// With no delegate this returns null rather than a completed task.
+        /// With no delegate this returns a completed task.
         /// </summary>
         public override System.Threading.Tasks.Task FlushAsync()
         {
-            return _delegate?.FlushAsync();
+            return _delegate?.FlushAsync() ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         /// <summary>
@@ -173,22 +173,28 @@ namespace SeldeTor.Utils
         }
 
         /// <summary>
-        /// The async overloads only forward to the delegate and never log.
+        /// The async overloads forward to the delegate and log like their sync counterparts.
         /// </summary>
         public override System.Threading.Tasks.Task WriteAsync(char value)
         {
-            return _delegate?.WriteAsync(value);
+            var task = _delegate?.WriteAsync(value);
+            _logger.Info(value);
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override System.Threading.Tasks.Task WriteAsync(string value)
         {
-            // Unlike the sync path, the delegate receives the trimmed text here.
-            return _delegate?.WriteAsync(value?.Trim2());
+            // As in the sync path, only the logged copy is trimmed.
+            var task = _delegate?.WriteAsync(value);
+            _logger.Info(value?.Trim2());
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override System.Threading.Tasks.Task WriteAsync(char[] buffer, int index, int count)
         {
-            return _delegate?.WriteAsync(buffer, index, count);
+            var task = _delegate?.WriteAsync(buffer, index, count);
+            _logger.Info(new string(buffer, index, count));
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override void WriteLine(string value)
@@ -324,22 +330,30 @@ namespace SeldeTor.Utils
 
         public override System.Threading.Tasks.Task WriteLineAsync(char value)
         {
-            return _delegate?.WriteLineAsync(value);
+            var task = _delegate?.WriteLineAsync(value);
+            _logger.Info(value);
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override System.Threading.Tasks.Task WriteLineAsync(string value)
         {
-            return _delegate?.WriteLineAsync(value?.Trim2());
+            var task = _delegate?.WriteLineAsync(value);
+            _logger.Info(value?.Trim2());
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override System.Threading.Tasks.Task WriteLineAsync(char[] buffer, int index, int count)
         {
-            return _delegate?.WriteLineAsync(buffer, index, count);
+            var task = _delegate?.WriteLineAsync(buffer, index, count);
+            _logger.Info(new string(buffer, index, count));
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
 
         public override System.Threading.Tasks.Task WriteLineAsync()
         {
-            return _delegate?.WriteLineAsync();
+            var task = _delegate?.WriteLineAsync();
+            _logger.Info("");
+            return task ?? System.Threading.Tasks.Task.FromResult(0);
         }
     }
 
