@@ -119,11 +119,12 @@ internal partial class UdpUdsTransport : DiagTransportTranslationWrapIfBase
     }
 
     /// <summary>
-    /// Runs on a socket thread for each datagram. Every exception, including the one EndReceive
-    /// throws after the socket is closed, is swallowed, and then no further receive is queued.
+    /// Runs on a socket thread for each datagram. An exception while the socket is open is logged
+    /// and the next receive is queued again; after the socket is closed it is ignored.
     /// </summary>
     private static void _ReceiveCallback(IAsyncResult ar)
     {
+        bool receiveArmed = false;
 
         try
         {
@@ -233,8 +234,10 @@ internal partial class UdpUdsTransport : DiagTransportTranslationWrapIfBase
                 }
 
                 // The next receive is armed only after the whole datagram has been parsed. A
-                // datagram that throws during parsing ends the receive loop.
+                // datagram that throws during parsing has the receive armed again in the handler.
                 client.BeginReceive(new AsyncCallback(_ReceiveCallback), client);
+
+                receiveArmed = true;
 
                 // EnableFrameCounterCheck is a static readonly false, so this sequence check never
                 // runs. The last sequence number is still recorded below.
@@ -259,8 +262,23 @@ internal partial class UdpUdsTransport : DiagTransportTranslationWrapIfBase
             }
 
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            if (UdpSocket != null)
+            {
+                Logger.Error(string.Format("UDP receive failed: {0}", ex.Message));
+
+                if (!receiveArmed && ar.AsyncState is UdpClient retryClient)
+                {
+                    try
+                    {
+                        retryClient.BeginReceive(new AsyncCallback(_ReceiveCallback), retryClient);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
         }
     }
 
