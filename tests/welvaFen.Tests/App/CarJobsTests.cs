@@ -5,6 +5,7 @@ using welvaFen.Core;
 using welvaFen.Core.Models;
 using welvaFen.Core.Services.Localization;
 using welvaFen.Core.Services.Seldetor.Demo;
+using welvaFen.Core.Services.Vehicle.Connection;
 using welvaFen.Models;
 using welvaFen.Pages;
 using welvaFen.Tests.Milenex;
@@ -117,6 +118,27 @@ public class CarJobsTests(StartedApp started)
         var first = item.Value;
 
         await MilenexHost.WaitUntil(() => item.Value != first && row.Text == $"{item.Title}: {item.Value}");
+    });
+
+    [Fact]
+    public Task The_live_scene_streams_again_when_the_user_comes_back_to_it() => app.Run(async () =>
+    {
+        AppConstants.DemoMode = true;
+        var navigation = app.Get<IMilenexNavigationService>();
+        await navigation.Navigate<LiveInspectionSceneViewModel>(new GSeriesVehicleConnectionResult());
+        var scene = Assert.IsType<LiveInspectionSceneViewModel>(app.Top!.BindingContext);
+        var received = 0;
+        scene.LiveDataReceived += (_, _) => Interlocked.Increment(ref received);
+        await MilenexHost.WaitUntil(() => Volatile.Read(ref received) > 0);
+
+        // the user opens About over the scene, reads it for a moment and closes it again
+        await navigation.Navigate<AboutViewModel>();
+        await Task.Delay(500);
+        await navigation.Close(Assert.IsType<AboutViewModel>(app.Top!.BindingContext));
+        Assert.Same(scene, app.Top!.BindingContext);
+        var back = Volatile.Read(ref received);
+
+        await MilenexHost.WaitUntil(() => Volatile.Read(ref received) > back);
     });
 
     [Fact]
