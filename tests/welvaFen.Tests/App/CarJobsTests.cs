@@ -3,6 +3,7 @@ using Microsoft.Maui.Controls.Internals;
 using MILENEX.Controls.Services.Navigation;
 using welvaFen.Core;
 using welvaFen.Core.Models;
+using welvaFen.Core.Services.App;
 using welvaFen.Core.Services.Localization;
 using welvaFen.Core.Services.Seldetor.Demo;
 using welvaFen.Core.Services.Vehicle.Connection;
@@ -139,6 +140,26 @@ public class CarJobsTests(StartedApp started)
         var back = Volatile.Read(ref received);
 
         await MilenexHost.WaitUntil(() => Volatile.Read(ref received) > back);
+    });
+
+    [Fact]
+    public Task The_live_scene_settings_apply_when_the_sheet_is_closed_with_the_torque_cleared() => app.Run(async () =>
+    {
+        AppConstants.DemoMode = true;
+        await app.Get<IMilenexNavigationService>().Navigate<LiveInspectionSceneViewModel>(new GSeriesVehicleConnectionResult());
+        var scene = Assert.IsType<LiveInspectionSceneViewModel>(app.Top!.BindingContext);
+        var maxTorque = app.Get<IAppSettings>().LiveInspectionMaxTorque;
+
+        var settings = scene.SettingsCommand.ExecuteAsync(null);
+        await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
+        var sheet = started.App.Window.Navigation.ModalStack[^1];
+        MilenexHost.Find<CheckBox>(sheet).IsChecked = false;
+        MilenexHost.Find<Entry>(sheet).Text = "";
+        sheet.SendBackButtonPressed();
+        await settings.WaitAsync(TimeSpan.FromSeconds(5));
+
+        Assert.False(scene.OpacityEnabled);
+        Assert.Equal(maxTorque, app.Get<IAppSettings>().LiveInspectionMaxTorque);
     });
 
     [Fact]
