@@ -43,4 +43,13 @@ public class ControlTests(MilenexHost host)
         });
         Assert.Equal(["Browser: opens http://127.0.0.1/terms"], opened);
     });
+
+    [Fact]
+    public Task Markdown_label_without_a_link_shows_its_plain_text() => host.Run(() =>
+    {
+        var label = new MilenexMarkdownLabel("Read the terms first.");
+
+        Assert.Equal("Read the terms first.", ((Label)label.Content).Text);
+        return Task.CompletedTask;
+    });
 }
