@@ -1,4 +1,5 @@
 using System.Text;
+using DiagProtocolUtils;
 using Xunit;
 
 namespace welvaFen.Tests.SeldeTor
@@ -17,6 +18,12 @@ namespace welvaFen.Tests.SeldeTor
         public void Crc32_IsIeee()
         {
             Assert.Equal(0xCBF43926u, new Crc32Calculator().ComputeCrc32(Check, 0, Check.Length));
+        }
+
+        [Fact]
+        public void BytesToAsciiString_KeepsAPlusSign()
+        {
+            Assert.Equal("12+34", Encoding.ASCII.GetBytes("12+34").ConvertBytesToAsciiString(0, 5));
         }
     }
 }
