@@ -3,6 +3,7 @@ using MILENEX.Controls.Services.BottomSheet;
 using MILENEX.Controls.Views.Dialogs;
 using MILENEX.Controls.Views.Dialogs.Choice;
 using MILENEX.Controls.Views.Dialogs.Configs;
+using MILENEX.Controls.Views.Dialogs.Progress;
 using welvaFen.Tests.Milenex.Pages;
 using Xunit;
 
@@ -54,5 +55,18 @@ public class DialogTests(MilenexHost host)
 
         Assert.Equal("Later", await result);
         await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 0);
+    });
+
+    [Fact]
+    public Task Progress_update_leaves_a_waiting_confirm_on_the_progress_dialog_to_be_answered() => host.Run(async () =>
+    {
+        var dialog = new MilenexProgressDialog();
+        dialog.ShowProgress();
+        var answer = dialog.ShowConfirmAsync("Yes", "No");
+
+        dialog.Progress = 0.5f;
+        ((IButtonController)MilenexHost.Find<Button>(dialog.Content!, b => b.Text == "YES")).SendClicked();
+
+        Assert.True(await answer);
     });
 }
