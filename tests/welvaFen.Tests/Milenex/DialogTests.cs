@@ -69,4 +69,15 @@ public class DialogTests(MilenexHost host)
 
         Assert.True(await answer);
     });
+
+    [Fact]
+    public Task Progress_dialog_custom_view_can_be_cleared_again() => host.Run(() =>
+    {
+        var dialog = new MilenexProgressDialog { CustomView = new Label { Text = "Details" } };
+
+        dialog.CustomView = null!;
+
+        Assert.DoesNotContain(((IVisualTreeElement)dialog.Content!).GetVisualTreeDescendants(), x => x is Label { Text: "Details" });
+        return Task.CompletedTask;
+    });
 }
