@@ -7,7 +7,7 @@ namespace welvaFen.Pages;
 public partial class CarsPage
 {
 	/// <summary>
-	/// The vehicle card of the car list (the item template CarsPage.2 builds its list with): photo,
+	/// The vehicle card of the car list (the item template CarsPage.Layout builds its list with): photo,
 	/// name, series and VIN. A tap on the card opens the car, on the photo shows it, on the camera
 	/// icon changes it, on the copy icon copies the VIN; each goes to the CarsViewModel command with
 	/// the vehicle.
