@@ -13,7 +13,7 @@ namespace welvaFen.Pages;
 
 public partial class FaultCodesResultPage : global::MILENEX.Controls.Pages.Orientation.MilenexOrientationPage<global::welvaFen.ViewModels.FaultCodesResultViewModel> {
 	
-	private sealed partial class iz {
+	private sealed partial class VehicleCardTemplate {
 		
 		/// <summary>
 		/// Builds a fresh card on every call, so each use of the template gets its own element tree
