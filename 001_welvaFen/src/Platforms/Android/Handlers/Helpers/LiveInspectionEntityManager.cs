@@ -17,12 +17,12 @@ internal class LiveInspectionEntityManager
     private  readonly ModelViewer _modelViewer;
     private readonly Engine _engine;
     private readonly NLog.Logger _logger;
-    private ResourceLoader _assetLoader1;
+    private ResourceLoader _resourceLoader;
     private AssetLoader _assetLoader;
     
     public LiveInspectionEntityManager(ModelViewer modelViewer, Engine engine, ResourceLoader resourceLoader)
     {
-        _assetLoader1 = resourceLoader;
+        _resourceLoader = resourceLoader;
         _modelViewer = modelViewer ?? throw new ArgumentNullException(nameof(modelViewer));
         _engine = engine ?? throw new ArgumentNullException(nameof(engine));
         _logger = NLog.LogManager.GetLogger(nameof(LiveInspectionEntityManager));
@@ -192,7 +192,7 @@ internal class LiveInspectionEntityManager
             
             // Starts resource loading; source data is released immediately after, so the asset
             // cannot be re-parsed from this buffer.
-            _assetLoader1.AsyncBeginLoad(asset);
+            _resourceLoader.AsyncBeginLoad(asset);
             asset.ReleaseSourceData();
 
             var entities = asset.GetEntities();
