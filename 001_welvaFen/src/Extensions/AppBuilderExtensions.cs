@@ -157,7 +157,7 @@ internal static class AppBuilderExtensions
         // The cache service is built once, here, while the container is being set up, so every
         // consumer shares this one instance. Nothing in it can depend on other registered
         // services, because none exist yet when it is created.
-        appBuilder.Services.AddSingleton((ICacheService) CacheServiceFactory.NewInstance());
+        appBuilder.Services.AddSingleton(CacheServiceFactory.NewInstance());
         // Singletons live for the whole app process. If a singleton takes a transient service
         // through its constructor, it keeps that one instance for as long as the app runs.
         appBuilder.Services.AddSingleton<IAuthenticationService, AuthenticationService>();

@@ -69,7 +69,7 @@ public partial class CarsPage : MilenexOrientationPage<CarsViewModel>
 		HeaderGrid = new Grid
 		{
 			HeightRequest = OnIdiom(135d, 105d, 105d),
-			Margin = ((IMarkupExtension<Thickness>)new RemoveTopSafeAreaMarkupExtension()).ProvideValue(null)
+			Margin = new RemoveTopSafeAreaMarkupExtension().ProvideValue(null)
 		};
 		HeaderGrid.Children.Add(new Image
 		{
@@ -255,7 +255,7 @@ public partial class CarsPage : MilenexOrientationPage<CarsViewModel>
 	};
 
 	private static string Localize(string key) =>
-		(string)((IMarkupExtension)new LocalizeExtension { Key = key }).ProvideValue(null);
+		(string)new LocalizeExtension { Key = key }.ProvideValue(null);
 
 	private static T OnIdiom<T>(T phone, T tablet, T desktop)
 	{

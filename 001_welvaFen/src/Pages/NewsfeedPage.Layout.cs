@@ -216,7 +216,7 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 
 	private static string Localize(string key)
 	{
-		return (string)((IMarkupExtension)new LocalizeExtension { Key = key }).ProvideValue(null);
+		return (string)new LocalizeExtension { Key = key }.ProvideValue(null);
 	}
 
 	private object GetStaticResource(string key)
