@@ -35,8 +35,7 @@ public partial class NewsfeedPage : MilenexOrientationPage<NewsfeedViewModel>
 			{
 				DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
 				DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
-				var gradientBrush = this.CreatePageGradient();
-				Background = gradientBrush;
+				Background = this.CreatePageGradient();
 			}
 		}
 		catch (Exception)

@@ -83,8 +83,7 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
             _vehicleImage = GetVehicleImage();
             if (_vehicleImage is not null)
             {
-                var file = await _vehicleImage.DownloadVehicleImageAsync(_vehicle.Name);
-                Image.Source = file;
+                Image.Source = await _vehicleImage.DownloadVehicleImageAsync(_vehicle.Name);
             }
         }
         else

@@ -57,8 +57,7 @@ public partial class ReleaseNotesViewModel : ViewModel
                         {
                             try
                             {
-                                var releases = _serviceResolver.CacheService.GetAll<Release>(Key, Type);
-                                return releases;
+                                return _serviceResolver.CacheService.GetAll<Release>(Key, Type);
                             }
                             catch (Exception)
                             {
