@@ -14,8 +14,8 @@ namespace MILENEX.Controls.Views.Header
     public partial class HeaderView : Grid
     {
         /// <summary>
-        /// Read once per instance. Later rotation or display changes do not update the duration in
-        /// line 189.
+        /// Read once per instance. Later rotation or display changes do not update the scroll
+        /// duration that StartAnimationAsync computes from it.
         /// </summary>
         readonly DisplayInfo _displayInfo = DeviceDisplay.MainDisplayInfo;
         private Animation? _scrollAnimation;
@@ -35,10 +35,11 @@ namespace MILENEX.Controls.Views.Header
             if (_isAnimating) return;
             var token = _animationCancellationToken?.Token ?? CancellationToken.None;
 
-            // Runs at most one pass. Line 225 sets _isAnimating on every path, so a title that
-            // fits ends the loop without animating, and a title that overflows ends it after one
-            // cycle is set up. Starting again needs StopAnimation, which clears both _isAnimating
-            // and _scrollAnimation.
+            // Runs at most one pass. The assignment of _isAnimating at the end of the loop body
+            // ends the loop: a title that fits ends it without animating, and a title that
+            // overflows ends it once the scroll back is set up. If StopAnimation cancels the token
+            // during the wait before the scroll back, the method returns early instead. Starting
+            // again needs StopAnimation, which clears both _isAnimating and _scrollAnimation.
             while (!_isAnimating && _scrollAnimation is null)
             {
                 // wait 2 second for ScrollView to be initialized 
