@@ -7,7 +7,7 @@ using Org.BouncyCastle.Security;
 using NLog;
 using Brinetra.Shared.Crypto;
 using Brinetra.Shared.Extensions;
-using Brinetra.Shared.Helpers.Json;
+using System.Text.Json.Serialization;
 using ILogger = NLog.ILogger;
 using LogManager = NLog.LogManager;
 
@@ -30,7 +30,7 @@ internal sealed class FileBasedCacheService : ICacheService
 
     private readonly JsonSerializerOptions _jsonSerializerOptions = new()
     {
-        Converters = { new JsonEnumMemberStringEnumConverter() }
+        Converters = { new JsonStringEnumMemberConverter() }
     };
 
     public async Task InitializeAsync()
