@@ -102,7 +102,7 @@ namespace MILENEX.Controls.Views.Dialogs.Progress
             RootGrid.Children.Insert(0, new Grid
             {
                 Opacity = 0.8,
-                Background = (Brush)MilenexConstants.BackgroundGradient
+                Background = MilenexConstants.BackgroundGradient
             });
             
             RootGrid.Children.Add(rootGrid);
