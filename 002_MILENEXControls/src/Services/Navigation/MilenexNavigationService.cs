@@ -184,8 +184,8 @@ public class MilenexNavigationService : IMilenexNavigationService
             // null-forgiving operator will then throw.
             Page? current = Application.Current?.MainPage;
 
-            if (current is FlyoutPage fp)
-                current = fp.Detail;
+            if (current is FlyoutPage flyoutPage)
+                current = flyoutPage.Detail;
 
             if (current is TabbedPage tabbedPage)
             {
@@ -193,8 +193,8 @@ public class MilenexNavigationService : IMilenexNavigationService
                 return currentPage is NavigationPage nav ? nav.Navigation : currentPage.Navigation;
             }
 
-            if (current is NavigationPage nav2)
-                return nav2.Navigation;
+            if (current is NavigationPage navigationPage)
+                return navigationPage.Navigation;
 
             return current?.Navigation;
         }
@@ -215,20 +215,20 @@ public class MilenexNavigationService : IMilenexNavigationService
             var viewModelType = typeof(TViewModel);
             var pageType = PageResolver.GetPageTypeForViewModel(AppAssembly, viewModelType.Name);
 
-            var svm = MilenexServiceProvider.Current.GetService(viewModelType);
-            if (svm is not TViewModel viewModel)
+            var resolvedViewModel = MilenexServiceProvider.Current.GetService(viewModelType);
+            if (resolvedViewModel is not TViewModel viewModel)
             {
                 throw new InvalidOperationException("Could not find ViewModel viewModel");
             }
-            var svp = MilenexServiceProvider.Current.GetService(pageType);
-            if (svp is MilenexFlyoutPage<TViewModel> milenexFlyoutPage)
+            var resolvedPage = MilenexServiceProvider.Current.GetService(pageType);
+            if (resolvedPage is MilenexFlyoutPage<TViewModel> milenexFlyoutPage)
             {
                 var result = await InitializeFlyoutPage<TViewModel, TResult>(milenexFlyoutPage, viewModel);
                 return result;
             }
             // This branch must come before the ContentPage check, so that the NoHistory handling
             // runs for orientation pages.
-            if (svp is Pages.Orientation.MilenexOrientationPage<TViewModel> milenexContentPage)
+            if (resolvedPage is Pages.Orientation.MilenexOrientationPage<TViewModel> milenexContentPage)
             {
 
                 NavigationPage.SetHasNavigationBar(milenexContentPage, false);
@@ -243,12 +243,12 @@ public class MilenexNavigationService : IMilenexNavigationService
                     HandleNoHistory();
                 return default;
             }
-            if (svp is MilenexTabbedPage rtp)
+            if (resolvedPage is MilenexTabbedPage milenexTabbedPage)
             {
-                var result = await InitializeTabbedPage<TViewModel, TResult>(rtp, viewModel);
+                var result = await InitializeTabbedPage<TViewModel, TResult>(milenexTabbedPage, viewModel);
                 return result;
             }
-            if (svp is ContentPage contentPage)
+            if (resolvedPage is ContentPage contentPage)
             {
                 NavigationPage.SetHasNavigationBar(contentPage, false);
                 await viewModel.Initialize(parameter);
@@ -277,15 +277,15 @@ public class MilenexNavigationService : IMilenexNavigationService
             milenexTabbedPage.BindingContext = viewModel;
             await viewModel.Initialize(null);
             
-            foreach (var p in milenexTabbedPage.Children)
+            foreach (var child in milenexTabbedPage.Children)
             {
-                if (p is ContentPage i)
+                if (child is ContentPage childPage)
                 {
-                    NavigationPage.SetHasNavigationBar(p, false);
+                    NavigationPage.SetHasNavigationBar(child, false);
                     // This throws if a child page's name does not end in Page or View, or if no
                     // matching view model exists. The whole tabbed navigation is then logged and
                     // abandoned.
-                    Type viewModelType = ViewModelResolver.GetViewModelForPage(AppAssembly, i.GetType().Name);
+                    Type viewModelType = ViewModelResolver.GetViewModelForPage(AppAssembly, childPage.GetType().Name);
                     if (MilenexServiceProvider.Current.GetService(viewModelType) is MilenexViewModel childViewModel)
                     {
                         Type foundPageType =
@@ -296,7 +296,7 @@ public class MilenexNavigationService : IMilenexNavigationService
                             throw new InvalidOperationException("Could not find page for type " + viewModelType.Name);
                         }
 
-                        i.BindingContext = childViewModel;
+                        childPage.BindingContext = childViewModel;
                         await childViewModel.Initialize(null);
                     }
                 }
@@ -401,12 +401,12 @@ public class MilenexNavigationService : IMilenexNavigationService
                ?? throw new InvalidOperationException($"Could not resolve {pageType} {pageName}");
     }
 
-    private static MilenexViewModel ResolveViewModel(string viewModelName)
+    private static MilenexViewModel ResolveViewModel(string pageName)
     {
-        var viewModelType = ViewModelResolver.GetViewModelForPage(AppAssembly, viewModelName)
-                            ?? throw new InvalidOperationException("Could not find ViewModel for " + viewModelName);
+        var viewModelType = ViewModelResolver.GetViewModelForPage(AppAssembly, pageName)
+                            ?? throw new InvalidOperationException("Could not find ViewModel for " + pageName);
         return MilenexServiceProvider.Current.GetService(viewModelType) as MilenexViewModel
-               ?? throw new InvalidOperationException($"Could not resolve ViewModel for {viewModelType} {viewModelName}");
+               ?? throw new InvalidOperationException($"Could not resolve ViewModel for {viewModelType} {pageName}");
     }
 
     /// <summary>
