@@ -45,7 +45,7 @@ internal abstract class DialogBuilder : LayoutBuilder
         var container = new Grid
         {
             BackgroundColor = backgroundColor,
-            Padding = 15
+            Padding = MilenexConstants.DialogContainerPadding
         };
         Container = container;
     }

@@ -85,7 +85,7 @@ internal sealed class ChoiceDialogBuilder: DialogBuilder
         _milenexChoiceDialog.VerticalOptions = LayoutAlignment.Center;
         _milenexChoiceDialog.HorizontalOptions = LayoutAlignment.Center;
         // The dialog content is fixed at 300 units wide.
-        Container.WidthRequest = 300;
+        Container.WidthRequest = MilenexConstants.DialogWitdh;
         return Border;
     }
 

@@ -48,7 +48,7 @@ public abstract class DialogConfig
     /// <summary>
     /// Corner radius of the border and button contents
     /// </summary>
-    public float CornerRadius { get; set; } = 10;
+    public float CornerRadius { get; set; } = MilenexConstants.DefaultCornerRadius;
 
     /// <summary>
     /// Horizontal options of the border and button contents
@@ -73,7 +73,7 @@ public abstract class DialogConfig
     /// <summary>
     /// Title font size
     /// </summary>
-    public double TitleFontSize { get; set; } = 19;
+    public double TitleFontSize { get; set; } = MilenexConstants.DialogTitleFontSize;
         
     /// <summary>
     /// Description horizontal text alignment
@@ -88,7 +88,7 @@ public abstract class DialogConfig
     /// <summary>
     /// Description font size
     /// </summary>
-    public double DescriptionFontSize { get; set; } = 15;
+    public double DescriptionFontSize { get; set; } = MilenexConstants.DialogDescriptionFontSize;
 
     /// <summary>
     /// Description font family
