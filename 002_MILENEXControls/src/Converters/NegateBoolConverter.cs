@@ -14,9 +14,7 @@ public class NegateBoolConverter : IValueConverter
     {
         if (value is bool)
         {
-            var initial = (bool)value;
-            var negated = !initial;
-            return negated;
+            return !(bool)value;
         }
 
         return null;
