@@ -23,7 +23,7 @@ internal sealed class LoadingViewBuilder : LayoutBuilder
     /// <summary>
     /// Created for all platforms; only on UWP does it get a fixed size.
     /// </summary>
-    private readonly ActivityIndicator _uwpActivityIndicator = new ()
+    private readonly ActivityIndicator _activityIndicator = new ()
     {
         IsRunning = true,
         Color = Colors.White
@@ -55,11 +55,11 @@ internal sealed class LoadingViewBuilder : LayoutBuilder
 
         if (DeviceInfo.Platform == DevicePlatform.UWP)
         {
-            _uwpActivityIndicator.HeightRequest = 40;
-            _uwpActivityIndicator.WidthRequest = 40;
+            _activityIndicator.HeightRequest = 40;
+            _activityIndicator.WidthRequest = 40;
         }
 
-        _controlStackLayout.Children.Add(_uwpActivityIndicator);
+        _controlStackLayout.Children.Add(_activityIndicator);
         _controlStackLayout.Children.Add(_loadingLabel);
         RootGrid.Children.Add(_controlStackLayout);
 
