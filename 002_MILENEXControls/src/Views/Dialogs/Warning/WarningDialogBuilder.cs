@@ -11,7 +11,7 @@ namespace MILENEX.Controls.Views.Dialogs.Warning;
 internal sealed class WarningDialogBuilder : DialogBuilder
 {
     private readonly MilenexWarningDialog _milenexWarningDialog;
-    private double _delayPassed;
+    private double _remainingDelaySeconds;
     private readonly Timer _timer;
     private readonly Grid _rootGrid = new();
 
@@ -22,7 +22,7 @@ internal sealed class WarningDialogBuilder : DialogBuilder
         _milenexWarningDialog.CanBeDismissedByTappingOutsideOfPopup = false;
         // This counts down to zero. A zero delay makes the confirm button usable on the first
         // tick.
-        _delayPassed = _milenexWarningDialog.Config.DelayInSeconds;
+        _remainingDelaySeconds = _milenexWarningDialog.Config.DelayInSeconds;
         _timer = new Timer(1000) { AutoReset = true };
         _timer.Elapsed += TimerOnElapsed;
         // The countdown runs while the dialog is shown.
@@ -169,7 +169,7 @@ internal sealed class WarningDialogBuilder : DialogBuilder
         {
             _timer.Start();
             // The timer is disposed here, so it cannot be restarted after the countdown ends.
-            if (_delayPassed == 0)
+            if (_remainingDelaySeconds == 0)
             {
                 _timer.Stop();
                 _timer.Dispose();
@@ -181,8 +181,8 @@ internal sealed class WarningDialogBuilder : DialogBuilder
             }
             else
             {
-                _delayPassed--;
-                var buttonText = _milenexWarningDialog.Config.ConfirmButtonConfig.Text + $" ({_delayPassed})";
+                _remainingDelaySeconds--;
+                var buttonText = _milenexWarningDialog.Config.ConfirmButtonConfig.Text + $" ({_remainingDelaySeconds})";
                 MainThread.InvokeOnMainThreadAsync(() => { ConfirmButton.Text = buttonText; });
             }
         }
@@ -202,6 +202,6 @@ internal sealed class WarningDialogBuilder : DialogBuilder
 
     private bool HasDelayElapsed()
     {
-        return _delayPassed == 0d;
+        return _remainingDelaySeconds == 0d;
     }
 }
