@@ -1,19 +1,21 @@
-internal class RequestHandler : RequestHandlerBase
+using Mono.Options;
+
+internal class RequestHandler : OptionSet
 {
         private string currpath;
-        private SessionContext session;
+        private Option session;
 
         /// <summary>
-        /// Requests that n recognises are recorded in currpath and handled by the base; all others
+        /// Requests that GetOptionParts recognises are recorded in currpath and handled by the base; all others
         /// are consumed here.
         /// </summary>
-        protected override bool HandleRequest(string Value, RequestContext worker)
+        protected override bool Parse(string Value, OptionContext worker)
         {
                 string DeviceName;
                 string Loader;
                 string ConfigLoader;
                 string VersionMsg;
-                if (this.n(Value, out DeviceName, out Loader, out ConfigLoader, out VersionMsg))
+                if (this.GetOptionParts(Value, out DeviceName, out Loader, out ConfigLoader, out VersionMsg))
                 {
                         // Keeps the concatenated name for later requests that arrive without a
                         // session.
@@ -23,24 +25,24 @@ internal class RequestHandler : RequestHandlerBase
                 {
                         // A request carrying a session replaces the stored one; one without is
                         // given the last stored session and path.
-                        if (worker.pm != null)
+                        if (worker.Option != null)
                         {
-                                session = worker.pm;
+                                session = worker.Option;
                         }
                         else
                         {
-                                worker.pm = session;
-                                worker.g = currpath;
+                                worker.Option = session;
+                                worker.OptionName = currpath;
                         }
                         // If no session has been stored yet, the request is left to the base.
-                        if (worker.pm == null)
+                        if (worker.Option == null)
                         {
-                                return base.HandleRequest(Value, worker);
+                                return base.Parse(Value, worker);
                         }
-                        worker.j.Add(Value);
-                        worker.pm.f(worker);
+                        worker.OptionValues.Add(Value);
+                        worker.Option.Invoke(worker);
                         return true;
                 }
-                return base.HandleRequest(Value, worker);
+                return base.Parse(Value, worker);
         }
 }
