@@ -2,47 +2,47 @@ using Mono.Options;
 
 internal class RequestHandler : OptionSet
 {
-        private string currpath;
-        private Option session;
+        private string lastOptionName;
+        private Option lastOption;
 
         /// <summary>
-        /// Requests that GetOptionParts recognises are recorded in currpath and handled by the base; all others
-        /// are consumed here.
+        /// Arguments that GetOptionParts recognises as options are recorded in lastOptionName and
+        /// handled by the base; all others are consumed here.
         /// </summary>
-        protected override bool Parse(string Value, OptionContext worker)
+        protected override bool Parse(string argument, OptionContext c)
         {
-                string DeviceName;
-                string Loader;
-                string ConfigLoader;
-                string VersionMsg;
-                if (this.GetOptionParts(Value, out DeviceName, out Loader, out ConfigLoader, out VersionMsg))
+                string flag;
+                string name;
+                string separator;
+                string value;
+                if (this.GetOptionParts(argument, out flag, out name, out separator, out value))
                 {
-                        // Keeps the concatenated name for later requests that arrive without a
-                        // session.
-                        currpath = DeviceName + Loader;
+                        // Keeps the concatenated name for later arguments that arrive without an
+                        // option.
+                        lastOptionName = flag + name;
                 }
                 else
                 {
-                        // A request carrying a session replaces the stored one; one without is
-                        // given the last stored session and path.
-                        if (worker.Option != null)
+                        // An argument carrying an option replaces the stored one; one without is
+                        // given the last stored option and name.
+                        if (c.Option != null)
                         {
-                                session = worker.Option;
+                                lastOption = c.Option;
                         }
                         else
                         {
-                                worker.Option = session;
-                                worker.OptionName = currpath;
+                                c.Option = lastOption;
+                                c.OptionName = lastOptionName;
                         }
-                        // If no session has been stored yet, the request is left to the base.
-                        if (worker.Option == null)
+                        // If no option has been stored yet, the argument is left to the base.
+                        if (c.Option == null)
                         {
-                                return base.Parse(Value, worker);
+                                return base.Parse(argument, c);
                         }
-                        worker.OptionValues.Add(Value);
-                        worker.Option.Invoke(worker);
+                        c.OptionValues.Add(argument);
+                        c.Option.Invoke(c);
                         return true;
                 }
-                return base.Parse(Value, worker);
+                return base.Parse(argument, c);
         }
 }
