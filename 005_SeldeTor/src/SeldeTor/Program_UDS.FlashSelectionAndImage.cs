@@ -37,9 +37,9 @@ namespace SeldeTor
             // are already on the unit.
             blocks.Sort(DelegateCache.Instance.CompareBySweArt);
             _outputWriter.WriteLine(SeldeTor.Resources.strings.INFO_VERIFY_RIGHT_SWS_FOR_ECU);
-            // The check runs only when some block does not have two compatibility entries;
-            // otherwise it is skipped and reported as skipped.
-            if (!blocks.All(DelegateCache.Instance.HasTwoCompatEntries))
+            // The check runs only when some block has compatibility entries; otherwise it is
+            // skipped and reported as skipped.
+            if (!blocks.All(DelegateCache.Instance.HasNoCompatEntries))
             {
                 bool allAvailable = true;
                 List<string> ecuKeys = moduleInfo.svkActualXweList.ToList();
@@ -357,7 +357,7 @@ namespace SeldeTor
         /// </summary>
         private static byte[] ComposeFlashImage(int art, List<string> flashFiles, int updateModuleInfoNumber, out uint mlIntial)
         {
-            flashFiles.RemoveAll(DelegateCache.Instance.MatchesKnownPrefix);
+            flashFiles.RemoveAll(DelegateCache.Instance.LacksKnownPrefix);
             if (art == NumericConstants.d(312))
             {
                 flashFiles.RemoveAll(DelegateCache.Instance.StartsWithSpec);

@@ -512,15 +512,15 @@ namespace SeldeTor
             /// <summary>
             /// True only when the block has no compatibility entries at all.
             /// </summary>
-            internal bool HasTwoCompatEntries(FlashBlock block)
+            internal bool HasNoCompatEntries(FlashBlock block)
             {
                 return block.SWECompatInfo.Count == 0;
             }
 
             /// <summary>
-            /// True when the line starts with none of the four excluded prefixes.
+            /// True when the line starts with none of the four known prefixes.
             /// </summary>
-            internal bool MatchesKnownPrefix(string line)
+            internal bool LacksKnownPrefix(string line)
             {
                 return !line.StartsWith(StringTable.Get(29418))
                     && !line.StartsWith(StringTable.Get(29400))
@@ -551,7 +551,7 @@ namespace SeldeTor
             /// <summary>
             /// Requires both the path and its alternate-named counterpart to exist.
             /// </summary>
-            internal bool FileExistsOrAlternate(string path)
+            internal bool FileAndAlternateExist(string path)
             {
                 return Program_UDS.File.Exists(path) && Program_UDS.File.Exists(path.Replace(StringTable.Get(20230), StringTable.Get(24570)));
             }
