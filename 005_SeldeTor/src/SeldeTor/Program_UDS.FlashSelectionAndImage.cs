@@ -228,7 +228,7 @@ namespace SeldeTor
                     // 1.
                     if (moduleInfo.svkActualXweList.Contains(key))
                     {
-                        if (keepMatchingBlocks && (byte)block.sweArt == 1)
+                        if (keepMatchingBlocks && block.sweArt == SweArt.DST)
                         {
                             continue;
                         }
@@ -239,7 +239,7 @@ namespace SeldeTor
                         continue;
                     }
 
-                    if ((byte)block.sweArt == 4)
+                    if (block.sweArt == SweArt.BTLD)
                     {
                         keepMatchingBlocks = true;
                     }
@@ -423,7 +423,7 @@ namespace SeldeTor
                     // Segments with compression status 2 are unpacked here. Each one is rewritten
                     // as an uncompressed segment located inside the new block data, and its
                     // checksum is cleared because the stored one no longer fits.
-                    if ((byte)flashSegment.compressed == 2)
+                    if (flashSegment.compressed == CompressionStatus.COMPRESSED)
                     {
                         if (!UclDecompressor.TryDecompressBuffer(StringFunctions.ExtractSectionArray(flashBlock.flashData, (int)flashSegment.sourceStartAddress, (int)flashSegment.sourceLength), out byte[] converted))
                         {
@@ -442,8 +442,8 @@ namespace SeldeTor
                         // bytes start at 0 and 0x100.
                         flashSegment.sourceStartAddress = (uint)blockData.Length;
                         flashSegment.sourceLength = (uint)converted.Length;
-                        flashSegment.compressed = (CompressionStatus)1;
-                        flashSegment.compressionMethod = (CompressionMethod)1;
+                        flashSegment.compressed = CompressionStatus.UNCOMPRESSED;
+                        flashSegment.compressionMethod = CompressionMethod.NONE;
                         flashSegment.checksum = 0;
                         // FlashSegment is written back after changes, since editing a copy from
                         // the list would otherwise be lost.
@@ -522,7 +522,7 @@ namespace SeldeTor
                         // mlIntial is never set above zero in this method, so the offset here
                         // equals the target start address.
                         int offset = (int)(block.flashSegments[0].targetStartAddress - mlIntial);
-                        if ((byte)block.sweArt == 4 && flashFiles.Count > 1)
+                        if (block.sweArt == SweArt.BTLD && flashFiles.Count > 1)
                         {
                             Buffer.BlockCopy(block.flashData, NumericConstants.d(391) - offset, image, NumericConstants.d(268), NumericConstants.d(232));
                         }

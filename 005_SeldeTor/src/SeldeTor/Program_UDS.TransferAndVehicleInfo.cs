@@ -74,7 +74,7 @@ namespace SeldeTor
 
             // Value 2 in segment.compressed marks the data as compressed for the download request;
             // a refused request returns 0 bytes transferred.
-            if (_UDSDiagIf.RequestDownload(segment.targetStartAddress, segment.targetLength, (byte)segment.compressed == 2, out blockLength, addressFormat) != 0)
+            if (_UDSDiagIf.RequestDownload(segment.targetStartAddress, segment.targetLength, segment.compressed == CompressionStatus.COMPRESSED, out blockLength, addressFormat) != 0)
             {
                 _outputWriter.WriteLine(StringTable.Get(53890));
                 return transferred;
@@ -88,7 +88,7 @@ namespace SeldeTor
                 int mode = counter;
                 if (mode == NumericConstants.Get(312))
                 {
-                    alignment = (byte)segment.compressed == 2 ? 1 : NumericConstants.Get(3);
+                    alignment = segment.compressed == CompressionStatus.COMPRESSED ? 1 : NumericConstants.Get(3);
                 }
                 else if (mode == NumericConstants.Get(378))
                 {
@@ -96,7 +96,7 @@ namespace SeldeTor
                 }
                 else if (mode == NumericConstants.Get(306))
                 {
-                    alignment = (byte)segment.compressed == 2 ? NumericConstants.Get(66) : 1;
+                    alignment = segment.compressed == CompressionStatus.COMPRESSED ? NumericConstants.Get(66) : 1;
                 }
                 // Trim the payload so the data part after the two header bytes is a multiple of
                 // the alignment. Example: maxPayload 258 with alignment 16 gives remainder 0,
@@ -175,7 +175,7 @@ namespace SeldeTor
                     ushort resumedBlockLength;
                     // The resumed request keeps the original block length in use; the length
                     // returned here is not applied to later blocks.
-                    if (_UDSDiagIf.RequestDownload(segment.targetStartAddress + transferred, segment.targetLength - transferred, (byte)segment.compressed == 2, out resumedBlockLength, addressFormat) != 0)
+                    if (_UDSDiagIf.RequestDownload(segment.targetStartAddress + transferred, segment.targetLength - transferred, segment.compressed == CompressionStatus.COMPRESSED, out resumedBlockLength, addressFormat) != 0)
                     {
                         Logger.Error(StringTable.Get(53248), segmentIndex);
                         return transferred;
@@ -490,11 +490,11 @@ namespace SeldeTor
             /// </summary>
             internal int CompareBySweArt(FlashBlock first, FlashBlock second)
             {
-                if ((byte)first.sweArt == 8 && (byte)second.sweArt == 4)
+                if (first.sweArt == SweArt.HWL && second.sweArt == SweArt.BTLD)
                 {
                     return 1;
                 }
-                if ((byte)first.sweArt == 4 && (byte)second.sweArt == 8)
+                if (first.sweArt == SweArt.BTLD && second.sweArt == SweArt.HWL)
                 {
                     return -1;
                 }
