@@ -38,11 +38,11 @@ namespace CableInterface
     public TcpClient Connect()
     {
       this.connected = false;
-      this.exception = (Exception) null;
+      this.exception = null;
       TcpClientWithTimeout attempt = new TcpClientWithTimeout(this.host, this.port, this.timeoutMilliseconds);
       // Wait returning false means the deadline passed; the worker task keeps running and its
       // client is closed below.
-      if (Task.Run((Action) (() => attempt.Connector())).Wait(this.timeoutMilliseconds))
+      if (Task.Run(() => attempt.Connector()).Wait(this.timeoutMilliseconds))
       {
         if (attempt.connected)
           return attempt.connection;
