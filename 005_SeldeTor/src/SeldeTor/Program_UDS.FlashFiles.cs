@@ -18,20 +18,20 @@ namespace SeldeTor
             // Clearing bit value 4 (-5 is ~4) keeps it out of the required-file count; for
             // example, 0x0F becomes 0x0B, which has three set bits, so at least three files are
             // required.
-            int num = CountSetBits(SweCompat & -5);
-            int num2 = 0;
+            int requiredFileCount = CountSetBits(SweCompat & -5);
+            int loadedArtMask = 0;
             if (flashFiles.Count == 0 || flashFiles.Any((string x) => string.IsNullOrWhiteSpace(x)) || flashFiles.Distinct().Count() != flashFiles.Count())
             {
                 _outputWriter.WriteLine("  Error: Duplicate paths in _header-file arguments are not allowed.");
                 return list;
             }
             // With SweCompat 4, the file count is not compared against the required count.
-            if (SweCompat != 4 && flashFiles.Count < num)
+            if (SweCompat != 4 && flashFiles.Count < requiredFileCount)
             {
                 _outputWriter.WriteLine("  Error: Not all the required files are provided. Received: {0}, Required: {1}", new object[]
                 {
                     flashFiles.Count,
-                    num
+                    requiredFileCount
                 });
                 return new List<FlashBlock>();
             }
@@ -56,49 +56,49 @@ namespace SeldeTor
             flashFiles.Sort();
             for (int i = 0; i < flashFiles.Count; i++)
             {
-                string text = flashFiles[i];
-                byte[] array;
+                string headerFile = flashFiles[i];
+                byte[] fileBytes;
                 // Any read failure rejects the whole set, and an empty list is returned rather
                 // than a partial one.
                 try
                 {
-                    array = File.ReadAllBytes(text);
+                    fileBytes = File.ReadAllBytes(headerFile);
                 }
                 catch (Exception)
                 {
-                    _outputWriter.WriteLine("  Error: Invalid input file: {0}", text);
+                    _outputWriter.WriteLine("  Error: Invalid input file: {0}", headerFile);
                     return new List<FlashBlock>();
                 }
-                _outputWriter.WriteLine("  Decoding '{0}'...", text);
+                _outputWriter.WriteLine("  Decoding '{0}'...", headerFile);
                 // The segment description is read from the matching "_raw" file, while the bytes
                 // being checked come from the "_header" path itself.
-                FlashBlock flashBlock = ParseFlashBlock(text.Replace("_header", "_raw"));
-                int num3 = 0;
-                _outputWriter.WriteLine("  Loaded {0} bytes", array.Length);
-                while (num3 < flashBlock.flashSegments.Count)
+                FlashBlock flashBlock = ParseFlashBlock(headerFile.Replace("_header", "_raw"));
+                int segmentIndex = 0;
+                _outputWriter.WriteLine("  Loaded {0} bytes", fileBytes.Length);
+                while (segmentIndex < flashBlock.flashSegments.Count)
                 {
-                    FlashSegment flashSegment = flashBlock.flashSegments[num3];
+                    FlashSegment flashSegment = flashBlock.flashSegments[segmentIndex];
                     // The checksum covers only the segment's source range within the header file's
                     // bytes, not the whole file.
-                    ushort num4 = crc16Calculator.ComputeCrc16(array, (int)flashSegment.sourceStartAddress, (int)flashSegment.sourceLength);
-                    if (num4 != flashSegment.checksum)
+                    ushort crc = crc16Calculator.ComputeCrc16(fileBytes, (int)flashSegment.sourceStartAddress, (int)flashSegment.sourceLength);
+                    if (crc != flashSegment.checksum)
                     {
                         _outputWriter.WriteLine("\r  Error: Unable to decode '{0}' segment {1} (bad checksum: {2}, expected {3})", new object[]
                         {
                             flashBlock.sweArt,
-                            num3,
-                            num4,
+                            segmentIndex,
+                            crc,
                             flashSegment.checksum
                         });
                         return new List<FlashBlock>();
                     }
-                    num3++;
+                    segmentIndex++;
                 }
                 // The raw bytes are attached only after every segment checksum has matched.
-                flashBlock.flashData = array;
+                flashBlock.flashData = fileBytes;
                 // Each block adds its type bit to the accumulated mask, which is later compared
                 // against SweCompat.
-                num2 |= (byte)flashBlock.sweArt;
+                loadedArtMask |= (byte)flashBlock.sweArt;
                 list.Add(flashBlock);
             }
             // With SweCompat 4, blocks are returned without the duplicate and completeness checks
@@ -107,14 +107,14 @@ namespace SeldeTor
             {
                 return list;
             }
-            if ((num2 & (int)SweArt.UNKNOWN) > 0)
+            if ((loadedArtMask & (int)SweArt.UNKNOWN) > 0)
             {
                 _outputWriter.WriteLine("  Error: Double load of {0} block detected", SweCompat);
                 return new List<FlashBlock>();
             }
             // Every bit requested in SweCompat must appear in the loaded mask; a value of 16 skips
             // this check.
-            if (SweCompat != 16 && (num2 & SweCompat) != SweCompat)
+            if (SweCompat != 16 && (loadedArtMask & SweCompat) != SweCompat)
             {
                 _outputWriter.WriteLine("  Error: Not all the required blocks are provided.");
                 return new List<FlashBlock>();

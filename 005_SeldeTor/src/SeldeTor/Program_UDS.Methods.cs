@@ -15,55 +15,55 @@ namespace SeldeTor
         /// </summary>
         public static uint FetchCodingRecordsFromSREC(string filename, out byte[] cafdId, out List<CodingRecord> CodingDataset)
         {
-            ushort num2 = 0;
-            ushort num3 = 0;
+            ushort dataLineCount = 0;
+            ushort errorCount = 0;
             cafdId = new byte[0];
             CodingDataset = new List<CodingRecord>();
             try
             {
-                string[] array = File.ReadAllLines(filename);
-                for (int i = 0; i < array.Length; i++)
+                string[] lines = File.ReadAllLines(filename);
+                for (int i = 0; i < lines.Length; i++)
                 {
-                    byte num4 = 0;
+                    byte sum = 0;
                     // Only lines starting with 'S' are parsed; other lines are skipped. An empty
                     // line throws here and ends the whole read through the catch.
-                    if (array[i][0] != 'S')
+                    if (lines[i][0] != 'S')
                     {
                         continue;
                     }
-                    // Drops the two-character record type, so array2[0] is the byte count,
+                    // Drops the two-character record type, so recordBytes[0] is the byte count,
                     // followed by a two-byte address, then data and the checksum.
-                    byte[] array2 = DiagProtocolUtils.StringFunctions.ConvertHexStringToBytes(array[i].Substring(2));
-                    int num5;
+                    byte[] recordBytes = DiagProtocolUtils.StringFunctions.ConvertHexStringToBytes(lines[i].Substring(2));
+                    int byteIndex;
                     // Sums every byte except the trailing checksum byte; the byte accumulator
                     // wraps modulo 256 as the checksum requires.
-                    for (num5 = 0; num5 < array2.Length - 1; num5++)
+                    for (byteIndex = 0; byteIndex < recordBytes.Length - 1; byteIndex++)
                     {
-                        num4 += array2[num5];
+                        sum += recordBytes[byteIndex];
                     }
                     // S-record checksum: the low byte of the sum of the count, address and data
                     // bytes must equal the ones' complement of the last byte. A bad line is
                     // counted but still parsed.
-                    if (num4 != (byte)(~array2[array2.Length - 1]))
+                    if (sum != (byte)(~recordBytes[recordBytes.Length - 1]))
                     {
-                        num3++;
+                        errorCount++;
                     }
-                    switch (array[i][1])
+                    switch (lines[i][1])
                     {
                         case '0':
                             {
                                 // A long S0 header gives an 8-byte id with a leading 5 and seven
                                 // header bytes after it. A short header gives just two bytes.
-                                if (array2.Length > 10)
+                                if (recordBytes.Length > 10)
                                 {
                                     cafdId = new byte[8];
-                                    Array.Copy(array2, 3, cafdId, 1, 7);
+                                    Array.Copy(recordBytes, 3, cafdId, 1, 7);
                                     cafdId[0] = 5;
                                 }
                                 else
                                 {
                                     cafdId = new byte[2];
-                                    Array.Copy(array2, 3, cafdId, 0, 2);
+                                    Array.Copy(recordBytes, 3, cafdId, 0, 2);
                                 }
                                 continue;
                             }
@@ -72,43 +72,43 @@ namespace SeldeTor
                                 CodingIndexMatcher matcher = new CodingIndexMatcher();
                                 // The two-byte S2 address field is used as the coding index, so
                                 // every line with the same index adds to one record.
-                                matcher.CodingIndex = ByteArrayParseUshortBigEndian(array2, 1);
+                                matcher.CodingIndex = ByteArrayParseUshortBigEndian(recordBytes, 1);
                                 // The byte count includes the two address bytes, one more byte
                                 // skipped before the data at offset 4, and the checksum. Example:
                                 // a count of 0x14 (20) gives 16 data bytes. A count below 4 wraps
                                 // this ushort and makes the copy throw.
-                                ushort num6 = (ushort)(array2[0] - 4);
+                                ushort dataLength = (ushort)(recordBytes[0] - 4);
                                 // Looks for a record already stored under this index, so data
                                 // split over several lines is joined in file order.
-                                int num7 = CodingDataset.FindIndex(matcher.Matches);
-                                if (num7 != -1)
+                                int existingIndex = CodingDataset.FindIndex(matcher.Matches);
+                                if (existingIndex != -1)
                                 {
                                     // CodingRecord is handled as a value here: the changed copy
                                     // replaces the old entry at the same position, so list order
                                     // stays first-seen.
-                                    CodingRecord codingRecord = CodingDataset.ElementAt(num7);
-                                    byte[] array3 = new byte[codingRecord.data.Length + num6];
-                                    codingRecord.data.CopyTo(array3, 0);
-                                    Array.Copy(array2, 4, array3, codingRecord.data.Length, (int)num6);
-                                    codingRecord.size += num6;
-                                    codingRecord.data = array3;
-                                    CodingDataset.RemoveAt(num7);
-                                    CodingDataset.Insert(num7, codingRecord);
+                                    CodingRecord codingRecord = CodingDataset.ElementAt(existingIndex);
+                                    byte[] joinedData = new byte[codingRecord.data.Length + dataLength];
+                                    codingRecord.data.CopyTo(joinedData, 0);
+                                    Array.Copy(recordBytes, 4, joinedData, codingRecord.data.Length, (int)dataLength);
+                                    codingRecord.size += dataLength;
+                                    codingRecord.data = joinedData;
+                                    CodingDataset.RemoveAt(existingIndex);
+                                    CodingDataset.Insert(existingIndex, codingRecord);
                                     // Counts each S2 line, not each distinct record, because the
                                     // S5 count covers data lines.
-                                    num2++;
+                                    dataLineCount++;
                                     continue;
                                 }
-                                byte[] array4 = new byte[(int)num6];
-                                Array.Copy(array2, 4, array4, 0, (int)num6);
+                                byte[] recordData = new byte[(int)dataLength];
+                                Array.Copy(recordBytes, 4, recordData, 0, (int)dataLength);
                                 CodingRecord item = new CodingRecord
                                 {
-                                    size = num6,
-                                    data = array4,
+                                    size = dataLength,
+                                    data = recordData,
                                     index = matcher.CodingIndex
                                 };
                                 CodingDataset.Add(item);
-                                num2++;
+                                dataLineCount++;
                                 break;
                             }
                         case '5':
@@ -116,15 +116,15 @@ namespace SeldeTor
                                 // An S5 record holds the expected number of data lines; a mismatch
                                 // adds one to the error count. The check uses only the lines read
                                 // before it.
-                                if (ByteArrayParseUshortBigEndian(array2, 1) != num2)
+                                if (ByteArrayParseUshortBigEndian(recordBytes, 1) != dataLineCount)
                                 {
-                                    num3++;
+                                    errorCount++;
                                 }
                                 break;
                             }
                     }
                 }
-                return num3;
+                return errorCount;
             }
             catch (Exception)
             {
