@@ -148,7 +148,7 @@ namespace SeldeTor
 
         private static void AppendBitChar(StringBuilder b, int value)
         {
-            const int Table2_Range_81_1C = 0x30;
+            const int DigitBase = 0x30;
 
             // The top two of the six bits choose a base, and the low four bits are added to it.
             // For example, 0x15 has high bits 1, giving 0x30 + 5, which is '5'.
@@ -159,7 +159,7 @@ namespace SeldeTor
 
             const int High_Low_Cond_2 = 2;
             if (highBits == 1)
-                base4 = Table2_Range_81_1C;
+                base4 = DigitBase;
             else
             if (highBits == High_Low_Cond_2)
                 base4 = NumericConstants.d(66);
