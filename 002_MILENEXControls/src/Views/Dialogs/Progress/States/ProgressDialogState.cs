@@ -185,11 +185,18 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 
 			// Must follow CreateMessageScrollView, which reassigned _messageStackLayout.
 			_messageStackLayout.VerticalOptions = LayoutOptions.Start;
+			ReplaceHintLayout(grid);
+		}
+
+		/// <summary>
+		/// Puts a freshly built hint layout into the root grid in place of the earlier one.
+		/// </summary>
+		private void ReplaceHintLayout(View hintLayout) {
 			if (_hintLayout != null) {
 				RootGrid.Children.Remove(_hintLayout);
 			}
-			_hintLayout = grid;
-			RootGrid.Children.Add(grid);
+			_hintLayout = hintLayout;
+			RootGrid.Children.Add(hintLayout);
 		}
 
 		protected void CreateUwpHintLayout() {
@@ -246,11 +253,7 @@ namespace MILENEX.Controls.Views.Dialogs.Progress.States {
 			Grid.SetRow(grid, 2);
 			hintFrame.Content = stackLayout;
 			grid.Children.Add(hintFrame);
-			if (_hintLayout != null) {
-				RootGrid.Children.Remove(_hintLayout);
-			}
-			_hintLayout = grid;
-			RootGrid.Children.Add(grid);
+			ReplaceHintLayout(grid);
 		}
 
 		internal abstract View Handle();
