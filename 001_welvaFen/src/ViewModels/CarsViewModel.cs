@@ -297,7 +297,8 @@ namespace welvaFen.ViewModels
         {
             // Cancels any list load still running so its finally block doesn't overwrite the
             // layout while navigation is under way. On the first selection _cts may still be null.
-            await _cts?.CancelAsync();
+            if (_cts != null)
+                await _cts.CancelAsync();
             _serviceResolver.LoggingService.Info(this, "Vehicle: " + vehicle.Fingerprint + " from Cars selected");
 
             // A null Id means the vehicle must be synced online before its details can open. If

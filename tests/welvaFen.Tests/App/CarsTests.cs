@@ -65,6 +65,20 @@ public class CarsTests(StartedApp started)
     });
 
     [Fact]
+    public Task A_car_selected_on_a_list_that_has_not_loaded_yet_opens() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Early car");
+        await app.SignedInAsync();
+        var listed = app.Tab<CarsViewModel>();
+        await listed.RefreshAsync();
+        var cars = app.Get<CarsViewModel>();
+
+        await cars.ItemSelectedCommand.ExecuteAsync(listed.CollectionItems!.Single(v => v.Id == id));
+
+        Assert.Equal(id, Assert.IsType<CarViewModel>(app.Top!.BindingContext).Vehicle.Id);
+    });
+
+    [Fact]
     public Task A_car_marked_as_favourite_is_stored_on_the_server_when_back_on_the_list() => app.Run(async () =>
     {
         var id = app.AddCarOnServer("Favourite car");
