@@ -57,8 +57,8 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
             });
         }
 
-        // Fire-and-forget: the constructor returns before the image is downloaded, and the
-        // Dismissed handler is attached only after that download finishes.
+        // Fire-and-forget: the constructor returns before the image is downloaded; the
+        // Dismissed handler is attached before that download starts.
         InitializeAsync();
     }
 
@@ -74,6 +74,8 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
 
     private async void InitializeAsync()
     {
+        Dismissed += OnDismissed;
+
         var status = true;
 
         if (status)
@@ -90,8 +92,6 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
         {
             Image.Source = "placeholder.png";
         }
-        
-        Dismissed += OnDismissed;
     }
 
     private void OnDismissed(object sender, DismissOrigin e)

@@ -180,6 +180,37 @@ public class CarsTests(StartedApp started)
     });
 
     [Fact]
+    public Task Closing_the_photo_preview_while_the_photo_still_downloads_ends_the_preview() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Slow photo car");
+        PhotoOnServer(id);
+        await app.SignedInAsync();
+        var cars = app.Tab<CarsViewModel>();
+        await cars.RefreshAsync();
+        var modals = started.App.Window.Navigation.ModalStack;
+        // the server answers nothing while its state is held, so the photo download waits
+        var holding = new TaskCompletionSource();
+        var release = new ManualResetEventSlim();
+        var held = Task.Run(() => app.Server.With(_ => { holding.SetResult(); release.Wait(); }));
+        await holding.Task;
+        Task showing;
+        try
+        {
+            showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            await MilenexHost.WaitUntil(() => modals.Count > 0);
+            modals[^1].SendBackButtonPressed();
+            await MilenexHost.WaitUntil(() => modals.Count == 0);
+        }
+        finally
+        {
+            release.Set();
+            await held;
+        }
+
+        await showing.WaitAsync(TimeSpan.FromSeconds(5));
+    });
+
+    [Fact]
     public Task A_tapped_push_naming_a_car_opens_that_car() => app.Run(async () =>
     {
         var id = app.AddCarOnServer("Pushed car");
