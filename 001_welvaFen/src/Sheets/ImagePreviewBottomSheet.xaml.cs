@@ -85,7 +85,15 @@ public partial class ImagePreviewBottomSheet : MilenexAwaitableSheet<VehicleImag
             _vehicleImage = GetVehicleImage();
             if (_vehicleImage is not null)
             {
-                Image.Source = await _vehicleImage.DownloadVehicleImageAsync(_vehicle.Name);
+                try
+                {
+                    Image.Source = await _vehicleImage.DownloadVehicleImageAsync(_vehicle.Name);
+                }
+                catch (Exception exception)
+                {
+                    // A failed download (e.g. no connection) leaves the image source unset, as
+                    // when there is no photo.
+                }
             }
         }
         else

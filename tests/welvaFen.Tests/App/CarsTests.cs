@@ -211,6 +211,37 @@ public class CarsTests(StartedApp started)
     });
 
     [Fact]
+    public Task Previewing_a_photo_that_fails_to_download_leaves_no_exception_escaping() => app.Run(async () =>
+    {
+        var id = app.AddCarOnServer("Gone photo car");
+        var photoId = PhotoOnServer(id);
+        await app.SignedInAsync();
+        var cars = app.Tab<CarsViewModel>();
+        await cars.RefreshAsync();
+        // the photo is gone from the server, as when deleted from another phone
+        app.Server.With(root => ((JsonObject)root["photos"]!).Remove(photoId));
+        var modals = started.App.Window.Navigation.ModalStack;
+        // the phone's main thread reports an escaped exception here, where a phone would end the app
+        var errors = new StringWriter();
+        var error = Console.Error;
+        Console.SetError(errors);
+        try
+        {
+            var showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            await MilenexHost.WaitUntil(() => modals.Count > 0);
+            await Task.Delay(500);
+            modals[^1].SendBackButtonPressed();
+            await showing.WaitAsync(TimeSpan.FromSeconds(5));
+        }
+        finally
+        {
+            Console.SetError(error);
+        }
+
+        Assert.DoesNotContain("ImagePreviewBottomSheet", errors.ToString());
+    });
+
+    [Fact]
     public Task A_tapped_push_naming_a_car_opens_that_car() => app.Run(async () =>
     {
         var id = app.AddCarOnServer("Pushed car");
