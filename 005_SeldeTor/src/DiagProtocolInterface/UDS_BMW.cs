@@ -791,8 +791,6 @@ namespace DiagProtocolInterface
 		{
 			var entryLength = (byte)0x05;
 			var addressAndLengthFormat = (byte)0x14;
-			// BOSCH_3B is not handled here, so it keeps the COMPACT entry length of 5 and
-			// identifier 0x14 while cmdRcvdSize still writes 6 bytes of 24-bit fields.
 			switch (format)
 			{
 				case UDS_AddressFormat.COMPACT:
@@ -806,6 +804,10 @@ namespace DiagProtocolInterface
 				case UDS_AddressFormat.LONG:
 					entryLength = 0x08;
 					addressAndLengthFormat = 0x44;
+					break;
+				case UDS_AddressFormat.BOSCH_3B:
+					entryLength = 0x06;
+					addressAndLengthFormat = 0x33;
 					break;
 				default:
 					break;

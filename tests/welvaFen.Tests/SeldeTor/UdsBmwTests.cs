@@ -63,5 +63,18 @@ namespace welvaFen.Tests.SeldeTor
             Assert.Equal((UDS_ErrorCodes)0x31, uds.ReadDataByIdentifier(0xF190, out _));
             Assert.Equal(UDS_ErrorCodes.UDS_ERR_NRC_0x78, uds.ReadDataByIdentifier(0xF190, out _));
         }
+
+        [Fact]
+        public void DefineByMemoryAddress_With3ByteAddresses_SendsSixBytesPerEntry()
+        {
+            var (uds, ecu) = InitializedDme();
+            ecu.Reply(0x6C, 0x02, 0xF3, 0x00);
+
+            Assert.Equal(UDS_ErrorCodes.UDS_NRC_NONE, uds.DynamicallyDefineDataIdentifier_defineByMemoryAddress(
+                0xF300, new uint[] { 0x123456, 0xABCDEF }, new uint[] { 2, 4 }, UDS_AddressFormat.BOSCH_3B));
+
+            Assert.Equal(new byte[] { 0x2C, 0x02, 0xF3, 0x00, 0x33, 0x12, 0x34, 0x56, 0x00, 0x00, 0x02, 0xAB, 0xCD, 0xEF, 0x00, 0x00, 0x04 },
+                ecu.Requests[1].Request);
+        }
     }
 }
