@@ -1,3 +1,4 @@
+using MILENEX.Controls.Views.Dialogs.Controls;
 using MILENEX.Controls.Views.Dropdown;
 using MILENEX.Controls.Views.Labels;
 using Xunit;
@@ -24,6 +25,21 @@ public class ControlTests(MilenexHost host)
         Assert.False(dropdown.IsExpanded);
         Assert.Equal(1, changed);
         return Task.CompletedTask;
+    });
+
+    [Fact]
+    public Task Action_control_shows_the_passed_text_and_runs_the_passed_action_on_tap() => host.Run(async () =>
+    {
+        var ran = 0;
+        var control = new MilenexXamlActionControl();
+
+        var shown = control.ShowAsync("Retry", () => ran++);
+        var label = MilenexHost.Find<Label>(control);
+        Assert.Equal("Retry", label.Text);
+        MilenexHost.Tap(label, label.GestureRecognizers.OfType<TapGestureRecognizer>().Single());
+
+        Assert.Null(await shown);
+        Assert.Equal(1, ran);
     });
 
     [Fact]

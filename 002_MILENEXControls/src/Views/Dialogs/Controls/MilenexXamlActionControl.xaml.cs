@@ -49,11 +49,13 @@ public partial class MilenexXamlActionControl
     public event EventHandler? Closed;
 
     /// <summary>
-    /// The arguments are not used; the text and action come from the bindable properties.
+    /// The arguments replace the bindable ActionText and Action.
     /// </summary>
     public async Task<object?> ShowAsync(string actionText, Action? action = null)
     {
         _resultTaskCompletionSource = new TaskCompletionSource<object>();
+        ActionText = actionText;
+        Action = action;
 
         // Completes with null, only after the label is tapped.
         var result = await _resultTaskCompletionSource.Task;
