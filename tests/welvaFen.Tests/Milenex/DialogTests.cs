@@ -30,6 +30,22 @@ public class DialogTests(MilenexHost host)
     });
 
     [Fact]
+    public Task Choice_dialog_shows_its_description_and_keeps_to_its_config() => host.Run(async () =>
+    {
+        var config = new ChoiceDialogConfig { CloseWhenBackgroundIsClicked = false };
+        var choice = Dialogs.ShowChoiceDialogAsync("Vehicle", new List<string> { "Front", "Rear" }, "Pick an axle", config);
+        await MilenexHost.WaitUntil(() => host.Window.Navigation.ModalStack.Count == 1);
+
+        Assert.True(MilenexHost.Find<Label>(host.TopModal, l => l.Text == "Pick an axle").IsVisible);
+        host.TopModal.SendBackButtonPressed();
+        Assert.Single(host.Window.Navigation.ModalStack);
+
+        var list = MilenexHost.Find<CollectionView>(host.TopModal);
+        ((IButtonController)MilenexHost.Find<Button>(MilenexHost.Realise(list, ((List<ChoiceItem>)list.ItemsSource)[1]))).SendClicked();
+        Assert.Equal(1, await choice);
+    });
+
+    [Fact]
     public Task Warning_dialog_enables_confirm_after_its_delay_and_then_returns_true() => host.Run(async () =>
     {
         var warning = Dialogs.ShowWarningDialogAsync("Flash", "Keep the ignition on.", "OK", new WarningDialogConfig { DelayInSeconds = 1 });

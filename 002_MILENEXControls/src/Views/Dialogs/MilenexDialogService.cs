@@ -53,11 +53,11 @@ public sealed class MilenexDialogService : IMilenexDialogService
     #region ChoiceDialog
 
     /// <summary>
-    /// This overload passes an empty description.
+    /// This overload passes the config's own description.
     /// </summary>
     public async Task<int> ShowChoiceDialogAsync(ChoiceDialogConfig config)
     {
-        var result = await MilenexXamlChoiceDialog.ShowDialogAsync(config.Title, config.Items, "", config);
+        var result = await MilenexXamlChoiceDialog.ShowDialogAsync(config.Title, config.Items, config.Description, config);
         return result;
     }
 

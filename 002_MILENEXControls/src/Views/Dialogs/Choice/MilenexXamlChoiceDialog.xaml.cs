@@ -33,17 +33,32 @@ public partial class MilenexXamlChoiceDialog : Popup
         set => SetValue(TitleProperty, value);
     }
 
+    public static readonly BindableProperty ConfigProperty =
+        BindableProperty.Create(nameof(Config), typeof(ChoiceDialogConfig), typeof(MilenexXamlChoiceDialog));
+
+    public ChoiceDialogConfig Config
+    {
+        get => (ChoiceDialogConfig)GetValue(ConfigProperty);
+        set => SetValue(ConfigProperty, value);
+    }
+
     public TaskCompletionSource<int>? TaskCompletionSource { get; set; }
 
     public static async Task<int> ShowDialogAsync(string title, IList<string> items,
         string description = "", ChoiceDialogConfig? config = null)
     {
+        // The description passed in overwrites the one on any config the caller passes.
+        config ??= new ChoiceDialogConfig();
+        config.Description = description;
         MilenexXamlChoiceDialog dialog = new()
         {
             TaskCompletionSource = new TaskCompletionSource<int>(),
             Title = title,
+            Config = config,
+            CanBeDismissedByTappingOutsideOfPopup = config.CloseWhenBackgroundIsClicked,
             Items = items.Select(configItem => new ChoiceItem(Guid.NewGuid().ToString(), configItem)).ToList()
         };
+        dialog.DescriptionLabel.IsVisible = !string.IsNullOrEmpty(description);
 
         await Application.Current.MainPage.ShowPopupAsync(dialog);
 
