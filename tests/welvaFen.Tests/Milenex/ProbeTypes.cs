@@ -1,5 +1,6 @@
 using MILENEX.Controls.Mvvm;
 using MILENEX.Controls.Pages;
+using MILENEX.Controls.Pages.Orientation;
 using MILENEX.Controls.Services.BottomSheet;
 
 namespace welvaFen.Tests.Milenex.ViewModels
@@ -25,6 +26,7 @@ namespace welvaFen.Tests.Milenex.ViewModels
 namespace welvaFen.Tests.Milenex.Pages
 {
     public class NavProbePage : ContentPage;
+    public class OrientationProbePage : MilenexOrientationPage<ViewModels.NavProbeViewModel>;
     public class FirstTabProbePage : ContentPage;
     public class SecondTabProbePage : ContentPage;
 

@@ -23,6 +23,8 @@ internal sealed class MilenexOrientationPageBuilder<T> : MilenexPageBuilder wher
         {
 
             DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+            _milenexOrientationPage.Appearing += MilenexOrientationPageOnAppearing;
+            _milenexOrientationPage.Disappearing += MilenexOrientationPageOnDisappearing;
         }
     }
     /// <summary>
@@ -42,6 +44,29 @@ internal sealed class MilenexOrientationPageBuilder<T> : MilenexPageBuilder wher
         // Only forwards the new orientation; the layout is not rebuilt here, so a subscriber has
         // to trigger that.
         OrientationChanged?.Invoke(this, e.DisplayInfo.Orientation);
+    }
+
+    /// <summary>
+    /// Listens to the display again while the page is shown, and catches up with a turn made while
+    /// it was hidden.
+    /// </summary>
+    private void MilenexOrientationPageOnAppearing(object? sender, EventArgs e)
+    {
+        DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
+        DeviceDisplay.MainDisplayInfoChanged += DeviceDisplayOnMainDisplayInfoChanged;
+        if (_milenexOrientationPage.CurrentLayoutOrientation != DisplayOrientation)
+        {
+            OrientationChanged?.Invoke(this, DisplayOrientation);
+        }
+    }
+
+    /// <summary>
+    /// The display event is static, so a handler left on it would keep this builder and its page
+    /// alive after the page has gone.
+    /// </summary>
+    private void MilenexOrientationPageOnDisappearing(object? sender, EventArgs e)
+    {
+        DeviceDisplay.MainDisplayInfoChanged -= DeviceDisplayOnMainDisplayInfoChanged;
     }
 
     private void OnOrientationChanged()
