@@ -211,8 +211,8 @@ internal class LiveInspectionTransformManager
 
     /// <summary>
     /// Any part left null keeps its current value, decomposed from the local transform. The current
-    /// rotation comes from the unnormalised matrix, so a scale other than 1 can distort the
-    /// rotation that is kept.
+    /// scale is divided out of the matrix before the rotation is read, so a scale other than 1
+    /// does not distort the rotation that is kept.
     /// </summary>
     private void ModifyTransform(int entity, Matrix4x4? translationMatrix = null, Matrix4x4? rotationMatrix = null, Matrix4x4? scaleMatrix = null)
     {
@@ -230,13 +230,13 @@ internal class LiveInspectionTransformManager
             _transformArray[12], _transformArray[13], _transformArray[14], _transformArray[15]);
 
         var currentPosition = new Vector3(currentTransform.M41, currentTransform.M42, currentTransform.M43);
-        var currentRotation = Quaternion.CreateFromRotationMatrix(currentTransform);
         // Transposed
         var currentScale = new Vector3(
             new Vector3(currentTransform.M11, currentTransform.M12, currentTransform.M13).Length(),
             new Vector3(currentTransform.M21, currentTransform.M22, currentTransform.M23).Length(),
             new Vector3(currentTransform.M31, currentTransform.M32, currentTransform.M33).Length()
         );
+        var currentRotation = Quaternion.CreateFromRotationMatrix(Matrix4x4.CreateScale(Vector3.One / currentScale) * currentTransform);
 
         translationMatrix ??= Matrix4x4.CreateTranslation(currentPosition);
         rotationMatrix ??= Matrix4x4.CreateFromQuaternion(currentRotation);
