@@ -197,7 +197,7 @@ internal class LiveInspectionTransformManager
         }
 
         // The translation row is passed through here as well. CreateFromRotationMatrix reads only
-        // the upper 3x3, so the result includes any scale, because nothing divides it out.
+        // the upper 3x3, so the scale is divided out of it first, as ModifyTransform does.
         transformManager.GetTransform(transformManagerInstance, _transformArray);
 
         var currentTransform = new Matrix4x4(
@@ -206,7 +206,13 @@ internal class LiveInspectionTransformManager
             _transformArray[8], _transformArray[9], _transformArray[10], _transformArray[11],
             _transformArray[12], _transformArray[13], _transformArray[14], _transformArray[15]);
 
-        return Quaternion.CreateFromRotationMatrix(currentTransform);
+        var currentScale = new Vector3(
+            new Vector3(currentTransform.M11, currentTransform.M12, currentTransform.M13).Length(),
+            new Vector3(currentTransform.M21, currentTransform.M22, currentTransform.M23).Length(),
+            new Vector3(currentTransform.M31, currentTransform.M32, currentTransform.M33).Length()
+        );
+
+        return Quaternion.CreateFromRotationMatrix(Matrix4x4.CreateScale(Vector3.One / currentScale) * currentTransform);
     }
 
     /// <summary>
