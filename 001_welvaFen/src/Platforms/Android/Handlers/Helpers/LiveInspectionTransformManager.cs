@@ -225,8 +225,14 @@ internal class LiveInspectionTransformManager
         var transformManager = _engine.TransformManager;
         var transformManagerInstance = transformManager.GetInstance(entity);
 
-        // The instance is not checked here. An entity without a transform component passes a
-        // negative instance straight to Filament.
+        // An entity without a transform component has no transform to read back or write, so it
+        // is left as it is, as Hide and Show in the entity manager do.
+        if (!transformManager.HasComponent(entity))
+        {
+            _logger.Info($"Could not get TransformManagerInstance for Entity: {entity}");
+            return;
+        }
+
         transformManager.GetTransform(transformManagerInstance, _transformArray);
 
         var currentTransform = new Matrix4x4(
