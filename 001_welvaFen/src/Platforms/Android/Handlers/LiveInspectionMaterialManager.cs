@@ -24,6 +24,13 @@ internal class LiveInspectionMaterialManager : IDisposable
     /// is still built on every load.
     /// </summary>
     private readonly ConcurrentDictionary<string, byte[]> _shaderCache;
+
+    /// <summary>
+    /// The material instance this manager last applied to each entity, with the texture it loaded
+    /// for it, if any. These and the Material the instance was built from are destroyed when the
+    /// entity is given another material here, and the rest at Dispose.
+    /// </summary>
+    private readonly ConcurrentDictionary<int, (MaterialInstance Instance, Com.Google.Android.Filament.Texture? Texture)> _appliedMaterials;
     
     /// <summary>
     /// Initializes a new instance of the <see cref="LiveInspectionMaterialManager"/> class.
@@ -38,6 +45,7 @@ internal class LiveInspectionMaterialManager : IDisposable
     {
         _engine = engine ?? throw new ArgumentNullException(nameof(engine));
         _shaderCache = new ConcurrentDictionary<string, byte[]>();
+        _appliedMaterials = new ConcurrentDictionary<int, (MaterialInstance Instance, Com.Google.Android.Filament.Texture? Texture)>();
     }
 
     /// <summary>
@@ -75,7 +83,7 @@ internal class LiveInspectionMaterialManager : IDisposable
         setParameters(material, texture);
         
         // Apply to entity
-        ApplyMaterialToEntity(entity, material);
+        ApplyMaterialToEntity(entity, material, texture);
     }
     
     /// <summary>
@@ -247,12 +255,13 @@ internal class LiveInspectionMaterialManager : IDisposable
     /// </summary>
     /// <param name="entity">The entity identifier to apply the material to.</param>
     /// <param name="material">The material instance to apply.</param>
+    /// <param name="loadedTexture">The texture this manager loaded for the material, if any.</param>
     /// <exception cref="InvalidOperationException">Thrown when the entity has an invalid renderable instance.</exception>
     /// <remarks>
     /// This method retrieves the renderable instance for the entity and applies the material
     /// to the primitive (primitive 0), which is typically the main geometry of the entity.
     /// </remarks>
-    private void ApplyMaterialToEntity(int entity, MaterialInstance material)
+    private void ApplyMaterialToEntity(int entity, MaterialInstance material, Com.Google.Android.Filament.Texture? loadedTexture = null)
     {
         var rm = _engine.RenderableManager;
         var renderableInstance = rm.GetInstance(entity);
@@ -264,6 +273,25 @@ internal class LiveInspectionMaterialManager : IDisposable
         
         // Apply to primitive 0 (assuming single primitive entities)
         rm.SetMaterialInstanceAt(renderableInstance, 0, material);
+
+        // What this manager applied to the entity before is no longer drawn, so it is destroyed.
+        if (_appliedMaterials.TryRemove(entity, out var previous))
+            DestroyApplied(previous);
+        _appliedMaterials[entity] = (material, loadedTexture);
+    }
+
+    /// <summary>
+    /// Destroys a material instance applied here, the Material it was built from and the texture
+    /// loaded for it. The instance goes first, because Filament will not destroy a Material whose
+    /// instances are alive, and the texture last, once no instance samples it.
+    /// </summary>
+    private void DestroyApplied((MaterialInstance Instance, Com.Google.Android.Filament.Texture? Texture) applied)
+    {
+        var material = applied.Instance.Material;
+        _engine.DestroyMaterialInstance(applied.Instance);
+        _engine.DestroyMaterial(material);
+        if (applied.Texture != null)
+            _engine.DestroyTexture(applied.Texture);
     }
 
     /// <summary>
@@ -348,8 +376,11 @@ internal class LiveInspectionMaterialManager : IDisposable
 
     public void Dispose()
     {
-        // Only the cached asset bytes are released here. Materials and instances built from them
-        // are not destroyed here.
+        // The cached asset bytes are dropped, and the materials, instances and textures built here
+        // are destroyed. The scene disposes this after the model whose renderables draw with them.
         _shaderCache.Clear();
+        foreach (var applied in _appliedMaterials.Values)
+            DestroyApplied(applied);
+        _appliedMaterials.Clear();
     }
 }

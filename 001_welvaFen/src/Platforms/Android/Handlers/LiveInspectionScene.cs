@@ -404,14 +404,14 @@ internal sealed class LiveInspectionScene : IDisposable
             // released resources.
             Choreographer.RemoveFrameCallback(_renderer!);
             _liveInspectionPathManager!.Dispose();
-            _liveInspectionMaterialManager!.Dispose();
             _refreshRateHelper!.Dispose();
             _liveInspectionTireControllerManager?.Dispose();
             _liveInspectionColorUpdater?.Dispose();
             _liveInspectionLabelManager?.Dispose();
-            // The model is destroyed last, after every manager that references its entities has
-            // been disposed.
+            // The model is destroyed after every manager that references its entities has been
+            // disposed, and before the material manager, whose materials its renderables draw with.
             ModelViewer!.DestroyModel();
+            _liveInspectionMaterialManager!.Dispose();
             _resourceLoader?.Destroy();
             _resourceLoader = null;
         }
