@@ -185,34 +185,12 @@ internal class LiveInspectionTransformManager
         ModifyTransform(entity, rotationMatrix: rotationMatrix);
     }
 
+    /// <summary>
+    /// The rotation of the decomposed transform, with the scale divided out.
+    /// </summary>
     public Quaternion GetRotation(int entity)
     {
-        var transformManager = _engine.TransformManager;
-        var transformManagerInstance = transformManager.GetInstance(entity);
-
-        if (transformManagerInstance < 0)
-        {
-            _logger.Info($"Could not get TransformManagerInstance for Entity: {entity}");
-            return Quaternion.Identity;
-        }
-
-        // The translation row is passed through here as well. CreateFromRotationMatrix reads only
-        // the upper 3x3, so the scale is divided out of it first, as ModifyTransform does.
-        transformManager.GetTransform(transformManagerInstance, _transformArray);
-
-        var currentTransform = new Matrix4x4(
-            _transformArray[0], _transformArray[1], _transformArray[2], _transformArray[3],
-            _transformArray[4], _transformArray[5], _transformArray[6], _transformArray[7],
-            _transformArray[8], _transformArray[9], _transformArray[10], _transformArray[11],
-            _transformArray[12], _transformArray[13], _transformArray[14], _transformArray[15]);
-
-        var currentScale = new Vector3(
-            new Vector3(currentTransform.M11, currentTransform.M12, currentTransform.M13).Length(),
-            new Vector3(currentTransform.M21, currentTransform.M22, currentTransform.M23).Length(),
-            new Vector3(currentTransform.M31, currentTransform.M32, currentTransform.M33).Length()
-        );
-
-        return Quaternion.CreateFromRotationMatrix(Matrix4x4.CreateScale(Vector3.One / currentScale) * currentTransform);
+        return GetTransform(entity).Rotation;
     }
 
     /// <summary>
