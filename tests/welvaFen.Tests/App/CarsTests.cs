@@ -157,14 +157,10 @@ public class CarsTests(StartedApp started)
     [Fact]
     public Task Tapping_the_photo_preview_shares_the_photo_loaded_from_the_server() => app.Run(async () =>
     {
-        var id = app.AddCarOnServer("Shared photo car");
-        PhotoOnServer(id);
-        await app.SignedInAsync();
-        var cars = app.Tab<CarsViewModel>();
-        await cars.RefreshAsync();
+        var (cars, car, _) = await ListedCarWithPhotoAsync("Shared photo car");
         var shared = await MilenexHost.Reported(async reported =>
         {
-            var showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            var showing = cars.ShowImageCommand.ExecuteAsync(car);
             await MilenexHost.WaitUntil(() => started.App.Window.Navigation.ModalStack.Count > 0);
             var sheet = started.App.Window.Navigation.ModalStack[^1];
             var share = MilenexHost.Find<Label>(sheet, l => l.GestureRecognizers.Count > 0);
@@ -182,11 +178,7 @@ public class CarsTests(StartedApp started)
     [Fact]
     public Task Closing_the_photo_preview_while_the_photo_still_downloads_ends_the_preview() => app.Run(async () =>
     {
-        var id = app.AddCarOnServer("Slow photo car");
-        PhotoOnServer(id);
-        await app.SignedInAsync();
-        var cars = app.Tab<CarsViewModel>();
-        await cars.RefreshAsync();
+        var (cars, car, _) = await ListedCarWithPhotoAsync("Slow photo car");
         var modals = started.App.Window.Navigation.ModalStack;
         // the server answers nothing while its state is held, so the photo download waits
         var holding = new TaskCompletionSource();
@@ -196,7 +188,7 @@ public class CarsTests(StartedApp started)
         Task showing;
         try
         {
-            showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            showing = cars.ShowImageCommand.ExecuteAsync(car);
             await MilenexHost.WaitUntil(() => modals.Count > 0);
             modals[^1].SendBackButtonPressed();
             await MilenexHost.WaitUntil(() => modals.Count == 0);
@@ -213,11 +205,7 @@ public class CarsTests(StartedApp started)
     [Fact]
     public Task Previewing_a_photo_that_fails_to_download_leaves_no_exception_escaping() => app.Run(async () =>
     {
-        var id = app.AddCarOnServer("Gone photo car");
-        var photoId = PhotoOnServer(id);
-        await app.SignedInAsync();
-        var cars = app.Tab<CarsViewModel>();
-        await cars.RefreshAsync();
+        var (cars, car, photoId) = await ListedCarWithPhotoAsync("Gone photo car");
         // the photo is gone from the server, as when deleted from another phone
         app.Server.With(root => ((JsonObject)root["photos"]!).Remove(photoId));
         var modals = started.App.Window.Navigation.ModalStack;
@@ -227,7 +215,7 @@ public class CarsTests(StartedApp started)
         Console.SetError(errors);
         try
         {
-            var showing = cars.ShowImageCommand.ExecuteAsync(cars.CollectionItems!.Single(v => v.Id == id));
+            var showing = cars.ShowImageCommand.ExecuteAsync(car);
             await MilenexHost.WaitUntil(() => modals.Count > 0);
             await Task.Delay(500);
             modals[^1].SendBackButtonPressed();
@@ -262,6 +250,16 @@ public class CarsTests(StartedApp started)
     static readonly byte[] PhotoBytes = [0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 4];
 
     /// <summary>Gives the car on the server a photo, as its upload would store it; the photo's id.</summary>
+    async Task<(CarsViewModel Cars, Vehicle Car, string PhotoId)> ListedCarWithPhotoAsync(string name)
+    {
+        var id = app.AddCarOnServer(name);
+        var photoId = PhotoOnServer(id);
+        await app.SignedInAsync();
+        var cars = app.Tab<CarsViewModel>();
+        await cars.RefreshAsync();
+        return (cars, cars.CollectionItems!.Single(v => v.Id == id), photoId);
+    }
+
     string PhotoOnServer(string id)
     {
         var photoId = Guid.NewGuid().ToString("N");
